@@ -1,0 +1,26 @@
+namespace CSWrap {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque handle to a native pointer. It never frees memory, and a null wrapper maps to a zero
+/// pointer.
+/// </summary>
+public class SWIGTYPE_p_D3DXMACRO {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_D3DXMACRO(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_D3DXMACRO() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_D3DXMACRO obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

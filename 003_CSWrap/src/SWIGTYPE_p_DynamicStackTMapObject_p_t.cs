@@ -1,0 +1,25 @@
+namespace CSWrap {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque native pointer holder with no Dispose or finalizer, so it never frees what it points to.
+/// </summary>
+public class SWIGTYPE_p_DynamicStackTMapObject_p_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_DynamicStackTMapObject_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_DynamicStackTMapObject_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_DynamicStackTMapObject_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,26 @@
+namespace CSWrap {
+
+	using System;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Opaque PhysicsScene handle with no Dispose, so it never frees its target; futureUse is
+	/// ignored.
+	/// </summary>
+	public class SWIGTYPE_p_PhysicsScene {
+	  private HandleRef swigCPtr;
+
+	  internal SWIGTYPE_p_PhysicsScene(IntPtr cPtr, bool futureUse) {
+	    swigCPtr = new HandleRef(this, cPtr);
+	  }
+	
+	  protected SWIGTYPE_p_PhysicsScene() {
+	    swigCPtr = new HandleRef(null, IntPtr.Zero);
+	  }
+	
+	  internal static HandleRef getCPtr(SWIGTYPE_p_PhysicsScene obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	  }
+	}
+
+}
