@@ -92,6 +92,20 @@ public class AABB : IBoundingVolume {
     if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public void Scale(float s) {
+    CSWrapExportPINVOKE.AABB_Scale(swigCPtr, s);
+  }
+
+  public void Transform(DXMatrix mat) {
+    CSWrapExportPINVOKE.AABB_Transform(swigCPtr, DXMatrix.getCPtr(mat));
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static AABB UNINITIALIZED() {
+    AABB ret = new AABB(CSWrapExportPINVOKE.AABB_UNINITIALIZED(), true);
+    return ret;
+  }
+
   /// <summary>
   /// Calls the AABB entry instead of the generic IBoundingVolume one.
   /// </summary>

@@ -294,6 +294,16 @@ public class CClock : IDisposable {
     return ret;
   }
 
+  public float GetAvgFPS() {
+    float ret = CSWrapExportPINVOKE.CClock_GetAvgFPS(swigCPtr);
+    return ret;
+  }
+
+  public double GetFrameTime() {
+    double ret = CSWrapExportPINVOKE.CClock_GetFrameTime(swigCPtr);
+    return ret;
+  }
+
   public float AvgFPSAllFrames() {
     float ret = CSWrapExportPINVOKE.CClock_AvgFPSAllFrames(swigCPtr);
     return ret;

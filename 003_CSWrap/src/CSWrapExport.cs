@@ -205,6 +205,18 @@ namespace CSWrap
       return ret;
     }
 
+    public static DXVector3 Intr_Ray_Plane(Ray ray, DXPlane plane) {
+      DXVector3 ret = new DXVector3(CSWrapExportPINVOKE.Intr_Ray_Plane__SWIG_2(Ray.getCPtr(ray), DXPlane.getCPtr(plane)), true);
+      if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public static StringEX BuildRelativePath(StringEX path, StringEX root) {
+      StringEX ret = new StringEX(CSWrapExportPINVOKE.BuildRelativePath(StringEX.getCPtr(path), StringEX.getCPtr(root)), true);
+      if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
     /// <summary>
     /// Both job comparisons skip the pending-exception check and return the native result as it is.
     /// </summary>

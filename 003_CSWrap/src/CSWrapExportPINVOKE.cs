@@ -541,6 +541,21 @@ class CSWrapExportPINVOKE {
   public static extern bool AABB_IsCulled(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_AABB_Transform")]
+
+  public static extern void AABB_Transform(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_AABB_UNINITIALIZED")]
+
+  public static extern global::System.IntPtr AABB_UNINITIALIZED();
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_AABB_Scale")]
+
+  public static extern void AABB_Scale(HandleRef jarg1, float jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_ActorDesc_LinearDamping_set")]
 
   public static extern void ActorDesc_LinearDamping_set(HandleRef jarg1, float jarg2);
@@ -771,6 +786,16 @@ class CSWrapExportPINVOKE {
   public static extern void AnimationController_Update(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_AnimationKey")]
+
+  public static extern void delete_AnimationKey(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_AnimationKey_GetTransform")]
+
+  public static extern global::System.IntPtr AnimationKey_GetTransform(HandleRef jarg1, float jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_AnimationParam_MatrixAnimatedLODs_set")]
 
   public static extern void AnimationParam_MatrixAnimatedLODs_set(HandleRef jarg1, uint jarg2);
@@ -889,6 +914,21 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_AnimationParam_ContinueMatrix_get")]
 
   public static extern bool AnimationParam_ContinueMatrix_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_AnimationSet")]
+
+  public static extern void delete_AnimationSet(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_AnimationSet_GetName")]
+
+  public static extern global::System.IntPtr AnimationSet_GetName(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_AnimationSet_GetMaxTime")]
+
+  public static extern float AnimationSet_GetMaxTime(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_AnimationSetEX")]
@@ -1486,6 +1526,11 @@ class CSWrapExportPINVOKE {
   public static extern void BranchLevelParam_TexUTile_set(HandleRef jarg1, byte jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_BufferLayout")]
+
+  public static extern void delete_BufferLayout(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_BufferManager_CreateVB")]
 
   public static extern global::System.IntPtr BufferManager_CreateVB(HandleRef jarg1, uint jarg2, uint jarg3, uint jarg4, int jarg5);
@@ -1736,14 +1781,24 @@ class CSWrapExportPINVOKE {
   public static extern float CClock_AvgFPS(HandleRef jarg1);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_CClock_AvgFPSAllFrames")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_CClock_GetAvgFPS")]
 
-  public static extern float CClock_AvgFPSAllFrames(HandleRef jarg1);
+  public static extern float CClock_GetAvgFPS(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_CClock")]
 
   public static extern void delete_CClock(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_CClock_GetFrameTime")]
+
+  public static extern double CClock_GetFrameTime(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_CClock_AvgFPSAllFrames")]
+
+  public static extern float CClock_AvgFPSAllFrames(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_CClock_FrameCounter")]
@@ -4656,6 +4711,16 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr Intr_Ray_Plane__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Intr_Ray_Plane__SWIG_2")]
+
+  public static extern global::System.IntPtr Intr_Ray_Plane__SWIG_2(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_BuildRelativePath")]
+
+  public static extern global::System.IntPtr BuildRelativePath(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_CmpJobGreater")]
 
   public static extern bool CmpJobGreater(HandleRef jarg1, HandleRef jarg2);
@@ -4781,6 +4846,11 @@ class CSWrapExportPINVOKE {
   public static extern int SEAMESHROWS_get();
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_OrthonormalizeOrientation")]
+
+  public static extern void OrthonormalizeOrientation(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_ANIMWAVES_get")]
 
   public static extern int ANIMWAVES_get();
@@ -4839,11 +4909,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_MVQS_MAXVIEWDISTANCE_get")]
 
   public static extern int MVQS_MAXVIEWDISTANCE_get();
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_OrthonormalizeOrientation")]
-
-  public static extern void OrthonormalizeOrientation(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_WATERGEOMETRYDETAIL_get")]
@@ -5109,6 +5174,16 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_Camera_GetMousePickRay")]
 
   public static extern void Camera_GetMousePickRay(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4, int jarg5, HandleRef jarg6);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Camera_GetMousePickRay__SWIG_1")]
+
+  public static extern global::System.IntPtr Camera_GetMousePickRay__SWIG_1(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Camera_GetViewFrustum")]
+
+  public static extern global::System.IntPtr Camera_GetViewFrustum(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_Camera")]
@@ -5506,6 +5581,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr new_PointLight(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_PointLight__SWIG_1")]
+
+  public static extern global::System.IntPtr new_PointLight__SWIG_1(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_GetPosition")]
 
   public static extern global::System.IntPtr PointLight_GetPosition(HandleRef jarg1);
@@ -5518,12 +5598,37 @@ class CSWrapExportPINVOKE {
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_GetAttenuation")]
 
-  public static extern global::System.IntPtr PointLight_GetAttenuation(HandleRef jarg1);
+  public static extern float PointLight_GetAttenuation(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_SetAttenuation")]
 
   public static extern void PointLight_SetAttenuation(HandleRef jarg1, float jarg2, float jarg3, float jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_SetAttenuation__SWIG_1")]
+
+  public static extern void PointLight_SetAttenuation__SWIG_1(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_GetRange")]
+
+  public static extern float PointLight_GetRange(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_SetRange")]
+
+  public static extern void PointLight_SetRange(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_GetShadowNearPlane")]
+
+  public static extern float PointLight_GetShadowNearPlane(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_SetShadowNearPlane")]
+
+  public static extern void PointLight_SetShadowNearPlane(HandleRef jarg1, float jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_PointLight_Update")]
@@ -5661,6 +5766,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr LListODBRessource_GetElement__SWIG_0(HandleRef jarg1, uint jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_SetLightT")]
+
+  public static extern void Light_SetLightT(HandleRef jarg1, float jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_LListODBRessource_GetElement__SWIG_1")]
 
   public static extern global::System.IntPtr LListODBRessource_GetElement__SWIG_1(HandleRef jarg1, HandleRef jarg2);
@@ -5686,11 +5796,6 @@ class CSWrapExportPINVOKE {
   public static extern void LListODBRessource_ReleaseElement__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_SetLightT")]
-
-  public static extern void Light_SetLightT(HandleRef jarg1, float jarg2);
-
-
   [DllImport("CSWrapExport", EntryPoint="CSharp_LListODBRessource_ReleaseElement__SWIG_1")]
 
   public static extern void LListODBRessource_ReleaseElement__SWIG_1(HandleRef jarg1, uint jarg2);
@@ -5709,6 +5814,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_LListODBRessource_AddSortedByID__SWIG_0")]
 
   public static extern void LListODBRessource_AddSortedByID__SWIG_0(HandleRef jarg1, HandleRef jarg2, uint jarg3, bool jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_GetLightT")]
+
+  public static extern float Light_GetLightT(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_LListODBRessource_AddSortedByID__SWIG_1")]
@@ -5731,11 +5841,6 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr MenuUpcast(global::System.IntPtr jarg1);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_GetLightT")]
-
-  public static extern float Light_GetLightT(HandleRef jarg1);
-
-
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_Menu")]
 
   public static extern global::System.IntPtr new_Menu(HandleRef jarg1, uint jarg2);
@@ -5744,6 +5849,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_Menu_GetName")]
 
   public static extern global::System.IntPtr Menu_GetName(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_SetSMEnable")]
+
+  public static extern void Light_SetSMEnable(HandleRef jarg1, bool jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_Menu_SetName")]
@@ -5766,9 +5876,9 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr ConsoleUpcast(global::System.IntPtr jarg1);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_SetSMEnable")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_IsSmEnabled")]
 
-  public static extern void Light_SetSMEnable(HandleRef jarg1, bool jarg2);
+  public static extern bool Light_IsSmEnabled(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_Console")]
@@ -5794,11 +5904,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_Console_OnUpdate")]
 
   public static extern void Console_OnUpdate(HandleRef jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_IsSmEnabled")]
-
-  public static extern bool Light_IsSmEnabled(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_Console_OnDraw")]
@@ -5851,6 +5956,11 @@ class CSWrapExportPINVOKE {
   public static extern byte Console_GetAccessKey(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_GetColor")]
+
+  public static extern global::System.IntPtr Light_GetColor(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_Console_SetFont")]
 
   public static extern void Console_SetFont(HandleRef jarg1, HandleRef jarg2);
@@ -5869,11 +5979,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_Console_GetOutputLines")]
 
   public static extern int Console_GetOutputLines(HandleRef jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_GetColor")]
-
-  public static extern global::System.IntPtr Light_GetColor(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_Console_SetOpenSpeed")]
@@ -5906,6 +6011,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr Console_GetTextColor(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_SetColor")]
+
+  public static extern void Light_SetColor(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_Console_SetBackColor")]
 
   public static extern void Console_SetBackColor(HandleRef jarg1, HandleRef jarg2);
@@ -5924,11 +6034,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_Console_GetOpacity")]
 
   public static extern float Console_GetOpacity(HandleRef jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_SetColor")]
-
-  public static extern void Light_SetColor(HandleRef jarg1, HandleRef jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderEffectUpcast")]
@@ -5956,6 +6061,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr ShaderEffect_GetDisassembly(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_GetSpecular")]
+
+  public static extern float Light_GetSpecular(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderEffect_GetShader")]
 
   public static extern global::System.IntPtr ShaderEffect_GetShader(HandleRef jarg1);
@@ -5979,11 +6089,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderEffect_SetVector")]
 
   public static extern void ShaderEffect_SetVector(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_GetSpecular")]
-
-  public static extern float Light_GetSpecular(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderEffect_SetFloatArray")]
@@ -6011,6 +6116,11 @@ class CSWrapExportPINVOKE {
   public static extern void ShaderEffect_SetValue(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, uint jarg4);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_SetSpecular")]
+
+  public static extern void Light_SetSpecular(HandleRef jarg1, float jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderEffect_Begin")]
 
   public static extern int ShaderEffect_Begin(HandleRef jarg1);
@@ -6034,11 +6144,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderEffect_SetTechnique")]
 
   public static extern void ShaderEffect_SetTechnique(HandleRef jarg1, HandleRef jarg2);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Light_SetSpecular")]
-
-  public static extern void Light_SetSpecular(HandleRef jarg1, float jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_Light_GetType")]
@@ -6094,6 +6199,36 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_CollisionShape_Write")]
 
   public static extern void CollisionShape_Write(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ColorRGBA")]
+
+  public static extern void delete_ColorRGBA(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ColorRGBA_a_set")]
+
+  public static extern void ColorRGBA_a_set(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ColorRGBA_a_get")]
+
+  public static extern float ColorRGBA_a_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_ColorRGBA")]
+
+  public static extern global::System.IntPtr new_ColorRGBA(float jarg1, float jarg2, float jarg3, float jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ColorRGBA_ToARGB32")]
+
+  public static extern uint ColorRGBA_ToARGB32(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ColorRGBA_FromARGB32")]
+
+  public static extern global::System.IntPtr ColorRGBA_FromARGB32(uint jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_CompiledEffectUpcast")]
@@ -6454,6 +6589,91 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_D3DXMESHCONTAINER_DERIVED")]
 
   public static extern global::System.IntPtr new_D3DXMESHCONTAINER_DERIVED();
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_GetSwapChain")]
+
+  public static extern global::System.IntPtr DXApp_GetSwapChain(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_director_connect")]
+
+  public static extern void DXApp_director_connect(HandleRef jarg1, DXApp.SwigDelegateDXApp_0 jarg2, DXApp.SwigDelegateDXApp_1 jarg3, DXApp.SwigDelegateDXApp_2 jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_DXApp")]
+
+  public static extern void delete_DXApp(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_m_pDevice_set")]
+
+  public static extern void DXApp_m_pDevice_set(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_m_pDevice_get")]
+
+  public static extern global::System.IntPtr DXApp_m_pDevice_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_m_pSwapChain_set")]
+
+  public static extern void DXApp_m_pSwapChain_set(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_m_pSwapChain_get")]
+
+  public static extern global::System.IntPtr DXApp_m_pSwapChain_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_m_bActive_get")]
+
+  public static extern bool DXApp_m_bActive_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_DXApp")]
+
+  public static extern global::System.IntPtr new_DXApp();
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_Render")]
+
+  public static extern void DXApp_Render(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_WndProc")]
+
+  public static extern int DXApp_WndProc(HandleRef jarg1, HandleRef jarg2, uint jarg3, uint jarg4, int jarg5);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_WndProcSwigExplicitDXApp")]
+
+  public static extern int DXApp_WndProcSwigExplicitDXApp(HandleRef jarg1, HandleRef jarg2, uint jarg3, uint jarg4, int jarg5);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_UpdateScene")]
+
+  public static extern void DXApp_UpdateScene(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_UpdateSceneSwigExplicitDXApp")]
+
+  public static extern void DXApp_UpdateSceneSwigExplicitDXApp(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_RenderScene")]
+
+  public static extern void DXApp_RenderScene(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_RenderSceneSwigExplicitDXApp")]
+
+  public static extern void DXApp_RenderSceneSwigExplicitDXApp(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXApp_GetDevice")]
+
+  public static extern global::System.IntPtr DXApp_GetDevice(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_DXColor")]
@@ -6854,6 +7074,21 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_DXVector3_Normalize")]
 
   public static extern void DXVector3_Normalize(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXVector3_Normalized")]
+
+  public static extern global::System.IntPtr DXVector3_Normalized(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXVector3_Abs")]
+
+  public static extern global::System.IntPtr DXVector3_Abs(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXVector3_Max")]
+
+  public static extern float DXVector3_Max(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_DXVector3_TransformCoord")]
@@ -7811,6 +8046,46 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr DeviceStateManager_GetApp(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_GetSMTechnique")]
+
+  public static extern int DirectionalLight_GetSMTechnique(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_SetSMTechnique")]
+
+  public static extern void DirectionalLight_SetSMTechnique(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_GetLiSPSM_nScale")]
+
+  public static extern float DirectionalLight_GetLiSPSM_nScale(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_SetLiSPSM_nScale")]
+
+  public static extern void DirectionalLight_SetLiSPSM_nScale(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_GetPSSM_Sigma")]
+
+  public static extern float DirectionalLight_GetPSSM_Sigma(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_SetPSSM_Sigma")]
+
+  public static extern void DirectionalLight_SetPSSM_Sigma(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_GetPSSM_SliceCount")]
+
+  public static extern uint DirectionalLight_GetPSSM_SliceCount(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_SetPSSM_SliceCount")]
+
+  public static extern void DirectionalLight_SetPSSM_SliceCount(HandleRef jarg1, uint jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLightUpcast")]
 
   public static extern global::System.IntPtr DirectionalLightUpcast(global::System.IntPtr jarg1);
@@ -7824,6 +8099,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_DirectionalLight")]
 
   public static extern global::System.IntPtr new_DirectionalLight(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_DirectionalLight__SWIG_1")]
+
+  public static extern global::System.IntPtr new_DirectionalLight__SWIG_1(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_Update")]
@@ -7854,6 +8134,21 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_GetExactBound")]
 
   public static extern global::System.IntPtr DirectionalLight_GetExactBound(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_SetColor")]
+
+  public static extern void DirectionalLight_SetColor(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_GetShadowCastingRange")]
+
+  public static extern float DirectionalLight_GetShadowCastingRange(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DirectionalLight_SetShadowCastingRange")]
+
+  public static extern void DirectionalLight_SetShadowCastingRange(HandleRef jarg1, float jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_DrawCall_StartIndex_get")]
@@ -8066,6 +8361,11 @@ class CSWrapExportPINVOKE {
   public static extern void DynamicStackLight_Push(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DynamicStackLight_Push__SWIG_1")]
+
+  public static extern void DynamicStackLight_Push__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_DynamicStackLight_Pop")]
 
   public static extern global::System.IntPtr DynamicStackLight_Pop(HandleRef jarg1);
@@ -8101,56 +8401,6 @@ class CSWrapExportPINVOKE {
   public static extern void DynamicStackLight_Sort__SWIG_1(HandleRef jarg1);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderRotationGizmo")]
-
-  public static extern void EditGizmo_RenderRotationGizmo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, float jarg5, int jarg6, bool jarg7);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderScalingGizmo")]
-
-  public static extern void EditGizmo_RenderScalingGizmo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, float jarg5, int jarg6);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderSelRect")]
-
-  public static extern void EditGizmo_RenderSelRect(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, HandleRef jarg6);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderBoundingBox")]
-
-  public static extern void EditGizmo_RenderBoundingBox(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderBoundingSphere")]
-
-  public static extern void EditGizmo_RenderBoundingSphere(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderCapsule")]
-
-  public static extern void EditGizmo_RenderCapsule(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, float jarg4, float jarg5, HandleRef jarg6);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmoUpcast")]
-
-  public static extern global::System.IntPtr EditGizmoUpcast(global::System.IntPtr jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_EditGizmo")]
-
-  public static extern void delete_EditGizmo(HandleRef jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_new_EditGizmo")]
-
-  public static extern global::System.IntPtr new_EditGizmo(HandleRef jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_IntersectTranslationGizmo")]
-
-  public static extern int EditGizmo_IntersectTranslationGizmo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4, int jarg5, float jarg6, HandleRef jarg7, bool jarg8);
-
-
   [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_IntersectRotationGizmo")]
 
   public static extern int EditGizmo_IntersectRotationGizmo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4, int jarg5, float jarg6, HandleRef jarg7, bool jarg8);
@@ -8184,6 +8434,131 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderTranslationGizmo")]
 
   public static extern void EditGizmo_RenderTranslationGizmo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, float jarg5, int jarg6, bool jarg7);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderRotationGizmo")]
+
+  public static extern void EditGizmo_RenderRotationGizmo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, float jarg5, int jarg6, bool jarg7);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderScalingGizmo")]
+
+  public static extern void EditGizmo_RenderScalingGizmo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, float jarg5, int jarg6);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderSelRect")]
+
+  public static extern void EditGizmo_RenderSelRect(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, HandleRef jarg6);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderBoundingBox")]
+
+  public static extern void EditGizmo_RenderBoundingBox(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderBoundingSphere")]
+
+  public static extern void EditGizmo_RenderBoundingSphere(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmoUpcast")]
+
+  public static extern global::System.IntPtr EditGizmoUpcast(global::System.IntPtr jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_RenderCapsule")]
+
+  public static extern void EditGizmo_RenderCapsule(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, float jarg4, float jarg5, HandleRef jarg6);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_EditGizmo")]
+
+  public static extern void delete_EditGizmo(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_EditGizmo")]
+
+  public static extern global::System.IntPtr new_EditGizmo(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_AddToRenderList")]
+
+  public static extern void EditGizmo_AddToRenderList(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_Intersect")]
+
+  public static extern int EditGizmo_Intersect(HandleRef jarg1, HandleRef jarg2, int jarg3, int jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_CalcOffset")]
+
+  public static extern global::System.IntPtr EditGizmo_CalcOffset(HandleRef jarg1, HandleRef jarg2, int jarg3, int jarg4, int jarg5, int jarg6);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_SetHighlightedAxes")]
+
+  public static extern void EditGizmo_SetHighlightedAxes(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_SetAllowedTransforms")]
+
+  public static extern void EditGizmo_SetAllowedTransforms(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_GetAllowedTransforms")]
+
+  public static extern int EditGizmo_GetAllowedTransforms(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_SetOrientation")]
+
+  public static extern void EditGizmo_SetOrientation(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_SetScreenSize")]
+
+  public static extern void EditGizmo_SetScreenSize(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_GetScreenSize")]
+
+  public static extern float EditGizmo_GetScreenSize(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGizmo_IntersectTranslationGizmo")]
+
+  public static extern int EditGizmo_IntersectTranslationGizmo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4, int jarg5, float jarg6, HandleRef jarg7, bool jarg8);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_EditGrid")]
+
+  public static extern void delete_EditGrid(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_EditGrid")]
+
+  public static extern global::System.IntPtr new_EditGrid(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGrid_SetGridResolution")]
+
+  public static extern void EditGrid_SetGridResolution(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGrid_SetGridSize")]
+
+  public static extern void EditGrid_SetGridSize(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGrid_SetGridColor")]
+
+  public static extern void EditGrid_SetGridColor(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_EditGrid_AddToRenderList")]
+
+  public static extern void EditGrid_AddToRenderList(HandleRef jarg1, HandleRef jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_EffectCompilerUpcast")]
@@ -8766,6 +9141,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr new_FileLogger(byte jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Font_Draw__SWIG_2")]
+
+  public static extern void Font_Draw__SWIG_2(HandleRef jarg1, HandleRef jarg2, int jarg3, int jarg4, HandleRef jarg5);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_FontManager")]
 
   public static extern void delete_FontManager(HandleRef jarg1);
@@ -8894,6 +9274,26 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_FontParam_m_Spacing_get")]
 
   public static extern uint FontParam_m_Spacing_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_FontParam_FaceName_set")]
+
+  public static extern void FontParam_FaceName_set(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_FontParam_FaceName_get")]
+
+  public static extern global::System.IntPtr FontParam_FaceName_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_FontParam_Height_set")]
+
+  public static extern void FontParam_Height_set(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_FontParam_Height_get")]
+
+  public static extern int FontParam_Height_get(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_FontParam")]
@@ -9671,6 +10071,11 @@ class CSWrapExportPINVOKE {
   public static extern float HDRSettings_WhiteLum_get(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_HINSTANCE")]
+
+  public static extern void delete_HINSTANCE(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_HLPixelShaderUpcast")]
 
   public static extern global::System.IntPtr HLPixelShaderUpcast(global::System.IntPtr jarg1);
@@ -9821,6 +10226,26 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr HeightFieldShapeDesc_Samples_get(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_HelperRendering")]
+
+  public static extern void delete_HelperRendering(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_HelperRendering")]
+
+  public static extern global::System.IntPtr new_HelperRendering(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_HelperRendering_RegisterSprite")]
+
+  public static extern int HelperRendering_RegisterSprite(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_HelperRendering_RenderHelper")]
+
+  public static extern void HelperRendering_RenderHelper(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, float jarg4, int jarg5);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_IActionController")]
 
   public static extern void delete_IActionController(HandleRef jarg1);
@@ -9829,6 +10254,26 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_IActionController_HitByProjectile")]
 
   public static extern bool IActionController_HitByProjectile(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, float jarg4, HandleRef jarg5, uint jarg6);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ICompositorEffect")]
+
+  public static extern void delete_ICompositorEffect(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ICompositorEffect_SetupInput")]
+
+  public static extern void ICompositorEffect_SetupInput(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ICompositorEffect_Process")]
+
+  public static extern void ICompositorEffect_Process(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ICompositorEffect_TargetPass")]
+
+  public static extern void ICompositorEffect_TargetPass(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ICullable")]
@@ -10101,6 +10546,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr IScene_GetParticleManager(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ISerializeable")]
+
+  public static extern void delete_ISerializeable(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ISpatialPartitioningTree")]
 
   public static extern void delete_ISpatialPartitioningTree(HandleRef jarg1);
@@ -10216,6 +10666,16 @@ class CSWrapExportPINVOKE {
   public static extern void IndexBuffer_Unlock(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Input_SetTextAlign__SWIG_1")]
+
+  public static extern int Input_SetTextAlign__SWIG_1(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Input_SetTexture")]
+
+  public static extern void Input_SetTexture(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_Input_GetTexture")]
 
   public static extern global::System.IntPtr Input_GetTexture(HandleRef jarg1);
@@ -10286,9 +10746,29 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr InputUpcast(global::System.IntPtr jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_Input")]
+
+  public static extern void delete_Input(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_Input")]
 
   public static extern global::System.IntPtr new_Input(HandleRef jarg1, uint jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_Input__SWIG_1")]
+
+  public static extern global::System.IntPtr new_Input__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Input_GetMouseDX")]
+
+  public static extern short Input_GetMouseDX(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Input_GetMouseDY")]
+
+  public static extern short Input_GetMouseDY(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_Input_OnUpdate")]
@@ -10336,14 +10816,59 @@ class CSWrapExportPINVOKE {
   public static extern void Input_SetTextAlign__SWIG_0(HandleRef jarg1, int jarg2);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Input_SetTextAlign__SWIG_1")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_JointDesc")]
 
-  public static extern int Input_SetTextAlign__SWIG_1(HandleRef jarg1);
+  public static extern void delete_JointDesc(HandleRef jarg1);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Input_SetTexture")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Actor1_set")]
 
-  public static extern void Input_SetTexture(HandleRef jarg1, HandleRef jarg2);
+  public static extern void JointDesc_Actor1_set(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Actor1_get")]
+
+  public static extern global::System.IntPtr JointDesc_Actor1_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Actor2_set")]
+
+  public static extern void JointDesc_Actor2_set(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Actor2_get")]
+
+  public static extern global::System.IntPtr JointDesc_Actor2_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Anchor_set")]
+
+  public static extern void JointDesc_Anchor_set(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Anchor_get")]
+
+  public static extern global::System.IntPtr JointDesc_Anchor_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Axis_set")]
+
+  public static extern void JointDesc_Axis_set(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Axis_get")]
+
+  public static extern global::System.IntPtr JointDesc_Axis_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_AsSphericalJointDesc")]
+
+  public static extern global::System.IntPtr JointDesc_AsSphericalJointDesc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_JointDesc_Delete")]
+
+  public static extern void JointDesc_Delete(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_LListBranchLevelParam_GetTail")]
@@ -12211,6 +12736,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr LightReceiver_GetLights(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_LightingEffect")]
+
+  public static extern void delete_LightingEffect(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_LightingEffectInstance")]
 
   public static extern void delete_LightingEffectInstance(HandleRef jarg1);
@@ -13206,6 +13736,16 @@ class CSWrapExportPINVOKE {
   public static extern void DXMatrix_SetIdentity(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_Inverted")]
+
+  public static extern global::System.IntPtr DXMatrix_Inverted(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_NormalizeAxes")]
+
+  public static extern void DXMatrix_NormalizeAxes(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_IDENTITY")]
 
   public static extern global::System.IntPtr DXMatrix_IDENTITY();
@@ -13224,6 +13764,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_ScalingMatrix__SWIG_1")]
 
   public static extern global::System.IntPtr DXMatrix_ScalingMatrix__SWIG_1(float jarg1, float jarg2, float jarg3);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_ScalingMatrix__SWIG_2")]
+
+  public static extern global::System.IntPtr DXMatrix_ScalingMatrix__SWIG_2(float jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_TranslationMatrix__SWIG_0")]
@@ -13264,6 +13809,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_RotationAxis")]
 
   public static extern global::System.IntPtr DXMatrix_RotationAxis(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_RotationToDirection")]
+
+  public static extern global::System.IntPtr DXMatrix_RotationToDirection(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_LookAtMatrix")]
@@ -13346,6 +13896,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr ChassisParam_Barycenter_get(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_DXMatrix")]
+
+  public static extern void delete_DXMatrix(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_ChassisParam_Weight_set")]
 
   public static extern void ChassisParam_Weight_set(HandleRef jarg1, float jarg2);
@@ -13359,11 +13914,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_ChassisParam_AirResistance_set")]
 
   public static extern void ChassisParam_AirResistance_set(HandleRef jarg1, float jarg2);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_DXMatrix")]
-
-  public static extern void delete_DXMatrix(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_ChassisParam_AirResistance_get")]
@@ -13421,6 +13971,11 @@ class CSWrapExportPINVOKE {
   public static extern int WorldBlock_GetX(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_m_set")]
+
+  public static extern void DXMatrix_m_set(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlock_GetY")]
 
   public static extern int WorldBlock_GetY(HandleRef jarg1);
@@ -13441,11 +13996,6 @@ class CSWrapExportPINVOKE {
   public static extern void WorldBlock_AddObject(HandleRef jarg1, HandleRef jarg2);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_m_set")]
-
-  public static extern void DXMatrix_m_set(HandleRef jarg1, HandleRef jarg2);
-
-
   [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlock_DeleteObject")]
 
   public static extern void WorldBlock_DeleteObject(HandleRef jarg1, HandleRef jarg2);
@@ -13454,6 +14004,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlock_GetPhysicsCluster")]
 
   public static extern global::System.IntPtr WorldBlock_GetPhysicsCluster(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_m_get")]
+
+  public static extern global::System.IntPtr DXMatrix_m_get(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlock_GetPhysicsSceneXOff")]
@@ -13474,11 +14029,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlock_ExpandSceneBound")]
 
   public static extern void WorldBlock_ExpandSceneBound(HandleRef jarg1, HandleRef jarg2);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_DXMatrix_m_get")]
-
-  public static extern global::System.IntPtr DXMatrix_m_get(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlock_UpdateTextureLayersCovers")]
@@ -13521,6 +14071,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr VertexShader_GetShader(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_DXMatrix__SWIG_0")]
+
+  public static extern global::System.IntPtr new_DXMatrix__SWIG_0();
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_TextureLayerGroup")]
 
   public static extern void delete_TextureLayerGroup(HandleRef jarg1);
@@ -13529,11 +14084,6 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_TextureLayerGroup")]
 
   public static extern global::System.IntPtr new_TextureLayerGroup(HandleRef jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_new_DXMatrix__SWIG_0")]
-
-  public static extern global::System.IntPtr new_DXMatrix__SWIG_0();
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_TextureLayerGroup_GetRenderTarget")]
@@ -13751,6 +14301,11 @@ class CSWrapExportPINVOKE {
   public static extern uint Manager_GetCachedResourceCount(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DynamicVB_GetStreamOffset")]
+
+  public static extern uint DynamicVB_GetStreamOffset(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_Buffer_GetBuffer")]
 
   public static extern global::System.IntPtr Buffer_GetBuffer(HandleRef jarg1);
@@ -13788,7 +14343,7 @@ class CSWrapExportPINVOKE {
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_DynamicVB_LockVB")]
 
-  public static extern uint DynamicVB_LockVB(HandleRef jarg1, uint jarg2);
+  public static extern global::System.IntPtr DynamicVB_LockVB(HandleRef jarg1, uint jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_DynamicVB_UnlockVB")]
@@ -13806,9 +14361,9 @@ class CSWrapExportPINVOKE {
   public static extern void DynamicVB_SetVBStream(HandleRef jarg1, uint jarg2, uint jarg3);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_DynamicVB_GetStreamOffset")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_DynamicVB_SetVBStream__SWIG_1")]
 
-  public static extern uint DynamicVB_GetStreamOffset(HandleRef jarg1);
+  public static extern void DynamicVB_SetVBStream__SWIG_1(HandleRef jarg1, uint jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_MapInstanceParam")]
@@ -15041,6 +15596,51 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr MenuManager_GetConsole(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshEntity_AsMeshFrame")]
+
+  public static extern global::System.IntPtr MeshEntity_AsMeshFrame(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshEntity_AsMeshGeometry")]
+
+  public static extern global::System.IntPtr MeshEntity_AsMeshGeometry(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshFrame_GetName")]
+
+  public static extern global::System.IntPtr MeshFrame_GetName(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshFrame_GetFirstChild")]
+
+  public static extern global::System.IntPtr MeshFrame_GetFirstChild(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshFrame_GetNextSibling")]
+
+  public static extern global::System.IntPtr MeshFrame_GetNextSibling(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshFrame_GetGeometryCount")]
+
+  public static extern uint MeshFrame_GetGeometryCount(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshFrame_GetGeometry")]
+
+  public static extern global::System.IntPtr MeshFrame_GetGeometry(HandleRef jarg1, uint jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshFrame_GetTransform")]
+
+  public static extern global::System.IntPtr MeshFrame_GetTransform(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshFrameUpcast")]
+
+  public static extern global::System.IntPtr MeshFrameUpcast(global::System.IntPtr jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_MeshFrameEX")]
 
   public static extern void delete_MeshFrameEX(HandleRef jarg1);
@@ -15091,6 +15691,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr new_MeshFrameEX();
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshGeometry_GetSkinInfo")]
+
+  public static extern global::System.IntPtr MeshGeometry_GetSkinInfo(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_MeshGeometry")]
 
   public static extern global::System.IntPtr new_MeshGeometry(HandleRef jarg1, HandleRef jarg2);
@@ -15104,6 +15709,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_MeshGeometry_SetGeometry")]
 
   public static extern void MeshGeometry_SetGeometry(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, uint jarg4, HandleRef jarg5);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshGeometry_GetName")]
+
+  public static extern global::System.IntPtr MeshGeometry_GetName(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_MeshGeometry_GetGeometry")]
@@ -15141,9 +15751,9 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr MeshGeometry_GetInstanceFrame(HandleRef jarg1, uint jarg2);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_MeshGeometry_GetSkinInfo")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_MeshMaterial")]
 
-  public static extern global::System.IntPtr MeshGeometry_GetSkinInfo(HandleRef jarg1);
+  public static extern void delete_MeshMaterial(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_MeshShapeDescUpcast")]
@@ -16351,6 +16961,26 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr ParticleEffect_GetSystems(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ParticleEffectInstance")]
+
+  public static extern void delete_ParticleEffectInstance(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ParticleEffectInstanceUpcast")]
+
+  public static extern global::System.IntPtr ParticleEffectInstanceUpcast(global::System.IntPtr jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ParticleManager")]
+
+  public static extern void delete_ParticleManager(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ParticleManager_OpenEffectType")]
+
+  public static extern global::System.IntPtr ParticleManager_OpenEffectType(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ParticleVertex")]
 
   public static extern void delete_ParticleVertex(HandleRef jarg1);
@@ -16466,6 +17096,16 @@ class CSWrapExportPINVOKE {
   public static extern void PhysicsCharacter_SetPushForce(HandleRef jarg1, float jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_PhysicsCore")]
+
+  public static extern void delete_PhysicsCore(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_PhysicsCore")]
+
+  public static extern global::System.IntPtr new_PhysicsCore(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_PhysicsDebugRendererUpcast")]
 
   public static extern global::System.IntPtr PhysicsDebugRendererUpcast(global::System.IntPtr jarg1);
@@ -16489,6 +17129,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_PhysicsDebugRenderer_RenderData")]
 
   public static extern void PhysicsDebugRenderer_RenderData(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_PhysicsJoint")]
+
+  public static extern void delete_PhysicsJoint(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_PhysicsMaterialUpcast")]
@@ -17886,6 +18531,16 @@ class CSWrapExportPINVOKE {
   public static extern void delete_RealityEffectInstance(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_RealityMaterial")]
+
+  public static extern void delete_RealityMaterial(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMaterial_GetName")]
+
+  public static extern global::System.IntPtr RealityMaterial_GetName(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMaterialInstanceUpcast")]
 
   public static extern global::System.IntPtr RealityMaterialInstanceUpcast(global::System.IntPtr jarg1);
@@ -17944,6 +18599,101 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMaterialInstance_SetRenderPass")]
 
   public static extern void RealityMaterialInstance_SetRenderPass(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_RemoveJoint")]
+
+  public static extern void RealityMesh_RemoveJoint(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetMaterialList")]
+
+  public static extern global::System.IntPtr RealityMesh_GetMaterialList(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetPhysicsMaterials")]
+
+  public static extern global::System.IntPtr RealityMesh_GetPhysicsMaterials(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_RealityMesh")]
+
+  public static extern void delete_RealityMesh(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_RealityMesh")]
+
+  public static extern global::System.IntPtr new_RealityMesh(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_Create")]
+
+  public static extern global::System.IntPtr RealityMesh_Create(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_Release")]
+
+  public static extern void RealityMesh_Release(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_Save")]
+
+  public static extern void RealityMesh_Save(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetMesh")]
+
+  public static extern global::System.IntPtr RealityMesh_GetMesh(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetName")]
+
+  public static extern global::System.IntPtr RealityMesh_GetName(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetDefaultOptions")]
+
+  public static extern uint RealityMesh_GetDefaultOptions(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_SetDefaultOptions")]
+
+  public static extern void RealityMesh_SetDefaultOptions(HandleRef jarg1, uint jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetFrameEX")]
+
+  public static extern global::System.IntPtr RealityMesh_GetFrameEX(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetAnimationEX")]
+
+  public static extern global::System.IntPtr RealityMesh_GetAnimationEX(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetJointCount")]
+
+  public static extern uint RealityMesh_GetJointCount(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetJoints")]
+
+  public static extern global::System.IntPtr RealityMesh_GetJoints(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_AddJoint")]
+
+  public static extern void RealityMesh_AddJoint(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_RealityRenderList")]
+
+  public static extern void delete_RealityRenderList(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityRenderListUpcast")]
+
+  public static extern global::System.IntPtr RealityRenderListUpcast(global::System.IntPtr jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ReflectionMapInstanceParam")]
@@ -18341,6 +19091,11 @@ class CSWrapExportPINVOKE {
   public static extern void RenderList_SetAmbientLight(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RenderList_SetAmbientLight__SWIG_1")]
+
+  public static extern void RenderList_SetAmbientLight__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_RenderList_SetTexFilter")]
 
   public static extern void RenderList_SetTexFilter(HandleRef jarg1, int jarg2);
@@ -18646,6 +19401,16 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr RenderTextureUpcast(global::System.IntPtr jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_RenderTexture2D")]
+
+  public static extern void delete_RenderTexture2D(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RenderTexture2DUpcast")]
+
+  public static extern global::System.IntPtr RenderTexture2DUpcast(global::System.IntPtr jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_ResourceUpcast")]
 
   public static extern global::System.IntPtr ResourceUpcast(global::System.IntPtr jarg1);
@@ -18669,6 +19434,21 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_Resource_GetManager")]
 
   public static extern global::System.IntPtr Resource_GetManager(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ResourceManager")]
+
+  public static extern void delete_ResourceManager(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ResourceManager_CreateDXFont")]
+
+  public static extern global::System.IntPtr ResourceManager_CreateDXFont(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ResourceManager_CreateTexture")]
+
+  public static extern global::System.IntPtr ResourceManager_CreateTexture(HandleRef jarg1, HandleRef jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_Ressource_IncRefCount")]
@@ -19546,6 +20326,26 @@ class CSWrapExportPINVOKE {
   public static extern void SGCullingNode_SetBound(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGFile")]
+
+  public static extern void delete_SGFile(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_SGFile")]
+
+  public static extern global::System.IntPtr new_SGFile(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGFile_LoadFile")]
+
+  public static extern void SGFile_LoadFile(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGFileUpcast")]
+
+  public static extern global::System.IntPtr SGFileUpcast(global::System.IntPtr jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_SGFreeFlyCamUpcast")]
 
   public static extern global::System.IntPtr SGFreeFlyCamUpcast(global::System.IntPtr jarg1);
@@ -19599,6 +20399,76 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_SGFreeFlyCam_OnWndMsg")]
 
   public static extern void SGFreeFlyCam_OnWndMsg(HandleRef jarg1, uint jarg2, uint jarg3, int jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGGroup")]
+
+  public static extern void delete_SGGroup(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_SGGroup")]
+
+  public static extern global::System.IntPtr new_SGGroup();
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGGroup_IsLocked")]
+
+  public static extern bool SGGroup_IsLocked(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGGroup_HasEditHelper")]
+
+  public static extern bool SGGroup_HasEditHelper(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGGroup_Write")]
+
+  public static extern void SGGroup_Write(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGGroupUpcast")]
+
+  public static extern global::System.IntPtr SGGroupUpcast(global::System.IntPtr jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGListener")]
+
+  public static extern void delete_SGListener(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_SGListener")]
+
+  public static extern global::System.IntPtr new_SGListener(int jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGListenerUpcast")]
+
+  public static extern global::System.IntPtr SGListenerUpcast(global::System.IntPtr jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGMeshContainer")]
+
+  public static extern void delete_SGMeshContainer(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGMeshContainer_GetGeometry")]
+
+  public static extern global::System.IntPtr SGMeshContainer_GetGeometry(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGMeshContainer_GetWorldTransform")]
+
+  public static extern global::System.IntPtr SGMeshContainer_GetWorldTransform(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGMeshContainer_Intersect")]
+
+  public static extern bool SGMeshContainer_Intersect(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, ref int jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGMeshContainerUpcast")]
+
+  public static extern global::System.IntPtr SGMeshContainerUpcast(global::System.IntPtr jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_SGMeshNode_GetFrameByName")]
@@ -19946,6 +20816,41 @@ class CSWrapExportPINVOKE {
   public static extern void SGObjectNode_Gather(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGRoot")]
+
+  public static extern void delete_SGRoot(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGRootUpcast")]
+
+  public static extern global::System.IntPtr SGRootUpcast(global::System.IntPtr jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGSkyBoxNode")]
+
+  public static extern void delete_SGSkyBoxNode(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_SGSkyBoxNode")]
+
+  public static extern global::System.IntPtr new_SGSkyBoxNode(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGSkyBoxNode_SetSkyTexture")]
+
+  public static extern void SGSkyBoxNode_SetSkyTexture(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGSkyBoxNode_SetDiffuseLight")]
+
+  public static extern void SGSkyBoxNode_SetDiffuseLight(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGSkyBoxNodeUpcast")]
+
+  public static extern global::System.IntPtr SGSkyBoxNodeUpcast(global::System.IntPtr jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_SGSound3D_IsPlaying")]
 
   public static extern bool SGSound3D_IsPlaying(HandleRef jarg1);
@@ -20051,6 +20956,31 @@ class CSWrapExportPINVOKE {
   public static extern int SGSound3D_GetFalloff(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGTransformation")]
+
+  public static extern void delete_SGTransformation(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGTransformation_GetTransformation")]
+
+  public static extern global::System.IntPtr SGTransformation_GetTransformation(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGTransformation_SetTransformation")]
+
+  public static extern void SGTransformation_SetTransformation(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGTransformation_GetWorldTransform")]
+
+  public static extern global::System.IntPtr SGTransformation_GetWorldTransform(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGTransformationUpcast")]
+
+  public static extern global::System.IntPtr SGTransformationUpcast(global::System.IntPtr jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGTraverseCallback")]
 
   public static extern void delete_SGTraverseCallback(HandleRef jarg1);
@@ -20069,6 +20999,16 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_SGTraverseCallback_director_connect")]
 
   public static extern void SGTraverseCallback_director_connect(HandleRef jarg1, SGTraverseCallback.SwigDelegateSGTraverseCallback_0 jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SGUpdateTraversalState")]
+
+  public static extern void delete_SGUpdateTraversalState(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_SGUpdateTraversalState")]
+
+  public static extern global::System.IntPtr new_SGUpdateTraversalState(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_SHADERPARAMETER__SWIG_1")]
@@ -20499,6 +21439,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_STMode_Width_get")]
 
   public static extern uint STMode_Width_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_STRenderListStats")]
+
+  public static extern void delete_STRenderListStats(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_STSelMode_BB32Bit_set")]
@@ -21911,6 +22856,16 @@ class CSWrapExportPINVOKE {
   public static extern void ShaderManager_Invalidate(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderManager_ReloadShaders")]
+
+  public static extern void ShaderManager_ReloadShaders(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderManager_PromptShaderErrors")]
+
+  public static extern void ShaderManager_PromptShaderErrors(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ShaderManager")]
 
   public static extern void delete_ShaderManager(HandleRef jarg1);
@@ -21954,6 +22909,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderManager_GetShaders")]
 
   public static extern global::System.IntPtr ShaderManager_GetShaders(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ShaderParameter")]
+
+  public static extern void delete_ShaderParameter(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_ShaderProgram_Compile__SWIG_1")]
@@ -22076,6 +23036,56 @@ class CSWrapExportPINVOKE {
   public static extern void ShaderResource_SetResource__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_ShapeDesc")]
+
+  public static extern global::System.IntPtr new_ShapeDesc(int jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_BuildShapeDesc")]
+
+  public static extern global::System.IntPtr ShapeDesc_BuildShapeDesc(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_Write")]
+
+  public static extern void ShapeDesc_Write(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_AsBoxShapeDesc")]
+
+  public static extern global::System.IntPtr ShapeDesc_AsBoxShapeDesc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_AsCapsuleShapeDesc")]
+
+  public static extern global::System.IntPtr ShapeDesc_AsCapsuleShapeDesc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_AsConvexShapeDesc")]
+
+  public static extern global::System.IntPtr ShapeDesc_AsConvexShapeDesc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_IsBox")]
+
+  public static extern global::System.IntPtr ShapeDesc_IsBox(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_IsSphere")]
+
+  public static extern global::System.IntPtr ShapeDesc_IsSphere(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_IsCapsule")]
+
+  public static extern global::System.IntPtr ShapeDesc_IsCapsule(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_IsMesh")]
+
+  public static extern global::System.IntPtr ShapeDesc_IsMesh(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ShapeDesc")]
 
   public static extern void delete_ShapeDesc(HandleRef jarg1);
@@ -22111,29 +23121,34 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr ShapeDesc_LocalPose_get(HandleRef jarg1);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_new_ShapeDesc")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_Density_set")]
 
-  public static extern global::System.IntPtr new_ShapeDesc(int jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_IsBox")]
-
-  public static extern global::System.IntPtr ShapeDesc_IsBox(HandleRef jarg1);
+  public static extern void ShapeDesc_Density_set(HandleRef jarg1, float jarg2);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_IsSphere")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_Density_get")]
 
-  public static extern global::System.IntPtr ShapeDesc_IsSphere(HandleRef jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_IsCapsule")]
-
-  public static extern global::System.IntPtr ShapeDesc_IsCapsule(HandleRef jarg1);
+  public static extern float ShapeDesc_Density_get(HandleRef jarg1);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_IsMesh")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_MaterialName_set")]
 
-  public static extern global::System.IntPtr ShapeDesc_IsMesh(HandleRef jarg1);
+  public static extern void ShapeDesc_MaterialName_set(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_MaterialName_get")]
+
+  public static extern global::System.IntPtr ShapeDesc_MaterialName_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_NoActionCallback_set")]
+
+  public static extern void ShapeDesc_NoActionCallback_set(HandleRef jarg1, bool jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ShapeDesc_NoActionCallback_get")]
+
+  public static extern bool ShapeDesc_NoActionCallback_get(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_SharedObject_IncRefCount")]
@@ -22336,6 +23351,11 @@ class CSWrapExportPINVOKE {
   public static extern void SoundDevice_ReleaseRessource(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SoundDevice_Update")]
+
+  public static extern void SoundDevice_Update(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_SoundRessourceUpcast")]
 
   public static extern global::System.IntPtr SoundRessourceUpcast(global::System.IntPtr jarg1);
@@ -22376,6 +23396,36 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr SoundRessource_Play(HandleRef jarg1, bool jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_Sphere")]
+
+  public static extern void delete_Sphere(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Sphere_Center_get")]
+
+  public static extern global::System.IntPtr Sphere_Center_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Sphere_Radius_get")]
+
+  public static extern float Sphere_Radius_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_Sphere")]
+
+  public static extern global::System.IntPtr new_Sphere(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Sphere_GetCenter")]
+
+  public static extern global::System.IntPtr Sphere_GetCenter(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Sphere_Unify")]
+
+  public static extern void Sphere_Unify(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_SphereShapeDescUpcast")]
 
   public static extern global::System.IntPtr SphereShapeDescUpcast(global::System.IntPtr jarg1);
@@ -22406,6 +23456,71 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr SphereShapeDesc_AllocateShape();
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SphericalJointDesc")]
+
+  public static extern void delete_SphericalJointDesc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_SphericalJointDesc")]
+
+  public static extern global::System.IntPtr new_SphericalJointDesc();
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SphericalJointDesc_SwingLimit_set")]
+
+  public static extern void SphericalJointDesc_SwingLimit_set(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SphericalJointDesc_SwingLimit_get")]
+
+  public static extern float SphericalJointDesc_SwingLimit_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SphericalJointDesc_TwistLimit_set")]
+
+  public static extern void SphericalJointDesc_TwistLimit_set(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SphericalJointDesc_TwistLimit_get")]
+
+  public static extern float SphericalJointDesc_TwistLimit_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SphericalJointDescUpcast")]
+
+  public static extern global::System.IntPtr SphericalJointDescUpcast(global::System.IntPtr jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_GetShadowNearPlane")]
+
+  public static extern float SpotLight_GetShadowNearPlane(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_SetShadowNearPlane")]
+
+  public static extern void SpotLight_SetShadowNearPlane(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_GetThetaPhiFalloff")]
+
+  public static extern global::System.IntPtr SpotLight_GetThetaPhiFalloff(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_SetThetaPhiFalloff")]
+
+  public static extern void SpotLight_SetThetaPhiFalloff(HandleRef jarg1, float jarg2, float jarg3, float jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_Update")]
+
+  public static extern void SpotLight_Update(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_RenderShadowMap")]
+
+  public static extern void SpotLight_RenderShadowMap(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLightUpcast")]
 
   public static extern global::System.IntPtr SpotLightUpcast(global::System.IntPtr jarg1);
@@ -22419,6 +23534,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_SpotLight")]
 
   public static extern global::System.IntPtr new_SpotLight(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_SpotLight__SWIG_1")]
+
+  public static extern global::System.IntPtr new_SpotLight__SWIG_1(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_GetPosition")]
@@ -22443,7 +23563,7 @@ class CSWrapExportPINVOKE {
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_GetAttenuation")]
 
-  public static extern global::System.IntPtr SpotLight_GetAttenuation(HandleRef jarg1);
+  public static extern float SpotLight_GetAttenuation(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_SetAttenuation")]
@@ -22451,24 +23571,29 @@ class CSWrapExportPINVOKE {
   public static extern void SpotLight_SetAttenuation(HandleRef jarg1, float jarg2, float jarg3, float jarg4);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_GetThetaPhiFalloff")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_SetAttenuation__SWIG_1")]
 
-  public static extern global::System.IntPtr SpotLight_GetThetaPhiFalloff(HandleRef jarg1);
-
-
-  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_SetThetaPhiFalloff")]
-
-  public static extern void SpotLight_SetThetaPhiFalloff(HandleRef jarg1, float jarg2, float jarg3, float jarg4);
+  public static extern void SpotLight_SetAttenuation__SWIG_1(HandleRef jarg1, float jarg2);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_Update")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_GetRange")]
 
-  public static extern void SpotLight_Update(HandleRef jarg1);
+  public static extern float SpotLight_GetRange(HandleRef jarg1);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_RenderShadowMap")]
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_SetRange")]
 
-  public static extern void SpotLight_RenderShadowMap(HandleRef jarg1);
+  public static extern void SpotLight_SetRange(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_GetSpotParam")]
+
+  public static extern global::System.IntPtr SpotLight_GetSpotParam(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SpotLight_SetSpotParam")]
+
+  public static extern void SpotLight_SetSpotParam(HandleRef jarg1, float jarg2, float jarg3, float jarg4);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_StaticMapUpcast")]
@@ -22499,6 +23624,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_StaticMap_GetTP")]
 
   public static extern global::System.IntPtr StaticMap_GetTP(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_SubsetInfo")]
+
+  public static extern void delete_SubsetInfo(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_SwapChain_GetDevice")]
@@ -22921,6 +24051,101 @@ class CSWrapExportPINVOKE {
   public static extern uint TerraMesh_GetSubsetCount(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_TerraMeshInstance")]
+
+  public static extern void delete_TerraMeshInstance(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_TerraMeshInstance")]
+
+  public static extern global::System.IntPtr new_TerraMeshInstance(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, bool jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TerraMeshInstance_Update")]
+
+  public static extern void TerraMeshInstance_Update(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TerraMeshInstance_SetupLights")]
+
+  public static extern void TerraMeshInstance_SetupLights(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TerraMeshInstance_AddToRenderList")]
+
+  public static extern void TerraMeshInstance_AddToRenderList(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_Terrain")]
+
+  public static extern void delete_Terrain(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_Terrain")]
+
+  public static extern global::System.IntPtr new_Terrain(HandleRef jarg1, uint jarg2, uint jarg3, float jarg4, bool jarg5, HandleRef jarg6);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_GetHeight")]
+
+  public static extern float Terrain_GetHeight(HandleRef jarg1, float jarg2, float jarg3);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_ModifyHeight")]
+
+  public static extern void Terrain_ModifyHeight(HandleRef jarg1, float jarg2, float jarg3, float jarg4, float jarg5, float jarg6, int jarg7);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_Intersect")]
+
+  public static extern bool Terrain_Intersect(HandleRef jarg1, HandleRef jarg2, out float jarg3, out float jarg4, HandleRef jarg5);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_DrawEdit")]
+
+  public static extern void Terrain_DrawEdit(HandleRef jarg1, HandleRef jarg2, float jarg3, float jarg4, float jarg5, float jarg6);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_GetTiling")]
+
+  public static extern uint Terrain_GetTiling(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_GetBaseTextureScale")]
+
+  public static extern float Terrain_GetBaseTextureScale(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_GetBaseTextureFile")]
+
+  public static extern global::System.IntPtr Terrain_GetBaseTextureFile(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_GetTextureLayerCount")]
+
+  public static extern uint Terrain_GetTextureLayerCount(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_GetTextureLayer")]
+
+  public static extern global::System.IntPtr Terrain_GetTextureLayer(HandleRef jarg1, uint jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_AddTextureLayer")]
+
+  public static extern void Terrain_AddTextureLayer(HandleRef jarg1, uint jarg2, HandleRef jarg3, float jarg4);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_DeleteTextureLayer")]
+
+  public static extern void Terrain_DeleteTextureLayer(HandleRef jarg1, uint jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TerrainUpcast")]
+
+  public static extern global::System.IntPtr TerrainUpcast(global::System.IntPtr jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_TerrainPatch_GetInstantiatedLayer")]
 
   public static extern global::System.IntPtr TerrainPatch_GetInstantiatedLayer(HandleRef jarg1, HandleRef jarg2);
@@ -23106,6 +24331,21 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr TerrainTexture_GetNormalMap(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_TerrainTextureLayer")]
+
+  public static extern void delete_TerrainTextureLayer(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TerrainTextureLayer_EditMask")]
+
+  public static extern void TerrainTextureLayer_EditMask(HandleRef jarg1, float jarg2, float jarg3, float jarg4, float jarg5, float jarg6, int jarg7);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TerrainTextureLayer_GetTextureFile")]
+
+  public static extern global::System.IntPtr TerrainTextureLayer_GetTextureFile(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_TerrainTextureMask")]
 
   public static extern void delete_TerrainTextureMask(HandleRef jarg1);
@@ -23234,6 +24474,26 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_Texture2D_GetSampleQuality")]
 
   public static extern uint Texture2D_GetSampleQuality(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_TextureLayer")]
+
+  public static extern void delete_TextureLayer(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TextureLayer_GetRessource")]
+
+  public static extern global::System.IntPtr TextureLayer_GetRessource(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TextureLayer_GetBlendTexture")]
+
+  public static extern global::System.IntPtr TextureLayer_GetBlendTexture(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TextureLayer_GetGroup")]
+
+  public static extern global::System.IntPtr TextureLayer_GetGroup(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_TextureManager_CreateOffscreenRenderTexture__SWIG_0")]
@@ -23369,6 +24629,56 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_TextureMap_OnWrite")]
 
   public static extern void TextureMap_OnWrite(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_TimeFunction")]
+
+  public static extern void delete_TimeFunction(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TimeFunction_start_set")]
+
+  public static extern void TimeFunction_start_set(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TimeFunction_start_get")]
+
+  public static extern float TimeFunction_start_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TimeFunction_end_set")]
+
+  public static extern void TimeFunction_end_set(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TimeFunction_end_get")]
+
+  public static extern float TimeFunction_end_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TimeFunction_exp_set")]
+
+  public static extern void TimeFunction_exp_set(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TimeFunction_exp_get")]
+
+  public static extern float TimeFunction_exp_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_TranslationGizmo")]
+
+  public static extern void delete_TranslationGizmo(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_new_TranslationGizmo")]
+
+  public static extern global::System.IntPtr new_TranslationGizmo(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TranslationGizmoUpcast")]
+
+  public static extern global::System.IntPtr TranslationGizmoUpcast(global::System.IntPtr jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_TruncParam_Branches_set")]
@@ -23566,6 +24876,41 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr new_UtilRendering();
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VarFloat")]
+
+  public static extern void delete_VarFloat(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VarFloat_Mean_set")]
+
+  public static extern void VarFloat_Mean_set(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VarFloat_Mean_get")]
+
+  public static extern float VarFloat_Mean_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VarFloat_StDev_set")]
+
+  public static extern void VarFloat_StDev_set(HandleRef jarg1, float jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VarFloat_StDev_get")]
+
+  public static extern float VarFloat_StDev_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VarFloat_NormDist_set")]
+
+  public static extern void VarFloat_NormDist_set(HandleRef jarg1, bool jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VarFloat_NormDist_get")]
+
+  public static extern bool VarFloat_NormDist_get(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VarVec3")]
 
   public static extern void delete_VarVec3(HandleRef jarg1);
@@ -23609,6 +24954,161 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_new_VarVec3")]
 
   public static extern global::System.IntPtr new_VarVec3();
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorAdapterInfo")]
+
+  public static extern void delete_VectorAdapterInfo(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorDXVector3")]
+
+  public static extern void delete_VectorDXVector3(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorDXVector3_size")]
+
+  public static extern int VectorDXVector3_size(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorFormatModes")]
+
+  public static extern void delete_VectorFormatModes(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorJointDesc")]
+
+  public static extern void delete_VectorJointDesc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorJointDesc_size")]
+
+  public static extern int VectorJointDesc_size(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorJointDesc_getitem")]
+
+  public static extern global::System.IntPtr VectorJointDesc_getitem(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorParticleSystem")]
+
+  public static extern void delete_VectorParticleSystem(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorPhysicsMaterialDesc")]
+
+  public static extern void delete_VectorPhysicsMaterialDesc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorPhysicsMaterialDesc_size")]
+
+  public static extern int VectorPhysicsMaterialDesc_size(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorPhysicsMaterialDesc_getitem")]
+
+  public static extern global::System.IntPtr VectorPhysicsMaterialDesc_getitem(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorRealityMaterial")]
+
+  public static extern void delete_VectorRealityMaterial(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorRealityMaterial_size")]
+
+  public static extern int VectorRealityMaterial_size(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorRealityMaterial_getitem")]
+
+  public static extern global::System.IntPtr VectorRealityMaterial_getitem(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorResource")]
+
+  public static extern void delete_VectorResource(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorSGCullingNode")]
+
+  public static extern void delete_VectorSGCullingNode(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorSGLight")]
+
+  public static extern void delete_VectorSGLight(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorSGLight_size")]
+
+  public static extern int VectorSGLight_size(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorSGLight_getitem")]
+
+  public static extern global::System.IntPtr VectorSGLight_getitem(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorSGLight_const")]
+
+  public static extern void delete_VectorSGLight_const(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorSGNode")]
+
+  public static extern void delete_VectorSGNode(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorSGNode_size")]
+
+  public static extern int VectorSGNode_size(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorSGNode_getitem")]
+
+  public static extern global::System.IntPtr VectorSGNode_getitem(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorSGObjectNode")]
+
+  public static extern void delete_VectorSGObjectNode(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorShaderMacro")]
+
+  public static extern void delete_VectorShaderMacro(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorShapeDesc")]
+
+  public static extern void delete_VectorShapeDesc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorShapeDesc_size")]
+
+  public static extern int VectorShapeDesc_size(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorShapeDesc_getitem")]
+
+  public static extern global::System.IntPtr VectorShapeDesc_getitem(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorShapeDesc_Add")]
+
+  public static extern void VectorShapeDesc_Add(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorStringEX")]
+
+  public static extern void delete_VectorStringEX(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorVertexBuffer")]
+
+  public static extern void delete_VectorVertexBuffer(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VehicleActor")]
@@ -23911,6 +25411,21 @@ class CSWrapExportPINVOKE {
   public static extern void ViewFrustum_Near_set(HandleRef jarg1, float jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ViewPort")]
+
+  public static extern void delete_ViewPort(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ViewPort_Width_get")]
+
+  public static extern uint ViewPort_Width_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ViewPort_Height_get")]
+
+  public static extern uint ViewPort_Height_get(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_ViewPortRenderTextureUpcast")]
 
   public static extern global::System.IntPtr ViewPortRenderTextureUpcast(global::System.IntPtr jarg1);
@@ -23924,6 +25439,16 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_ViewPortRenderTexture_DoRestore")]
 
   public static extern void ViewPortRenderTexture_DoRestore(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_ViewPortTarget")]
+
+  public static extern void delete_ViewPortTarget(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_ViewPortTarget_GetViewPort")]
+
+  public static extern global::System.IntPtr ViewPortTarget_GetViewPort(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_VolumeTextureUpcast")]
@@ -24119,6 +25644,26 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_WayPointSystem_Read")]
 
   public static extern void WayPointSystem_Read(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_WorldBlockInfo")]
+
+  public static extern void delete_WorldBlockInfo(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlockInfo_MinHeight_get")]
+
+  public static extern float WorldBlockInfo_MinHeight_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlockInfo_MaxHeight_get")]
+
+  public static extern float WorldBlockInfo_MaxHeight_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlockInfo_GetFilename")]
+
+  public static extern global::System.IntPtr WorldBlockInfo_GetFilename(HandleRef jarg1);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_WorldBlockLoadedInfo_PatchTextureTS_set")]
@@ -25381,6 +26926,96 @@ class CSWrapExportPINVOKE {
   public static extern void XMesh_DrawFrame(HandleRef jarg1, HandleRef jarg2);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_GetTexture")]
+
+  public static extern global::System.IntPtr XMeshEffect_GetTexture(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_SetTexture")]
+
+  public static extern void XMeshEffect_SetTexture(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_XMeshEffect")]
+
+  public static extern void delete_XMeshEffect(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_IsDoubleSided")]
+
+  public static extern bool XMeshEffect_IsDoubleSided(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_SetDoubleSided")]
+
+  public static extern void XMeshEffect_SetDoubleSided(HandleRef jarg1, bool jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_GetDiffuse")]
+
+  public static extern global::System.IntPtr XMeshEffect_GetDiffuse(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_SetDiffuse")]
+
+  public static extern void XMeshEffect_SetDiffuse(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_UseAlphaBlending")]
+
+  public static extern bool XMeshEffect_UseAlphaBlending(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_SetAlphaBlend")]
+
+  public static extern void XMeshEffect_SetAlphaBlend(HandleRef jarg1, bool jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_DoAlphaTest")]
+
+  public static extern bool XMeshEffect_DoAlphaTest(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_SetAlphaTest")]
+
+  public static extern void XMeshEffect_SetAlphaTest(HandleRef jarg1, bool jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_GetSpecular")]
+
+  public static extern global::System.IntPtr XMeshEffect_GetSpecular(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_SetSpecular")]
+
+  public static extern void XMeshEffect_SetSpecular(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_GetEmissive")]
+
+  public static extern global::System.IntPtr XMeshEffect_GetEmissive(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_SetEmissive")]
+
+  public static extern void XMeshEffect_SetEmissive(HandleRef jarg1, HandleRef jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffectUpcast")]
+
+  public static extern global::System.IntPtr XMeshEffectUpcast(global::System.IntPtr jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_GetShinyness")]
+
+  public static extern float XMeshEffect_GetShinyness(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_XMeshEffect_SetShinyness")]
+
+  public static extern void XMeshEffect_SetShinyness(HandleRef jarg1, float jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_XString_cmp")]
 
   public static extern int XString_cmp(HandleRef jarg1, HandleRef jarg2);
@@ -26124,6 +27759,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_ibstream_ungetc")]
 
   public static extern void ibstream_ungetc(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_delete_obstream")]
+
+  public static extern void delete_obstream(HandleRef jarg1);
 }
 
 }

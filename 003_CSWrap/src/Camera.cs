@@ -196,6 +196,18 @@ public class Camera : IDisposable {
     if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public Ray GetMousePickRay(int MouseX, int MouseY, ViewPort vp) {
+    Ray ret = new Ray(CSWrapExportPINVOKE.Camera_GetMousePickRay__SWIG_1(swigCPtr, MouseX, MouseY, ViewPort.getCPtr(vp)), true);
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Frustum GetViewFrustum() {
+    IntPtr cPtr = CSWrapExportPINVOKE.Camera_GetViewFrustum(swigCPtr);
+    Frustum ret = (cPtr == IntPtr.Zero) ? null : new Frustum(cPtr, false);
+    return ret;
+  }
+
 }
 
 }

@@ -131,12 +131,12 @@ public class Light : IDisposable {
 
 }
 
-public class PointLight : Light {
+public class PointLight : SGLight {
   private HandleRef swigCPtr;
 
   /// <summary>
-  /// The base wrapper stores the upcast pointer to the Light part, which need not equal cPtr. Each
-  /// level keeps its own handle and passes it only to its own exports.
+  /// The base wrapper stores the upcast pointer to the SGLight part, which need not equal cPtr.
+  /// Each level keeps its own handle and passes it only to its own exports.
   /// </summary>
   internal PointLight(IntPtr cPtr, bool cMemoryOwn) : base(CSWrapExportPINVOKE.PointLightUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
@@ -157,7 +157,7 @@ public class PointLight : Light {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
-        // swigCMemOwn is the field inherited from Light. Clearing it before the native delete
+        // swigCMemOwn is the field inherited from the base. Clearing it before the native delete
         // means base.Dispose then sees no ownership: it neither throws nor frees the same object a
         // second time. Keep this order.
         swigCMemOwn = false;
@@ -165,13 +165,16 @@ public class PointLight : Light {
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
-      // The base call must come after the native delete. By then it only zeroes Light's own
-      // handle.
+      // The base call must come after the native delete. By then it only zeroes the base
+      // handles.
       base.Dispose();
     }
   }
 
   public PointLight(DeviceStateManager dv, MapView mv) : this(CSWrapExportPINVOKE.new_PointLight(DeviceStateManager.getCPtr(dv), MapView.getCPtr(mv)), true) {
+  }
+
+  public PointLight(GraphicsDevice pDevice) : this(CSWrapExportPINVOKE.new_PointLight__SWIG_1(GraphicsDevice.getCPtr(pDevice)), true) {
   }
 
   public DXVector3 GetPosition() {
@@ -185,8 +188,8 @@ public class PointLight : Light {
     if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public DXVector3 GetAttenuation() {
-    DXVector3 ret = new DXVector3(CSWrapExportPINVOKE.PointLight_GetAttenuation(swigCPtr), true);
+  public float GetAttenuation() {
+    float ret = CSWrapExportPINVOKE.PointLight_GetAttenuation(swigCPtr);
     return ret;
   }
 
@@ -194,11 +197,33 @@ public class PointLight : Light {
     CSWrapExportPINVOKE.PointLight_SetAttenuation(swigCPtr, constant, linear, quadratic);
   }
 
-  public override void Update() {
+  public void SetAttenuation(float att) {
+    CSWrapExportPINVOKE.PointLight_SetAttenuation__SWIG_1(swigCPtr, att);
+  }
+
+  public float GetRange() {
+    float ret = CSWrapExportPINVOKE.PointLight_GetRange(swigCPtr);
+    return ret;
+  }
+
+  public void SetRange(float range) {
+    CSWrapExportPINVOKE.PointLight_SetRange(swigCPtr, range);
+  }
+
+  public float GetShadowNearPlane() {
+    float ret = CSWrapExportPINVOKE.PointLight_GetShadowNearPlane(swigCPtr);
+    return ret;
+  }
+
+  public void SetShadowNearPlane(float nearplane) {
+    CSWrapExportPINVOKE.PointLight_SetShadowNearPlane(swigCPtr, nearplane);
+  }
+
+  public virtual void Update() {
     CSWrapExportPINVOKE.PointLight_Update(swigCPtr);
   }
 
-  public override void RenderShadowMap() {
+  public virtual void RenderShadowMap() {
     CSWrapExportPINVOKE.PointLight_RenderShadowMap(swigCPtr);
   }
 

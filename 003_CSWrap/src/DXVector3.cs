@@ -142,6 +142,21 @@ public class DXVector3 : IDisposable {
     CSWrapExportPINVOKE.DXVector3_Normalize(swigCPtr);
   }
 
+  public DXVector3 Normalized() {
+    DXVector3 ret = new DXVector3(CSWrapExportPINVOKE.DXVector3_Normalized(swigCPtr), true);
+    return ret;
+  }
+
+  public DXVector3 Abs() {
+    DXVector3 ret = new DXVector3(CSWrapExportPINVOKE.DXVector3_Abs(swigCPtr), true);
+    return ret;
+  }
+
+  public float Max() {
+    float ret = CSWrapExportPINVOKE.DXVector3_Max(swigCPtr);
+    return ret;
+  }
+
   public void TransformCoord(DXMatrix mat) {
     CSWrapExportPINVOKE.DXVector3_TransformCoord(swigCPtr, DXMatrix.getCPtr(mat));
     if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();

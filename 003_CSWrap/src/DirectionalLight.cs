@@ -3,8 +3,14 @@ namespace CSWrap {
 using System;
 using System.Runtime.InteropServices;
 
-public class DirectionalLight : Light {
+public class DirectionalLight : SGLight {
   private HandleRef swigCPtr;
+
+  public enum SMTECHNIQUE {
+    SMT_UNIFORM,
+    SMT_LISPSM,
+    SMT_PSSM
+  };
 
   /// <summary>
   /// The base receives the pointer converted by DirectionalLightUpcast for its own calls, while
@@ -41,11 +47,14 @@ public class DirectionalLight : Light {
   public DirectionalLight(DeviceStateManager dv, MapView mv) : this(CSWrapExportPINVOKE.new_DirectionalLight(DeviceStateManager.getCPtr(dv), MapView.getCPtr(mv)), true) {
   }
 
-  public override void Update() {
+  public DirectionalLight(GraphicsDevice pDevice) : this(CSWrapExportPINVOKE.new_DirectionalLight__SWIG_1(GraphicsDevice.getCPtr(pDevice)), true) {
+  }
+
+  public virtual void Update() {
     CSWrapExportPINVOKE.DirectionalLight_Update(swigCPtr);
   }
 
-  public override void RenderShadowMap() {
+  public virtual void RenderShadowMap() {
     CSWrapExportPINVOKE.DirectionalLight_RenderShadowMap(swigCPtr);
   }
 
@@ -73,6 +82,56 @@ public class DirectionalLight : Light {
     IntPtr cPtr = CSWrapExportPINVOKE.DirectionalLight_GetExactBound(swigCPtr);
     BoundingMesh ret = (cPtr == IntPtr.Zero) ? null : new BoundingMesh(cPtr, false);
     return ret;
+  }
+
+  public void SetColor(DXColor color) {
+    CSWrapExportPINVOKE.DirectionalLight_SetColor(swigCPtr, DXColor.getCPtr(color));
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public float GetShadowCastingRange() {
+    float ret = CSWrapExportPINVOKE.DirectionalLight_GetShadowCastingRange(swigCPtr);
+    return ret;
+  }
+
+  public void SetShadowCastingRange(float range) {
+    CSWrapExportPINVOKE.DirectionalLight_SetShadowCastingRange(swigCPtr, range);
+  }
+
+  public DirectionalLight.SMTECHNIQUE GetSMTechnique() {
+    DirectionalLight.SMTECHNIQUE ret = (DirectionalLight.SMTECHNIQUE)CSWrapExportPINVOKE.DirectionalLight_GetSMTechnique(swigCPtr);
+    return ret;
+  }
+
+  public void SetSMTechnique(DirectionalLight.SMTECHNIQUE technique) {
+    CSWrapExportPINVOKE.DirectionalLight_SetSMTechnique(swigCPtr, (int)technique);
+  }
+
+  public float GetLiSPSM_nScale() {
+    float ret = CSWrapExportPINVOKE.DirectionalLight_GetLiSPSM_nScale(swigCPtr);
+    return ret;
+  }
+
+  public void SetLiSPSM_nScale(float nscale) {
+    CSWrapExportPINVOKE.DirectionalLight_SetLiSPSM_nScale(swigCPtr, nscale);
+  }
+
+  public float GetPSSM_Sigma() {
+    float ret = CSWrapExportPINVOKE.DirectionalLight_GetPSSM_Sigma(swigCPtr);
+    return ret;
+  }
+
+  public void SetPSSM_Sigma(float sigma) {
+    CSWrapExportPINVOKE.DirectionalLight_SetPSSM_Sigma(swigCPtr, sigma);
+  }
+
+  public uint GetPSSM_SliceCount() {
+    uint ret = CSWrapExportPINVOKE.DirectionalLight_GetPSSM_SliceCount(swigCPtr);
+    return ret;
+  }
+
+  public void SetPSSM_SliceCount(uint count) {
+    CSWrapExportPINVOKE.DirectionalLight_SetPSSM_SliceCount(swigCPtr, count);
   }
 
 }

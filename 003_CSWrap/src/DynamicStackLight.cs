@@ -50,6 +50,10 @@ public class DynamicStackLight : IDisposable {
     CSWrapExportPINVOKE.DynamicStackLight_Push(swigCPtr, Light.getCPtr(element));
   }
 
+  public void Push(DirectionalLight element) {
+    CSWrapExportPINVOKE.DynamicStackLight_Push__SWIG_1(swigCPtr, DirectionalLight.getCPtr(element));
+  }
+
   /// <summary>
   /// Returns a non-owning wrapper, and null when the native call returns a zero pointer. Callers
   /// must check for null before use.

@@ -44,6 +44,50 @@ public class EditGizmo : DXRessource {
   public EditGizmo(DeviceStateManager device) : this(CSWrapExportPINVOKE.new_EditGizmo(DeviceStateManager.getCPtr(device)), true) {
   }
 
+  public virtual void AddToRenderList(RenderList rl) {
+    CSWrapExportPINVOKE.EditGizmo_AddToRenderList(swigCPtr, RenderList.getCPtr(rl));
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual GIZMOAXIS Intersect(Camera cam, int MouseX, int MouseY) {
+    GIZMOAXIS ret = (GIZMOAXIS)CSWrapExportPINVOKE.EditGizmo_Intersect(swigCPtr, Camera.getCPtr(cam), MouseX, MouseY);
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual DXMatrix CalcOffset(Camera cam, int StartX, int StartY, int MouseX, int MouseY) {
+    DXMatrix ret = new DXMatrix(CSWrapExportPINVOKE.EditGizmo_CalcOffset(swigCPtr, Camera.getCPtr(cam), StartX, StartY, MouseX, MouseY), true);
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void SetHighlightedAxes(GIZMOAXIS axes) {
+    CSWrapExportPINVOKE.EditGizmo_SetHighlightedAxes(swigCPtr, (int)axes);
+  }
+
+  public virtual void SetAllowedTransforms(GIZMOAXIS axes) {
+    CSWrapExportPINVOKE.EditGizmo_SetAllowedTransforms(swigCPtr, (int)axes);
+  }
+
+  public virtual GIZMOAXIS GetAllowedTransforms() {
+    GIZMOAXIS ret = (GIZMOAXIS)CSWrapExportPINVOKE.EditGizmo_GetAllowedTransforms(swigCPtr);
+    return ret;
+  }
+
+  public virtual void SetOrientation(DXMatrix orientation) {
+    CSWrapExportPINVOKE.EditGizmo_SetOrientation(swigCPtr, DXMatrix.getCPtr(orientation));
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void SetScreenSize(float size) {
+    CSWrapExportPINVOKE.EditGizmo_SetScreenSize(swigCPtr, size);
+  }
+
+  public virtual float GetScreenSize() {
+    float ret = CSWrapExportPINVOKE.EditGizmo_GetScreenSize(swigCPtr);
+    return ret;
+  }
+
   public GIZMOAXIS IntersectTranslationGizmo(Camera cam, DXViewPort vp, int MouseX, int MouseY, float GizmoSize, DXMatrix GizmoOrientation, bool XYOnly) {
     // The native int is cast to GIZMOAXIS without a range check, so a value not named in the enum
     // passes through unchanged.

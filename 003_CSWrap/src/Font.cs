@@ -54,6 +54,11 @@ public class Font : Ressource {
     if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public void Draw(StringEX text, int x, int y, ColorRGBA color) {
+    CSWrapExportPINVOKE.Font_Draw__SWIG_2(swigCPtr, StringEX.getCPtr(text), x, y, ColorRGBA.getCPtr(color));
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   /// <summary>
   /// The returned vector is owned by the new DXVector2, which frees it on Dispose.
   /// </summary>

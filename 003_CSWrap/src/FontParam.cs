@@ -198,6 +198,27 @@ public class FontParam : IDisposable {
     } 
   }
   
+  public StringEX FaceName {
+    set {
+      CSWrapExportPINVOKE.FontParam_FaceName_set(swigCPtr, StringEX.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = CSWrapExportPINVOKE.FontParam_FaceName_get(swigCPtr);
+      StringEX ret = (cPtr == IntPtr.Zero) ? null : new StringEX(cPtr, false);
+      return ret;
+    } 
+  }
+  
+  public int Height {
+    set {
+      CSWrapExportPINVOKE.FontParam_Height_set(swigCPtr, value);
+    } 
+    get {
+      int ret = CSWrapExportPINVOKE.FontParam_Height_get(swigCPtr);
+      return ret;
+    } 
+  }
+  
   public FontParam() : this(CSWrapExportPINVOKE.new_FontParam(), true) {
   }
 

@@ -11,7 +11,9 @@ public enum GIZMOAXIS {
   GIZMO_XY,
   GIZMO_XZ,
   GIZMO_YZ,
-  GIZMO_VP
+  GIZMO_VP,
+  NONE = GIZMO_NONE,
+  GA_NONE = GIZMO_NONE
 };
 
 }

@@ -8,7 +8,10 @@ public enum HEIGHTMAPFUNCTION {
   HF_UP       = 2, 
   HF_SMOOTH   = 3, 
   HF_NOISE    = 4, 
-  HF_MODIFY   = 5 
+  HF_MODIFY   = 5,
+  HMF_SETHEIGHT = HF_MODIFY,
+  HMF_SMOOTH  = HF_SMOOTH,
+  HMF_NOISE   = HF_NOISE
 };
 
 }

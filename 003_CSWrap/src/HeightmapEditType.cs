@@ -6,6 +6,7 @@ public enum HeightmapEditType {
   HE_MODIFY,
   HE_SMOOTH,
   HE_FLATTEN,
-  HE_NOISE
+  HE_NOISE,
+  EHEIGHT_RAISE = HE_MODIFY
 }
 }

@@ -4,8 +4,9 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Text input control over the native Input. The base GUIElement wrapper holds the upcast pointer
-/// to the same object and the shared ownership flag.
+/// Text input control over the native Input, and the mouse and keyboard device that
+/// Input(HWND__, HINSTANCE) creates. The base GUIElement wrapper holds the upcast pointer to the
+/// same object and the shared ownership flag.
 /// </summary>
 public class Input : GUIElement {
   private HandleRef swigCPtr;
@@ -24,12 +25,11 @@ public class Input : GUIElement {
 
   public override void Dispose() {
     lock(this) {
-      // The native destructor cannot be called from here, so an owning wrapper throws instead of
-      // deleting. The flag is cleared first, so a second Dispose runs through, and the base then
-      // skips its own delete.
+      // The flag is cleared before the native delete, so a second Dispose runs through, and the
+      // base then skips its own delete.
       if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         swigCMemOwn = false;
-        throw new MethodAccessException("C++ destructor does not have public access");
+        CSWrapExportPINVOKE.delete_Input(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
@@ -38,6 +38,19 @@ public class Input : GUIElement {
   }
 
   public Input(MenuManager manager, uint id) : this(CSWrapExportPINVOKE.new_Input(MenuManager.getCPtr(manager), id), true) {
+  }
+
+  public Input(HWND__ hWnd, HINSTANCE hInstance) : this(CSWrapExportPINVOKE.new_Input__SWIG_1(HWND__.getCPtr(hWnd), HINSTANCE.getCPtr(hInstance)), true) {
+  }
+
+  public short GetMouseDX() {
+    short ret = CSWrapExportPINVOKE.Input_GetMouseDX(swigCPtr);
+    return ret;
+  }
+
+  public short GetMouseDY() {
+    short ret = CSWrapExportPINVOKE.Input_GetMouseDY(swigCPtr);
+    return ret;
   }
 
   public override void OnUpdate() {

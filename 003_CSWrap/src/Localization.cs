@@ -185,6 +185,17 @@ namespace CSWrap
 			CSWrapExportPINVOKE.DXMatrix_SetIdentity(swigCPtr);
 		}
 
+		public DXMatrix Inverted()
+		{
+			DXMatrix ret = new DXMatrix(CSWrapExportPINVOKE.DXMatrix_Inverted(swigCPtr), true);
+			return ret;
+		}
+
+		public void NormalizeAxes()
+		{
+			CSWrapExportPINVOKE.DXMatrix_NormalizeAxes(swigCPtr);
+		}
+
 		/// <summary>
 		/// Each call allocates a new owned matrix, so callers may modify the result freely.
 		/// </summary>
@@ -211,6 +222,12 @@ namespace CSWrap
 		public static DXMatrix ScalingMatrix(float sx, float sy, float sz)
 		{
 			DXMatrix ret = new DXMatrix(CSWrapExportPINVOKE.DXMatrix_ScalingMatrix__SWIG_1(sx, sy, sz), true);
+			return ret;
+		}
+
+		public static DXMatrix ScalingMatrix(float s)
+		{
+			DXMatrix ret = new DXMatrix(CSWrapExportPINVOKE.DXMatrix_ScalingMatrix__SWIG_2(s), true);
 			return ret;
 		}
 
@@ -261,6 +278,13 @@ namespace CSWrap
 		public static DXMatrix RotationAxis(DXVector3 ax, float ang)
 		{
 			DXMatrix ret = new DXMatrix(CSWrapExportPINVOKE.DXMatrix_RotationAxis(DXVector3.getCPtr(ax), ang), true);
+			if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
+		}
+
+		public static DXMatrix RotationToDirection(DXVector3 dir)
+		{
+			DXMatrix ret = new DXMatrix(CSWrapExportPINVOKE.DXMatrix_RotationToDirection(DXVector3.getCPtr(dir)), true);
 			if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}

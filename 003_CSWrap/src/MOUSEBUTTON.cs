@@ -11,7 +11,10 @@ public enum MOUSEBUTTON {
   MBTN_5,
   MBTN_6,
   MBTN_7,
-  MBTN_COUNT
+  MBTN_COUNT,
+  LEFT = MBTN_LEFT,
+  RIGHT = MBTN_RIGHT,
+  MIDDLE = MBTN_MID
 };
 
 }

@@ -80,8 +80,8 @@ public class DynamicVB : Buffer {
     }
   }
 
-  public uint LockVB(uint Size) {
-    uint ret = CSWrapExportPINVOKE.DynamicVB_LockVB(swigCPtr, Size);
+  public IntPtr LockVB(uint Size) {
+    IntPtr ret = CSWrapExportPINVOKE.DynamicVB_LockVB(swigCPtr, Size);
     return ret;
   }
 
@@ -91,6 +91,10 @@ public class DynamicVB : Buffer {
 
   public void SetVBStream(uint nStride, uint nStream) {
     CSWrapExportPINVOKE.DynamicVB_SetVBStream(swigCPtr, nStride, nStream);
+  }
+
+  public void SetVBStream(uint nStride) {
+    CSWrapExportPINVOKE.DynamicVB_SetVBStream__SWIG_1(swigCPtr, nStride);
   }
 
   public uint GetStreamOffset() {

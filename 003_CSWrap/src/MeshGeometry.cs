@@ -48,6 +48,11 @@ public class MeshGeometry : MeshEntity {
     CSWrapExportPINVOKE.MeshGeometry_SetGeometry(swigCPtr, DeviceMesh.getCPtr(pGeometry), SWIGTYPE_p_p_MeshMaterial.getCPtr(pMat), count, SWIGTYPE_p_SkinInfo.getCPtr(pSI));
   }
 
+  public StringEX GetName() {
+    StringEX ret = new StringEX(CSWrapExportPINVOKE.MeshGeometry_GetName(swigCPtr), true);
+    return ret;
+  }
+
   public DeviceMesh GetGeometry() {
     IntPtr cPtr = CSWrapExportPINVOKE.MeshGeometry_GetGeometry(swigCPtr);
     DeviceMesh ret = (cPtr == IntPtr.Zero) ? null : new DeviceMesh(cPtr, false);

@@ -6,7 +6,8 @@ namespace CSWrap {
 public enum POOL {
   POOL_DEFAULT = 0,
   POOL_MANAGED,
-  POOL_SYSTEMMEM
+  POOL_SYSTEMMEM,
+  DEFAULT = POOL_DEFAULT
 };
 
 }

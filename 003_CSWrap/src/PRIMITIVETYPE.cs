@@ -9,7 +9,9 @@ public enum PRIMITIVETYPE {
   PT_LINESTRIP     = 3, 
   PT_TRIANGLELIST  = 4, 
   PT_TRIANGLESTRIP = 5, 
-  PT_TRIANGLEFAN   = 6  
+  PT_TRIANGLEFAN   = 6, 
+  POINTLIST        = PT_POINTLIST,
+  LINELIST         = PT_LINELIST
 };
 
 }

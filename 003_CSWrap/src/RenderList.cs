@@ -68,13 +68,18 @@ public class RenderList : IDisposable {
 
   public void SetCamera(Camera cam) {
     CSWrapExportPINVOKE.RenderList_SetCamera(swigCPtr, Camera.getCPtr(cam));
-    // Only SetCamera and SetAmbientLight check for a pending native error and rethrow it. The
-    // other setters never check.
+    // Only SetCamera and the SetAmbientLight overloads check for a pending native error and
+    // rethrow it. The other setters never check.
     if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetAmbientLight(DXColor amb) {
     CSWrapExportPINVOKE.RenderList_SetAmbientLight(swigCPtr, DXColor.getCPtr(amb));
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void SetAmbientLight(DXVector3 amb) {
+    CSWrapExportPINVOKE.RenderList_SetAmbientLight__SWIG_1(swigCPtr, DXVector3.getCPtr(amb));
     if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -12,7 +12,9 @@ public enum SHADERFX {
   FXTonemapping,
   FXHDRChain,
   FXEdit,
-  FXCOUNT
+  FXCOUNT,
+  ROAD_BONE = FXEdit,
+  TEST = FXEdit
 };
 
 }

@@ -5,6 +5,7 @@ public enum SMFilterType {
   /// Value 1 is skipped, so FT_16xPOISSON takes 3, not 2.
   /// </summary>
   FT_3x3GAUSS = 2,
-  FT_16xPOISSON
+  FT_16xPOISSON,
+  PCF3x3 = FT_PCF
 }
 }

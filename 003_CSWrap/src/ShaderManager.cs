@@ -114,6 +114,14 @@ public class ShaderManager : IDisposable {
 		CSWrapExportPINVOKE.ShaderManager_Invalidate(swigCPtr);
 	}
 
+  public void ReloadShaders() {
+    CSWrapExportPINVOKE.ShaderManager_ReloadShaders(swigCPtr);
+  }
+
+  public void PromptShaderErrors(HWND__ hWnd) {
+    CSWrapExportPINVOKE.ShaderManager_PromptShaderErrors(swigCPtr, HWND__.getCPtr(hWnd));
+  }
+
 }
 
 }

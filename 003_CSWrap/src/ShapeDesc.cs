@@ -67,7 +67,68 @@ public class ShapeDesc : IDisposable {
     } 
   }
 
+  public float Density {
+    set {
+      CSWrapExportPINVOKE.ShapeDesc_Density_set(swigCPtr, value);
+    } 
+    get {
+      float ret = CSWrapExportPINVOKE.ShapeDesc_Density_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public StringEX MaterialName {
+    set {
+      CSWrapExportPINVOKE.ShapeDesc_MaterialName_set(swigCPtr, StringEX.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = CSWrapExportPINVOKE.ShapeDesc_MaterialName_get(swigCPtr);
+      StringEX ret = (cPtr == IntPtr.Zero) ? null : new StringEX(cPtr, false);
+      return ret;
+    } 
+  }
+
+  public bool NoActionCallback {
+    set {
+      CSWrapExportPINVOKE.ShapeDesc_NoActionCallback_set(swigCPtr, value);
+    } 
+    get {
+      bool ret = CSWrapExportPINVOKE.ShapeDesc_NoActionCallback_get(swigCPtr);
+      return ret;
+    } 
+  }
+
   public ShapeDesc(SHAPETYPE type) : this(CSWrapExportPINVOKE.new_ShapeDesc((int)type), true) {
+  }
+
+  public virtual SWIGTYPE_p_NxShapeDesc BuildShapeDesc(DXMatrix transform, PhysicsCore pCore) {
+    IntPtr cPtr = CSWrapExportPINVOKE.ShapeDesc_BuildShapeDesc(swigCPtr, DXMatrix.getCPtr(transform), PhysicsCore.getCPtr(pCore));
+    SWIGTYPE_p_NxShapeDesc ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_NxShapeDesc(cPtr, false);
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void Write(obstream arg0) {
+    CSWrapExportPINVOKE.ShapeDesc_Write(swigCPtr, obstream.getCPtr(arg0));
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public BoxShapeDesc AsBoxShapeDesc() {
+    IntPtr cPtr = CSWrapExportPINVOKE.ShapeDesc_AsBoxShapeDesc(swigCPtr);
+    BoxShapeDesc ret = (cPtr == IntPtr.Zero) ? null : new BoxShapeDesc(cPtr, false);
+    return ret;
+  }
+
+  public CapsuleShapeDesc AsCapsuleShapeDesc() {
+    IntPtr cPtr = CSWrapExportPINVOKE.ShapeDesc_AsCapsuleShapeDesc(swigCPtr);
+    CapsuleShapeDesc ret = (cPtr == IntPtr.Zero) ? null : new CapsuleShapeDesc(cPtr, false);
+    return ret;
+  }
+
+  public ConvexShapeDesc AsConvexShapeDesc() {
+    IntPtr cPtr = CSWrapExportPINVOKE.ShapeDesc_AsConvexShapeDesc(swigCPtr);
+    ConvexShapeDesc ret = (cPtr == IntPtr.Zero) ? null : new ConvexShapeDesc(cPtr, false);
+    return ret;
   }
 
   /// <summary>

@@ -63,6 +63,10 @@ public class SoundDevice : IDisposable {
     CSWrapExportPINVOKE.SoundDevice_ReleaseRessource(swigCPtr, SoundRessource.getCPtr(ressource));
   }
 
+  public void Update() {
+    CSWrapExportPINVOKE.SoundDevice_Update(swigCPtr);
+  }
+
 }
 
 }

@@ -3,7 +3,7 @@ namespace CSWrap {
 using System;
 using System.Runtime.InteropServices;
 
-public class SpotLight : Light {
+public class SpotLight : SGLight {
   private HandleRef swigCPtr;
 
   /// <summary>
@@ -40,6 +40,9 @@ public class SpotLight : Light {
   public SpotLight(DeviceStateManager dv, MapView mv) : this(CSWrapExportPINVOKE.new_SpotLight(DeviceStateManager.getCPtr(dv), MapView.getCPtr(mv)), true) {
   }
 
+  public SpotLight(GraphicsDevice pDevice) : this(CSWrapExportPINVOKE.new_SpotLight__SWIG_1(GraphicsDevice.getCPtr(pDevice)), true) {
+  }
+
   public DXVector3 GetPosition() {
     // The returned vector owns its native object and deletes it when disposed or collected.
     DXVector3 ret = new DXVector3(CSWrapExportPINVOKE.SpotLight_GetPosition(swigCPtr), true);
@@ -63,13 +66,44 @@ public class SpotLight : Light {
     if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public DXVector3 GetAttenuation() {
-    DXVector3 ret = new DXVector3(CSWrapExportPINVOKE.SpotLight_GetAttenuation(swigCPtr), true);
+  public float GetAttenuation() {
+    float ret = CSWrapExportPINVOKE.SpotLight_GetAttenuation(swigCPtr);
     return ret;
   }
 
   public void SetAttenuation(float constant, float linear, float quadratic) {
     CSWrapExportPINVOKE.SpotLight_SetAttenuation(swigCPtr, constant, linear, quadratic);
+  }
+
+  public void SetAttenuation(float att) {
+    CSWrapExportPINVOKE.SpotLight_SetAttenuation__SWIG_1(swigCPtr, att);
+  }
+
+  public float GetRange() {
+    float ret = CSWrapExportPINVOKE.SpotLight_GetRange(swigCPtr);
+    return ret;
+  }
+
+  public void SetRange(float range) {
+    CSWrapExportPINVOKE.SpotLight_SetRange(swigCPtr, range);
+  }
+
+  public DXVector3 GetSpotParam() {
+    DXVector3 ret = new DXVector3(CSWrapExportPINVOKE.SpotLight_GetSpotParam(swigCPtr), true);
+    return ret;
+  }
+
+  public void SetSpotParam(float theta, float phi, float falloff) {
+    CSWrapExportPINVOKE.SpotLight_SetSpotParam(swigCPtr, theta, phi, falloff);
+  }
+
+  public float GetShadowNearPlane() {
+    float ret = CSWrapExportPINVOKE.SpotLight_GetShadowNearPlane(swigCPtr);
+    return ret;
+  }
+
+  public void SetShadowNearPlane(float nearplane) {
+    CSWrapExportPINVOKE.SpotLight_SetShadowNearPlane(swigCPtr, nearplane);
   }
 
   public DXVector3 GetThetaPhiFalloff() {
@@ -81,11 +115,11 @@ public class SpotLight : Light {
     CSWrapExportPINVOKE.SpotLight_SetThetaPhiFalloff(swigCPtr, theta, phi, falloff);
   }
 
-  public override void Update() {
+  public virtual void Update() {
     CSWrapExportPINVOKE.SpotLight_Update(swigCPtr);
   }
 
-  public override void RenderShadowMap() {
+  public virtual void RenderShadowMap() {
     CSWrapExportPINVOKE.SpotLight_RenderShadowMap(swigCPtr);
   }
 

@@ -4,6 +4,8 @@ namespace CSWrap {
 /// </summary>
 public enum TerrainTextureEditType {
   TE_SET,
-  TE_CLEAR
+  TE_CLEAR,
+  TTEDITTYPE_ADD = TE_SET,
+  TTEDITTYPE_REMOVE = TE_CLEAR
 }
 }

@@ -49,7 +49,8 @@ public class UtilRendering : IDisposable {
   public enum DRAWMODE {
     WIREFRAME,
     SOLID,
-    SHADED
+    SHADED,
+    DM_LINE = WIREFRAME
   };
   
   static public void DrawAABB(GraphicsDevice pDevice, Camera cam, AABB box, ColorRGBA color, DRAWMODE mode) {

@@ -20,7 +20,8 @@ namespace CSWrap
 		/// as an array index.
 		/// </summary>
 		TEXF_PYRAMIDALQUAD = 6,
-		TEXF_GAUSSIANQUAD = 7
+		TEXF_GAUSSIANQUAD = 7,
+		TF_ANISOTROPIC = TEXF_ANISOTROPIC
 	};
 	
 	public enum TEXTUREFUNCTION : int
@@ -35,7 +36,9 @@ namespace CSWrap
 		TMT_BUMP = 1,
 		TMT_NORMAL = 2,
 		TMT_PARALLAX = 3,
-		TMT_RELIEF = 4
+		TMT_RELIEF = 4,
+		TERRA_NONE = TMT_NONE,
+		TERRA_NORMAL = TMT_NORMAL
 	};
 	
 	public enum TONEMAPPER : int
@@ -66,7 +69,9 @@ namespace CSWrap
 		VDIAGrass = 8,
 		VDSky = 9,
 		VDEdit = 10,
-		VDCOUNT = 11
+		VDCOUNT = 11,
+		ROADDEBUG = VDEdit,
+		TEX0 = VDEdit
 	};
 	
 	public enum ZBUFFERTYPE : int

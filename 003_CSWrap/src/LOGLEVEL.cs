@@ -1,0 +1,7 @@
+namespace CSWrap {
+
+public enum LOGLEVEL {
+  LOGLEVEL_RECOVERABLE_ERROR
+};
+
+}

@@ -1,0 +1,22 @@
+namespace CSWrap {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_ID3D10ShaderResourceView {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_ID3D10ShaderResourceView(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_ID3D10ShaderResourceView() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_ID3D10ShaderResourceView obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,22 @@
+namespace CSWrap {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_MeshContainer {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_MeshContainer(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_MeshContainer() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_MeshContainer obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
