@@ -18541,6 +18541,16 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr RealityMaterial_GetName(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMaterial_AsRealityEffect")]
+
+  public static extern global::System.IntPtr RealityMaterial_AsRealityEffect(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMaterial_AsXMeshEffect")]
+
+  public static extern global::System.IntPtr RealityMaterial_AsXMeshEffect(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMaterialInstanceUpcast")]
 
   public static extern global::System.IntPtr RealityMaterialInstanceUpcast(global::System.IntPtr jarg1);
@@ -18614,6 +18624,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetPhysicsMaterials")]
 
   public static extern global::System.IntPtr RealityMesh_GetPhysicsMaterials(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_RealityMesh_GetGeometryEX")]
+
+  public static extern global::System.IntPtr RealityMesh_GetGeometryEX(HandleRef jarg1, HandleRef jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_RealityMesh")]
@@ -20414,6 +20429,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_SGGroup_IsLocked")]
 
   public static extern bool SGGroup_IsLocked(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SGGroup_SetLocked")]
+
+  public static extern void SGGroup_SetLocked(HandleRef jarg1, bool jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_SGGroup_HasEditHelper")]
@@ -23631,6 +23651,16 @@ class CSWrapExportPINVOKE {
   public static extern void delete_SubsetInfo(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SubsetInfo_Bound_get")]
+
+  public static extern global::System.IntPtr SubsetInfo_Bound_get(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_SubsetInfo_TriangleCount_get")]
+
+  public static extern uint SubsetInfo_TriangleCount_get(HandleRef jarg1);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_SwapChain_GetDevice")]
 
   public static extern global::System.IntPtr SwapChain_GetDevice(HandleRef jarg1);
@@ -24121,6 +24151,11 @@ class CSWrapExportPINVOKE {
   public static extern global::System.IntPtr Terrain_GetBaseTextureFile(HandleRef jarg1);
 
 
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_SetBaseTextureFile")]
+
+  public static extern void Terrain_SetBaseTextureFile(HandleRef jarg1, HandleRef jarg2);
+
+
   [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_GetTextureLayerCount")]
 
   public static extern uint Terrain_GetTextureLayerCount(HandleRef jarg1);
@@ -24136,14 +24171,14 @@ class CSWrapExportPINVOKE {
   public static extern void Terrain_AddTextureLayer(HandleRef jarg1, uint jarg2, HandleRef jarg3, float jarg4);
 
 
-  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_DeleteTextureLayer")]
-
-  public static extern void Terrain_DeleteTextureLayer(HandleRef jarg1, uint jarg2);
-
-
   [DllImport("CSWrapExport", EntryPoint="CSharp_TerrainUpcast")]
 
   public static extern global::System.IntPtr TerrainUpcast(global::System.IntPtr jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_Terrain_DeleteTextureLayer")]
+
+  public static extern void Terrain_DeleteTextureLayer(HandleRef jarg1, uint jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_TerrainPatch_GetInstantiatedLayer")]
@@ -24344,6 +24379,11 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_TerrainTextureLayer_GetTextureFile")]
 
   public static extern global::System.IntPtr TerrainTextureLayer_GetTextureFile(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_TerrainTextureLayer_SetTextureFile")]
+
+  public static extern void TerrainTextureLayer_SetTextureFile(HandleRef jarg1, HandleRef jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_TerrainTextureMask")]
@@ -25104,6 +25144,26 @@ class CSWrapExportPINVOKE {
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorStringEX")]
 
   public static extern void delete_VectorStringEX(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorStringEX_size")]
+
+  public static extern int VectorStringEX_size(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorStringEX_getitem")]
+
+  public static extern global::System.IntPtr VectorStringEX_getitem(HandleRef jarg1, int jarg2);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorStringEX_Clear")]
+
+  public static extern void VectorStringEX_Clear(HandleRef jarg1);
+
+
+  [DllImport("CSWrapExport", EntryPoint="CSharp_VectorStringEX_Add")]
+
+  public static extern void VectorStringEX_Add(HandleRef jarg1, HandleRef jarg2);
 
 
   [DllImport("CSWrapExport", EntryPoint="CSharp_delete_VectorVertexBuffer")]

@@ -1,0 +1,46 @@
+/* Stand-in for the engine's SWIG exception hook, clock (CClock, Core.Clock) and applications
+   (D3DApp, DXApp): a frame ticks the clocks, then runs UpdateScene and RenderScene through the
+   director callbacks, so the C# overrides run each frame. hw_<entry>_<signature> as in maths.c. */
+static void *pending_exception_cb; /* SWIG's callback that raises a C# exception; this stand-in never raises */
+EXPORT void SWIG_CSharpSetPendingExceptionCallback(void *cb) { pending_exception_cb = cb; }
+
+/* clock state in named values: _t0 start, _last previous tick, _ft frame seconds, _fps average over
+   the last second (_fpsn frames since _fpst), _n frames since Reset; all times in seconds */
+static double now(void) { struct timespec t; clock_gettime(CLOCK_MONOTONIC, &t); return t.tv_sec + t.tv_nsec * 1e-9; }
+void hw_CClock_Reset_h(void *c) {
+  double t = now();
+  rt_snum(c, "_t0", t); rt_snum(c, "_last", t); rt_snum(c, "_fpst", t);
+  rt_snum(c, "_ft", 0); rt_snum(c, "_fps", 0); rt_snum(c, "_fpsn", 0); rt_snum(c, "_n", 0); rt_snum(c, "_ok", 1);
+}
+void hw_CClock_Tick_h(void *c) {
+  if (!rt_gnum(c, "_ok")) hw_CClock_Reset_h(c);
+  double t = now(), n = rt_gnum(c, "_fpsn") + 1;
+  rt_snum(c, "_ft", t - rt_gnum(c, "_last")); rt_snum(c, "_last", t); rt_snum(c, "_n", rt_gnum(c, "_n") + 1);
+  if (t - rt_gnum(c, "_fpst") >= 1) { rt_snum(c, "_fps", n / (t - rt_gnum(c, "_fpst"))); rt_snum(c, "_fpst", t); n = 0; }
+  rt_snum(c, "_fpsn", n);
+}
+double hw_CClock_GetFrameTime_h(void *c) { return rt_gnum(c, "_ft"); }
+double hw_CClock_FrameTime_h(void *c) { return rt_gnum(c, "_ft") * 1000; }
+double hw_CClock_AnimMultiplier_h(void *c) { return rt_gnum(c, "_ft"); }
+double hw_CClock_GetAvgFPS_h(void *c) { return rt_gnum(c, "_fps"); }
+double hw_CClock_AvgFPS_h(void *c) { return rt_gnum(c, "_fps"); }
+double hw_CClock_AvgFPSAllFrames_h(void *c) { double t = rt_gnum(c, "_last") - rt_gnum(c, "_t0"); return t > 0 ? rt_gnum(c, "_n") / t : 0; }
+double hw_CClock_FrameCounter_h(void *c) { return rt_gnum(c, "_n"); }
+double hw_CClock_RunTime_h(void *c) { return rt_gnum(c, "_ok") ? (now() - rt_gnum(c, "_t0")) * 1000 : 0; }
+
+/* one frame of an application: the engine's clock (Core.Clock) and the app's own, then update and render */
+static void frame(void *app) {
+  hw_CClock_Tick_h(rt_gobj(&rt_G, "core.clock", T("CClock"), 0));
+  hw_CClock_Tick_h(rt_gobj(app, "clock", T("CClock"), 0));
+  void (*f)(void);
+  if ((f = rt_ptr(app, "@updatescene"))) f();
+  if ((f = rt_ptr(app, "@renderscene"))) f();
+}
+void hw_D3DApp_Render_h(void *app) { frame(app); }
+void hw_DXApp_Render_h(void *app) { frame(app); }
+/* the old editor asks for the device to learn whether Init3D has run */
+void *hw_D3DApp_GetDevice_h(void *app) { return rt_ptr(app, "device"); }
+void hw_D3DApp_Init3D_hihi(void *app, long long wnd, void *mode, long long mt) {
+  rt_carg(app, "mode", mode);
+  rt_sptr(app, "device", rt_new(T("DeviceStateManager")));
+}
