@@ -28,11 +28,11 @@ namespace BeldeTra
         /// </summary>
         private void InitializeComponent()
         {
-            this.rdTriggers = new System.Windows.Forms.GlowingRadioButton();
-            this.rbObjects = new System.Windows.Forms.GlowingRadioButton();
-            this.rdSounds = new System.Windows.Forms.GlowingRadioButton();
-            this.rbAI = new System.Windows.Forms.GlowingRadioButton();
-            this.rbGroups = new System.Windows.Forms.GlowingRadioButton();
+            this.rdTriggers = new EditControls.GlowingRadioButton();
+            this.rbObjects = new EditControls.GlowingRadioButton();
+            this.rdSounds = new EditControls.GlowingRadioButton();
+            this.rbAI = new EditControls.GlowingRadioButton();
+            this.rbGroups = new EditControls.GlowingRadioButton();
             this.SuspendLayout();
             // 
             // rdTriggers
@@ -127,10 +127,10 @@ namespace BeldeTra
 
         #endregion
 
-        private System.Windows.Forms.GlowingRadioButton rdTriggers;
-        private System.Windows.Forms.GlowingRadioButton rbObjects;
-        private System.Windows.Forms.GlowingRadioButton rdSounds;
-        private System.Windows.Forms.GlowingRadioButton rbAI;
-        private System.Windows.Forms.GlowingRadioButton rbGroups;
+        private EditControls.GlowingRadioButton rdTriggers;
+        private EditControls.GlowingRadioButton rbObjects;
+        private EditControls.GlowingRadioButton rdSounds;
+        private EditControls.GlowingRadioButton rbAI;
+        private EditControls.GlowingRadioButton rbGroups;
     }
 }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CSWrap;
 using BeldeTraControls;
+using EditControls;
 
 namespace BeldeTra
 {
@@ -86,7 +87,7 @@ namespace BeldeTra
         /// </summary>
         private void EditEnvironment_VisibleChanged(object sender, EventArgs e)
         {
-            Console.WriteLine("EditEnvironment");
+            System.Console.WriteLine("EditEnvironment");
             mApp.EditView.AllowMouseEdit = false;
             mApp.EditView.RenderGizmo = false;
         }

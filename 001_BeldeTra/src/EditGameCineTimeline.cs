@@ -953,7 +953,7 @@ namespace BeldeTra
 			Pen largelinepen = new Pen(new SolidBrush(Color.FromArgb(112, 112, 112)));
 			Pen smalllinepen = new Pen(new SolidBrush(Color.FromArgb(140, 140, 140)));
 			Brush btextclr = new SolidBrush(Color.Black);
-			Font font = this.Font;
+			System.Drawing.Font font = this.Font;
 			for (int i = mTickIn / sh; i <= ((mTickIn + mTickShow) / sh); ++i)
 			{
 				int xpos = ((i-(mTickIn/sh)) * pnTimeLineTrack.ClientSize.Width * sh) / mTickShow;
@@ -1549,7 +1549,7 @@ namespace BeldeTra
 				Pen penframe = new Pen(Color.DarkSalmon);
 				Brush brwhite = new SolidBrush(Color.Black);
 				Brush brlightgray = new SolidBrush(Color.DimGray);
-				Font fn = this.Font;
+				System.Drawing.Font fn = this.Font;
 				Pen redpen = new Pen(Color.Red, 3.0f);
 				StringFormat format = new StringFormat();
 				format.Alignment = StringAlignment.Far;

@@ -8,24 +8,24 @@ namespace BeldeTra
 {
     public class EditGameInfo : UserControl
     {
-        Label lbDayTime;
+        System.Windows.Forms.Label lbDayTime;
         TextBox tbDayTime;
-        Label lbDate;
+        System.Windows.Forms.Label lbDate;
         TextBox tbDate;
 
-        Label lbSecTicksPerDay;
+        System.Windows.Forms.Label lbSecTicksPerDay;
         TextBox tbSecTickPerDay;
-        Label lbDaysPerYear;
+        System.Windows.Forms.Label lbDaysPerYear;
         TextBox tbDaysPerYear;
-        Label lbLatLong;
+        System.Windows.Forms.Label lbLatLong;
         TextBox tbLatLong;
 
-        Button btnStartPause;
-        Button btnReset;
-        Label lbSimulation;
-        Label lbSpeed;
+        System.Windows.Forms.Button btnStartPause;
+        System.Windows.Forms.Button btnReset;
+        System.Windows.Forms.Label lbSimulation;
+        System.Windows.Forms.Label lbSpeed;
         TrackBar tbSpeed;
-        Label lbSpeedNumber;
+        System.Windows.Forms.Label lbSpeedNumber;
 
         EditApp mApp;
 

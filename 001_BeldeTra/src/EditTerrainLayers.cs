@@ -228,7 +228,7 @@ namespace BeldeTra
         /// </summary>
         private void EditTerrainLayers_VisibleChanged(object sender, EventArgs e)
         {
-            Console.WriteLine("EditTerrainLayer");
+            System.Console.WriteLine("EditTerrainLayer");
             mApp.EditView.AllowMouseEdit = false;
             mApp.EditView.RenderGizmo = false;
         }

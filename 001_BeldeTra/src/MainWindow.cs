@@ -393,8 +393,8 @@ namespace BeldeTra
 			// The render panel fills whatever the toolbox leaves. Math.Max keeps the width at 0 or
 			// more when the window is narrower than the toolbox.
 			pnRenderView.Width = Math.Max(0, ClientSize.Width - pnToolbar.Width);
-			// mEditApp is null after CleanUp. A size change during close would throw here.
-			if (mEditApp.GetDevice() != null && !mSizing)
+			// mEditApp is null while InitializeComponent scales the form and after CleanUp.
+			if (mEditApp != null && mEditApp.GetDevice() != null && !mSizing)
 			{
 				ResetEditView();
 			}
@@ -452,9 +452,9 @@ namespace BeldeTra
 
 		private void editToolboxToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// editToolStripMenuItem has no CheckOnClick set. Its Checked state decides the toolbox
-			// width, 250 or 0, before the layout is run again.
-			if ( editToolStripMenuItem.Checked )
+			// mbShowTool uses CheckOnClick, so Checked already holds the new state and decides the
+			// toolbox width, 250 or 0, before the layout is run again.
+			if ( mbShowTool.Checked )
 				pnToolbar.Width = 250;
 			else
 				pnToolbar.Width = 0;
@@ -845,6 +845,7 @@ namespace BeldeTra
             // mbShowTool
             // 
             this.mbShowTool.Checked = true;
+            this.mbShowTool.CheckOnClick = true;
             this.mbShowTool.CheckState = System.Windows.Forms.CheckState.Checked;
             this.mbShowTool.Name = "mbShowTool";
             this.mbShowTool.Size = new System.Drawing.Size(150, 22);

@@ -25,12 +25,12 @@ namespace BeldeTra
 		private DataGridViewTextBoxColumn colID;
 		private DataGridViewTextBoxColumn colGroup;
 		private DataGridViewTextBoxColumn colFile;
-		private Button btnReload;
-		private Button btnScan;
-		private Button btnSave;
+		private System.Windows.Forms.Button btnReload;
+		private System.Windows.Forms.Button btnScan;
+		private System.Windows.Forms.Button btnSave;
 		private TabPage tpGrass;
 		private ODBRESSOURCETYPE mCurrType = ODBRESSOURCETYPE.ODBRT_NONE;
-		private Button btnAutoID;
+		private System.Windows.Forms.Button btnAutoID;
 
 		/// <summary>
 		/// Required designer variable.

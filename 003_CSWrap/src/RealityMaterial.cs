@@ -36,6 +36,18 @@ public class RealityMaterial : IDisposable {
     return ret;
   }
 
+  public RealityEffect AsRealityEffect() {
+    IntPtr cPtr = CSWrapExportPINVOKE.RealityMaterial_AsRealityEffect(swigCPtr);
+    RealityEffect ret = (cPtr == IntPtr.Zero) ? null : new RealityEffect(cPtr, false);
+    return ret;
+  }
+
+  public XMeshEffect AsXMeshEffect() {
+    IntPtr cPtr = CSWrapExportPINVOKE.RealityMaterial_AsXMeshEffect(swigCPtr);
+    XMeshEffect ret = (cPtr == IntPtr.Zero) ? null : new XMeshEffect(cPtr, false);
+    return ret;
+  }
+
 }
 
 }

@@ -115,6 +115,13 @@ public class RealityMesh : IDisposable {
     return ret;
   }
 
+  public MeshGeometryEX GetGeometryEX(StringEX name) {
+    IntPtr cPtr = CSWrapExportPINVOKE.RealityMesh_GetGeometryEX(swigCPtr, StringEX.getCPtr(name));
+    MeshGeometryEX ret = (cPtr == IntPtr.Zero) ? null : new MeshGeometryEX(cPtr, false);
+    if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

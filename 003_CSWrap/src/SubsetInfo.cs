@@ -31,6 +31,21 @@ public class SubsetInfo : IDisposable {
     }
   }
 
+  public AABB Bound {
+    get {
+      IntPtr cPtr = CSWrapExportPINVOKE.SubsetInfo_Bound_get(swigCPtr);
+      AABB ret = (cPtr == IntPtr.Zero) ? null : new AABB(cPtr, false);
+      return ret;
+    }
+  }
+
+  public uint TriangleCount {
+    get {
+      uint ret = CSWrapExportPINVOKE.SubsetInfo_TriangleCount_get(swigCPtr);
+      return ret;
+    }
+  }
+
 }
 
 }

@@ -31,6 +31,28 @@ public class VectorStringEX : IDisposable {
     }
   }
 
+  public int Count {
+    get {
+      return (int)CSWrapExportPINVOKE.VectorStringEX_size(swigCPtr);
+    }
+  }
+
+  public StringEX this[int index] {
+    get {
+      StringEX ret = new StringEX(CSWrapExportPINVOKE.VectorStringEX_getitem(swigCPtr, index), false);
+      if (CSWrapExportPINVOKE.SWIGPendingException.Pending) throw CSWrapExportPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public void Clear() {
+    CSWrapExportPINVOKE.VectorStringEX_Clear(swigCPtr);
+  }
+
+  public void Add(StringEX x) {
+    CSWrapExportPINVOKE.VectorStringEX_Add(swigCPtr, StringEX.getCPtr(x));
+  }
+
 }
 
 }

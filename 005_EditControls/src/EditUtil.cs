@@ -64,6 +64,7 @@ namespace EditControls
             if ((options & 16) > 0)	ret += " | CLONEMATERIALS";
             if ((options & 64) > 0)		ret += " | NOCULLING";
             if ((options & 32) > 0)	ret += " | DONTCASTSHADOW";
+            if ((options & 128) > 0)	ret += " | DONTRECEIVESHADOWS";
 
             if (ret.Length == 0)
                 ret += " | DEFAULT";

@@ -11,7 +11,7 @@ namespace EditControls
     /// Panel that turns per-frame input polled through EditApp into selection, click and gizmo-drag
     /// events. Init must be called before Update or Render, because both use mApp.
     /// </summary>
-    public class EditView : Panel
+    public class EditView : System.Windows.Forms.Panel
     {
         private const int INP_PRESSED = 2;
         private const int INP_RELEASED = 4;
@@ -44,7 +44,12 @@ namespace EditControls
             SELECT = 1,
             MOVE = 2,
             ROTATE = 3,
-            SCALE = 4
+            SCALE = 4,
+            EMT_NONE = NONE,
+            EMT_SELECT = SELECT,
+            EMT_MOVE = MOVE,
+            EMT_ROTATE = ROTATE,
+            EMT_SCALE = SCALE
         }
 
         public MouseButtons DragButton {
@@ -398,7 +403,7 @@ namespace EditControls
 
                 // The camera is told it can move only while no gizmo drag or box selection is
                 // under way, so dragging a handle or a selection box never moves the view as well.
-                cam.SetMoveable(mGizmoDrag || mSelecting);
+                cam.SetMoveable(!(mGizmoDrag || mSelecting));
             }
             
             if (mGizmo != null)

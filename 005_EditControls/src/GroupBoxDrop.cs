@@ -100,11 +100,11 @@ namespace EditControls
 
         public GroupBoxDrop(Control content, string title) 
         {
+            mContent = content;
             InitializeComponent();
 
             OpenButton.Text = title;
 
-            mContent = content;
             mContent.Top = 25;
             mContent.Left = 3;
             mContent.Parent = this;

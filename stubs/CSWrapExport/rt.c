@@ -91,7 +91,7 @@ Obj *rt_clone(void *p) { /* a copy: values, stored value objects copied too, lis
   for (Val *v = a->vals; v; v = v->next) {
     Val *w = malloc(sizeof *w); *w = *v; w->key = sdup(v->key);
     if (v->kind == 2) w->p = sdup(v->p);
-    if (v->kind == 1 && isval(v->p)) w->p = rt_clone(v->p);
+    if (v->kind == 1 && (isval(v->p) || (v->p && O(v->p)->parent == a && !O(v->p)->plist))) { w->p = rt_clone(v->p); if (!isval(v->p)) ((Obj *)w->p)->parent = o; }
     w->next = o->vals; o->vals = w;
   }
   for (List *l = a->lists; l; l = l->next) {
@@ -143,7 +143,7 @@ void *rt_gobj(void *self, const char *k, int t, int owned) {
   if (v && v->kind == 1 && (v->p || !owned)) return owned ? rt_clone(v->p) : v->p;
   if (v && v->kind == 2) { Obj *o = mk(t); o->s = sdup(v->p); return o; }
   Obj *o = mkfrom(t, s);
-  if (!owned) rt_sptr(self, k, o);
+  if (!owned) { rt_sptr(self, k, o); o = vfind(s, k)->p; if (!o->plist) o->parent = s; return o; } /* the kept one, owned by self: clones copy it */
   return o;
 }
 /* constructor and factory arguments are stored under their parameter names */
@@ -256,7 +256,7 @@ void rt_traverse(void *self, void *cb) { /* the callback's Invoke on self and, w
   for (List *l = O(self)->lists; l; l = l->next)
     for (int i = 0; i < l->n; i++) rt_traverse(l->v[i], cb);
 }
-void *rt_parent(void *self) { Obj *o = O(self); Val *v; return o->parent ? o->parent : (v = vfind(o, "parent")) && v->kind == 1 ? v->p : 0; }
+void *rt_parent(void *self) { Obj *o = O(self); Val *v; return o->plist ? o->parent : (v = vfind(o, "parent")) && v->kind == 1 ? v->p : 0; }
 
 /* locked buffers: below 2 GB, since some wrappers hand the address back as an int */
 void *rt_lockbuf(void *self, double size) {

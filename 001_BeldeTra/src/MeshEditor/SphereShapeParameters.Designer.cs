@@ -11,7 +11,7 @@ namespace BeldeTra.MeshEditor
 		private SphereShapeDesc mShape;
 		private ShapeParameters mShapeParams = new ShapeParameters();
 		private System.Windows.Forms.NumericTextBox tbRadius;
-		private Label lbRadius;
+		private System.Windows.Forms.Label lbRadius;
 
 		/// <summary>
 		/// Required designer variable.

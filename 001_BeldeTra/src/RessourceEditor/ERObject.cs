@@ -197,7 +197,7 @@ namespace BeldeTra.RessourceEditor
         private System.Windows.Forms.Label label1;
         private FileBrowseCtrl fbMesh;
         private CheckBox ckStatic;
-        private Label label2;
+        private System.Windows.Forms.Label label2;
         private NumericTextBox tbScale;
     }
 }

@@ -2521,15 +2521,16 @@ namespace BeldeTra.RessourceEditor
 		{
 			if(mPM != null && mCurrBranchLevel>=0 && mCurrBranchLevel<mPM.GetParam().BranchLevels.GetElementCount())
 			{
-				// The level is deleted from the mesh parameters before its combo item is removed.
-				// RemoveAt can fire the selection-change handler, whose ReadBranchLevel checks the
-				// index against the already shortened list.
-				mPM.GetParam().BranchLevels.GetN(mCurrBranchLevel).Delete();
+				int level = mCurrBranchLevel;
+				mPM.GetParam().BranchLevels.GetN(level).Delete();
 
-				cbBranchLevel.Items.RemoveAt(mCurrBranchLevel);
+				// No level is current any more, so the selection changes below do not write the
+				// fields of the deleted level into the level that took its place.
+				mCurrBranchLevel = -1;
+				cbBranchLevel.Items.RemoveAt(level);
 				// The selection moves to the previous level. Deleting the first level gives -1,
 				// which leaves no level selected.
-				cbBranchLevel.SelectedIndex = mCurrBranchLevel-1;
+				cbBranchLevel.SelectedIndex = level-1;
 			}
 		}
 

@@ -10,9 +10,9 @@ namespace BeldeTra.RessourceEditor
 
         private GroupBox groupBox1;
         private GroupBox groupBox2;
-        private Label label2;
+        private System.Windows.Forms.Label label2;
         private System.Windows.Forms.NumericTextBox tbWidth;
-        private Label label1;
+        private System.Windows.Forms.Label label1;
         private BeldeTraControls.FileBrowseCtrl fbTex;
         private BeldeTraControls.TextureBox tbPreview;
         private IContainer components = null;

@@ -11,16 +11,16 @@ namespace BeldeTra.RessourceEditor
         private GroupBox groupBox1;
         private GroupBox groupBox2;
         private BeldeTraControls.FileBrowseCtrl fbTex;
-        private Label label1;
-        private Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
         private System.Windows.Forms.NumericTextBox tbTileTex;
-        private Label label5;
+        private System.Windows.Forms.Label label5;
         private System.Windows.Forms.NumericTextBox tbTileDetail;
-        private Label label6;
+        private System.Windows.Forms.Label label6;
         private BeldeTraControls.FileBrowseCtrl fbDetail;
-        private Label label3;
+        private System.Windows.Forms.Label label3;
         private System.Windows.Forms.NumericTextBox tbTileBump;
-        private Label label4;
+        private System.Windows.Forms.Label label4;
         private BeldeTraControls.FileBrowseCtrl fbBump;
         private RadioButton rdPrevDetail;
         private RadioButton rdPrevBump;
@@ -123,7 +123,7 @@ namespace BeldeTra.RessourceEditor
             // 
             this.fbDetail.AllowEdit = true;
             this.fbDetail.FileName = "";
-            this.fbDetail.Filter = "\"(*.bmp,*.png,*.jpg,*.dds)|*.bmp;*.png;*.jpg;*.dds||\";";
+            this.fbDetail.Filter = "(*.bmp,*.png,*.jpg,*.dds)|*.bmp;*.png;*.jpg;*.dds";
             this.fbDetail.Location = new System.Drawing.Point(53, 66);
             this.fbDetail.Name = "fbDetail";
             this.fbDetail.Size = new System.Drawing.Size(126, 20);
@@ -171,7 +171,7 @@ namespace BeldeTra.RessourceEditor
             // 
             this.fbBump.AllowEdit = true;
             this.fbBump.FileName = "";
-            this.fbBump.Filter = "\"(*.bmp,*.png,*.jpg,*.dds)|*.bmp;*.png;*.jpg;*.dds||\";";
+            this.fbBump.Filter = "(*.bmp,*.png,*.jpg,*.dds)|*.bmp;*.png;*.jpg;*.dds";
             this.fbBump.Location = new System.Drawing.Point(53, 41);
             this.fbBump.Name = "fbBump";
             this.fbBump.Size = new System.Drawing.Size(126, 20);
@@ -219,7 +219,7 @@ namespace BeldeTra.RessourceEditor
             // 
             this.fbTex.AllowEdit = true;
             this.fbTex.FileName = "";
-            this.fbTex.Filter = "\"(*.bmp,*.png,*.jpg,*.dds)|*.bmp;*.png;*.jpg;*.dds||\";";
+            this.fbTex.Filter = "(*.bmp,*.png,*.jpg,*.dds)|*.bmp;*.png;*.jpg;*.dds";
             this.fbTex.Location = new System.Drawing.Point(53, 16);
             this.fbTex.Name = "fbTex";
             this.fbTex.Size = new System.Drawing.Size(126, 20);

@@ -1,0 +1,438 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using BeldeTra;
+using CSWrap;
+using Xunit;
+using Button = System.Windows.Forms.Button;
+using Path = System.IO.Path;
+using Timer = System.Windows.Forms.Timer;
+
+namespace Tests
+{
+    /// <summary>
+    /// BeldeTra's main window as Main starts it: its menus and toolbar are clicked, its dialogs are
+    /// answered by clicking their buttons, and mouse input is made at the X server (XTest).
+    /// </summary>
+    [Collection("UI")]
+    public class BeldeTraTests
+    {
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern int XSync(IntPtr dpy, bool discard);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr dpy);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr dpy, int screen, int x, int y, ulong delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr dpy, uint button, bool press, ulong delay);
+
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static T Field<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
+
+        /// <summary>
+        /// Starts the main window as Main does, runs the job, then closes everything.
+        /// </summary>
+        static void Run(Action<MainWindow, EditApp> job)
+        {
+            string cwd = Environment.CurrentDirectory;
+            MainWindow main = new MainWindow();
+            try
+            {
+                Assert.True(main.InitializeGraphics());
+                main.Show();
+                Frame(main);
+                job(main, Field<EditApp>(main, "mEditApp"));
+            }
+            finally
+            {
+                main.CleanUp();
+                main.Dispose();
+                Environment.CurrentDirectory = cwd;
+            }
+        }
+
+        /// <summary>
+        /// One pass of Main's loop.
+        /// </summary>
+        static void Frame(MainWindow main)
+        {
+            typeof(MainWindow).GetMethod("Render", Any).Invoke(main, null);
+            Application.DoEvents();
+        }
+
+        static ToolStripMenuItem Menu(MainWindow main, string menu, string item)
+        {
+            foreach (ToolStripMenuItem m in main.MainMenuStrip.Items)
+                if (m.Text == menu)
+                    foreach (ToolStripItem i in m.DropDownItems)
+                        if (i.Text == item) return (ToolStripMenuItem)i;
+            throw new ArgumentException(menu + " > " + item);
+        }
+
+        static ToolStripItem Tool(MainWindow main, string name)
+        {
+            return ((ToolStrip)main.Controls["mToolbar"]).Items[name];
+        }
+
+        static Button FindButton(Control c, string text)
+        {
+            foreach (Control child in c.Controls)
+            {
+                if (child is Button && child.Text.Replace("&", "") == text) return (Button)child;
+                Button b = FindButton(child, text);
+                if (b != null) return b;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Runs open and answers the modal windows it shows, in turn, by clicking the named buttons.
+        /// Returns the windows answered; a window beyond those is closed and fails the test.
+        /// </summary>
+        static List<Form> Answer(Action open, params string[] buttons)
+        {
+            List<Form> answered = new List<Form>();
+            string unexpected = null;
+            Timer t = new Timer();
+            t.Interval = 50;
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!f.Modal || !f.Visible || answered.Contains(f)) continue;
+                    Button b = answered.Count < buttons.Length ? FindButton(f, buttons[answered.Count]) : null;
+                    if (b == null)
+                    {
+                        unexpected = f.GetType().Name + " \"" + f.Text + "\"";
+                        f.Close();
+                        return;
+                    }
+                    answered.Add(f);
+                    b.PerformClick();
+                    return;
+                }
+            };
+            t.Start();
+            try { open(); }
+            finally { t.Stop(); t.Dispose(); }
+            Assert.Null(unexpected);
+            Assert.Equal(buttons.Length, answered.Count);
+            return answered;
+        }
+
+        static string TempWorld()
+        {
+            return Path.Combine(Path.GetTempPath(), "beldetra-" + Guid.NewGuid().ToString("N") + ".wld");
+        }
+
+        /// <summary>
+        /// File > New: the size dialog, then the save dialog with the given path.
+        /// </summary>
+        static void NewWorld(MainWindow main, string path)
+        {
+            Field<SaveFileDialog>(main, "mSaveDlg").FileName = path;
+            Answer(() => Menu(main, "File", "New").PerformClick(), "OK", "Save");
+        }
+
+        // Moves the pointer to a point of the view, or presses/releases a mouse button there.
+        static void Mouse(Control view, Point? at, uint button, bool press)
+        {
+            IntPtr dpy = XOpenDisplay(IntPtr.Zero);
+            if (at != null)
+            {
+                Point p = view.PointToScreen(at.Value);
+                XTestFakeMotionEvent(dpy, -1, p.X, p.Y, 0);
+            }
+            else
+                XTestFakeButtonEvent(dpy, button, press, 0);
+            XSync(dpy, false);
+            XCloseDisplay(dpy);
+            for (int i = 0; i < 10; i++) { Thread.Sleep(20); Application.DoEvents(); }
+        }
+
+        static void RightDrag(Control view)
+        {
+            Point c = new Point(20, 20);
+            Mouse(view, c, 0, false);
+            Mouse(view, null, 3, true);
+            Mouse(view, new Point(c.X + 40, c.Y + 20), 0, false);
+            Mouse(view, null, 3, false);
+        }
+
+        [Fact]
+        public void MainWindowOpensWithRenderViewAndToolboxAndRendersFrames()
+        {
+            Run((main, app) =>
+            {
+                int updates = 0;
+                app.OnUpdate += (s, e) => updates++;
+                Frame(main);
+
+                Assert.NotNull(app.GetDevice());
+                Assert.NotNull(app.SwapChain);
+                Assert.NotNull(app.GetODB());
+                Assert.Same(main.RenderView, app.EditView.Parent);
+                Control toolbar = main.Controls["pnToolbar"];
+                Assert.True(toolbar.Width > 0);
+                Assert.IsType<EditToolbox>(toolbar.Controls[0]);
+                Assert.Equal(1, updates);
+                Assert.EndsWith(" FPS", ((StatusStrip)main.Controls["mStatusBar"]).Items["mStatusFPS"].Text);
+            });
+        }
+
+        [Fact]
+        public void FileNewAsksSizeAndPathAndMakesTheWorld()
+        {
+            Run((main, app) =>
+            {
+                int created = 0;
+                app.OnWorldCreated += (s, e) => { Assert.Same(app, s); created++; };
+
+                NewWorld(main, TempWorld());
+
+                Assert.Equal(1, created);
+                Assert.NotNull(app.GetWCT());
+                Assert.NotNull(app.GetMapView());
+            });
+        }
+
+        [Fact]
+        public void FileSaveWritesTheWorldFile()
+        {
+            Run((main, app) =>
+            {
+                string path = TempWorld();
+                NewWorld(main, path);
+                File.Delete(path);
+
+                Menu(main, "File", "Save").PerformClick();
+
+                Assert.True(File.Exists(path));
+                File.Delete(path);
+            });
+        }
+
+        [Fact]
+        public void FileOpenLoadsTheChosenWorld()
+        {
+            Run((main, app) =>
+            {
+                string path = TempWorld();
+                NewWorld(main, path);
+                Menu(main, "File", "Save").PerformClick();
+                WorldContainer saved = app.GetWCT();
+                int created = 0;
+                app.OnWorldCreated += (s, e) => created++;
+
+                Field<OpenFileDialog>(main, "mOpenDlg").FileName = path;
+                Answer(() => Menu(main, "File", "Open").PerformClick(), "Open");
+
+                Assert.Equal(1, created);
+                Assert.NotNull(app.GetWCT());
+                Assert.NotSame(saved, app.GetWCT());
+                Assert.NotNull(app.GetMapView());
+                File.Delete(path);
+            });
+        }
+
+        [Fact]
+        public void ExitAsksToSaveCancelKeepsTheWindowYesSavesAndCloses()
+        {
+            Run((main, app) =>
+            {
+                string path = TempWorld();
+                NewWorld(main, path);
+                File.Delete(path);
+                int disposed = 0;
+                app.OnDispose += (s, e) => disposed++;
+
+                Answer(() => Menu(main, "File", "Exit").PerformClick(), "Cancel");
+                Assert.True(main.Visible);
+                Assert.Same(app, Field<EditApp>(main, "mEditApp"));
+
+                Answer(() => Menu(main, "File", "Exit").PerformClick(), "Yes");
+                Assert.True(File.Exists(path));
+                Assert.Equal(1, disposed);
+                Assert.False(main.Visible);
+                File.Delete(path);
+            });
+        }
+
+        [Fact]
+        public void EditRealtimeModeSwitchesEditModeOffAndOn()
+        {
+            Run((main, app) =>
+            {
+                NewWorld(main, TempWorld());
+                ToolStripMenuItem realtime = Menu(main, "Edit", "Realtime Mode");
+
+                realtime.PerformClick();
+                Assert.True(realtime.Checked);
+                Assert.False(app.GetWCT().InEditMode());
+
+                realtime.PerformClick();
+                Assert.False(realtime.Checked);
+                Assert.True(app.GetWCT().InEditMode());
+            });
+        }
+
+        [Fact]
+        public void EditWireframeSetsTheMapViewAndCarriesToANewWorld()
+        {
+            Run((main, app) =>
+            {
+                NewWorld(main, TempWorld());
+
+                Menu(main, "Edit", "Wireframe").PerformClick();
+                Assert.True(app.GetMapView().GetWireframe());
+
+                NewWorld(main, TempWorld());
+                Assert.True(app.GetMapView().GetWireframe());
+            });
+        }
+
+        [Fact]
+        public void ViewEditToolboxHidesAndShowsTheToolbox()
+        {
+            Run((main, app) =>
+            {
+                Control toolbar = main.Controls["pnToolbar"];
+                ToolStripMenuItem show = Menu(main, "View", "Edit Toolbox");
+
+                show.PerformClick();
+                Assert.Equal(0, toolbar.Width);
+                Assert.Equal(main.ClientSize.Width, main.RenderView.Width);
+
+                show.PerformClick();
+                Assert.Equal(250, toolbar.Width);
+                Assert.Equal(main.ClientSize.Width - 250, main.RenderView.Width);
+            });
+        }
+
+        [Fact]
+        public void ViewRenderTimesSwitchesTheProfiler()
+        {
+            Run((main, app) =>
+            {
+                NewWorld(main, TempWorld());
+                ToolStripMenuItem times = Menu(main, "View", "Render Times");
+
+                times.PerformClick();
+                Assert.True(app.GetWCT().GetProfilerEnable());
+                Frame(main);
+
+                times.PerformClick();
+                Assert.False(app.GetWCT().GetProfilerEnable());
+            });
+        }
+
+        [Fact]
+        public void ViewDebugCullingFlipsTheMapViewFlag()
+        {
+            Run((main, app) =>
+            {
+                NewWorld(main, TempWorld());
+                ToolStripMenuItem culling = Menu(main, "View", "Debug Culling");
+
+                culling.PerformClick();
+                Assert.True(app.GetMapView().GetDebugCulling());
+                culling.PerformClick();
+                Assert.False(app.GetMapView().GetDebugCulling());
+            });
+        }
+
+        [Fact]
+        public void NavigationScrollMovesTheCameraFlyTurnsIt()
+        {
+            Run((main, app) =>
+            {
+                NewWorld(main, TempWorld());
+                Camera cam = app.GetMapView().GetActiveCamera();
+                cam.SetPosition(new DXVector3(100, 100, 50));
+
+                RightDrag(app.EditView);
+                DXVector3 scrolled = cam.GetPosition();
+                Assert.NotEqual(100f, scrolled.x);
+                Assert.NotEqual(100f, scrolled.y);
+                Assert.Equal(50f, scrolled.z);
+
+                Menu(main, "Navigation", "Fly").PerformClick();
+                RightDrag(app.EditView);
+                DXVector3 flown = cam.GetPosition();
+                Assert.Equal(new[] { scrolled.x, scrolled.y, scrolled.z }, new[] { flown.x, flown.y, flown.z });
+
+                Menu(main, "Navigation", "Scroll").PerformClick();
+                RightDrag(app.EditView);
+                Assert.NotEqual(scrolled.x, cam.GetPosition().x);
+            });
+        }
+
+        [Fact]
+        public void AboutShowsTheAboutBox()
+        {
+            Run((main, app) =>
+            {
+                List<Form> shown = Answer(() => Menu(main, "?", "About").PerformClick(), "OK");
+                Assert.IsType<AboutBox>(shown[0]);
+            });
+        }
+
+        [Fact]
+        public void SelectMoveRotateToolsSetTheEditViewMode()
+        {
+            Run((main, app) =>
+            {
+                Assert.Equal(EditView.MOUSEEDITTYPE.SELECT, app.EditView.MouseEditType);
+
+                Tool(main, "tbMove").PerformClick();
+                Assert.Equal(EditView.MOUSEEDITTYPE.MOVE, app.EditView.MouseEditType);
+                Assert.True(((ToolStripButton)Tool(main, "tbMove")).Checked);
+                Assert.False(((ToolStripButton)Tool(main, "tbSel")).Checked);
+
+                Tool(main, "tbRotate").PerformClick();
+                Assert.Equal(EditView.MOUSEEDITTYPE.ROTATE, app.EditView.MouseEditType);
+                Assert.False(((ToolStripButton)Tool(main, "tbMove")).Checked);
+
+                Tool(main, "tbSel").PerformClick();
+                Assert.Equal(EditView.MOUSEEDITTYPE.SELECT, app.EditView.MouseEditType);
+            });
+        }
+
+        [Fact]
+        public void SnapFollowTerrainAndTransformLocalButtonsSetTheirOptions()
+        {
+            Run((main, app) =>
+            {
+                Tool(main, "tbSnapToObjects").PerformClick();
+                Tool(main, "tbFollowTerrain").PerformClick();
+                Tool(main, "tbTransformLocal").PerformClick();
+                Assert.True(main.SnapToObjects);
+                Assert.True(main.FollowTerrain);
+                Assert.True(main.TransformLocal);
+
+                ((ToolStripDropDownItem)Tool(main, "tbGridSelect")).DropDownItems["tbGridSelect_2"].PerformClick();
+                ((ToolStripDropDownItem)Tool(main, "tbAngleSelect")).DropDownItems["tbAngleSelect_45"].PerformClick();
+                Assert.Equal("2", Tool(main, "tbGridToggle").Text);
+                Assert.Equal("45", Tool(main, "tbAngleToggle").Text);
+                Assert.False(((ToolStripMenuItem)((ToolStripDropDownItem)Tool(main, "tbGridSelect")).DropDownItems["tbGridSelect_05"]).Checked);
+            });
+        }
+
+        [Fact]
+        public void ObjectDatabaseButtonOpensTheEditor()
+        {
+            Run((main, app) =>
+            {
+                Tool(main, "rbODB").PerformClick();
+                Application.DoEvents();
+
+                Form odb = Field<Form>(main, "mODBEditor");
+                Assert.True(odb.Visible);
+                Assert.Same(main, odb.Owner);
+            });
+        }
+    }
+}

@@ -1,0 +1,13 @@
+/* Stand-in for the engine's world defaults that BeldeTra's panels read before anything sets them
+   (a new sky, world date and world container start with these values), and for WorldContainer.Save,
+   which writes the world file at its path. hw_<entry>_<signature> as in maths.c. */
+double hw_SkyParameters_Turbidity_get_h(void *s) { double v = rt_gnum(s, "turbidity"); return v ? v : 2; }
+double hw_WorldContainer_GetSpeedMul_h(void *w) { double v = rt_gnum(w, "speedmul"); return v ? v : 1; }
+double hw_WorldContainer_InEditMode_h(void *w) { return vfind(O(w), "editmode") ? rt_gnum(w, "editmode") : 1; }
+void hw_WorldContainer_Save_h(void *w) {
+  void *fn = rt_ptr(w, "fn");
+  if (fn) { FILE *f = fopen(STR(fn), "w"); if (f) { fputs("world\n", f); fclose(f); } }
+}
+double hw_WorldDate_GetTicksPerSecond_(void) { return 20; }
+double hw_WorldDate_GetSecondsPerDay_(void) { return 86400; }
+double hw_WorldDate_GetDaysPerYear_(void) { return 365; }
