@@ -158,6 +158,9 @@ def main(pinvoke, out, folder=None):
         m = re.match(r'(?:Add|Push|Append)([A-Z]\w*)$', mem)
         if m and not mem.startswith('AddTo') and m.group(1) not in POSITIONS:
             lists.add(listname(m.group(1)))
+        m = re.match(r'Get([A-Z]\w*)Count$', mem)
+        if m and m.group(1) != 'Element':
+            lists.add(listname(m.group(1)))
     elem = {}  # (class, list) -> type of the elements, from the by-index getter's return class
     for _, name, _, params, base, cls, mem, _ in parsed:
         th = re.sub(r'ByIndex$', '', mem[3:])
@@ -246,15 +249,16 @@ def main(pinvoke, out, folder=None):
         elif inst and (m := re.match(r'(?:Add|Push|Append)([A-Z]\w*)?$', mem)) and not mem.startswith('AddTo') and (objs or rk == 'p'):
             th = m.group(1) or ''
             ln, mode = (listname(th), 0) if th not in POSITIONS else ('', POSITIONS[th])
+            last = '(%s)' % ' ?: '.join(a[i] for i in reversed(objs))  # the last object argument that is not null
             if rk == 'p' and not (objs and cargs[objs[-1]:objs[-1] + 1] and cargs[objs[-1]][0] == rcls):
                 b = 'void *o = rt_newadd(a0, "%s", %d); %sreturn o;' % (ln, T, ''.join(byname()))
             else:
                 ref = a[objs[0]] if mode in (2, 3) and len(objs) > 1 else '0'
                 front = [a[i] for i in nums if names[i] == 'front']
-                e = 'rt_add(a0, "%s", %s, %d, %s, %s, %s)' % (ln, a[objs[-1]], elem.get((cls, ln), -1), a[nums[0]] if nums else '0',
+                e = 'rt_add(a0, "%s", %s, %d, %s, %s, %s)' % (ln, last, elem.get((cls, ln), -1), a[nums[0]] if nums else '0',
                                                            '%s ? 1 : 0' % front[0] if front else mode, ref)
                 wrapped = ''.join(byname()) if (cls, ln) in elem else ''  # a new element keeps the arguments
-                pre, val = ('void *o = %s; if (o != %s) { %s} ' % (e, a[objs[-1]], wrapped), 'o') if wrapped else ('', e)
+                pre, val = ('void *o = %s; if (o != %s) { %s} ' % (e, last, wrapped), 'o') if wrapped else ('', e)
                 b = pre + (R(val, 'p') if rk == 'p' else (val + '; ' if not pre else '') + ('' if rk == 'v' else R('rt_count(a0, "%s") - 1' % ln, 'n')))
         elif inst and mem == 'Traverse' and len(objs) == 1:
             b = 'rt_traverse(a0, %s);' % a[objs[0]]
@@ -274,6 +278,10 @@ def main(pinvoke, out, folder=None):
                 'rt_removeat(a0, "%s", %s)' % (listname(th) if listname(th) in lists else '', a[nums[0]]) if names[nums[0]] in ('index', 'idx', 'i', 'n') \
                 else 'rt_removeid(a0, %s)' % a[nums[0]]
             b = R(e + ', 1', 'n') if rk == 'n' else R(e, 'v')
+        elif inst and rk == 'n' and len(params) == 2 and ks[1] in 'ih' and (fm := re.match(r'Get([A-Z][a-z0-9]*(?:[A-Z][a-z0-9]*)*?)([A-Z][a-z0-9]+)$', mem)) \
+                and listname(fm.group(1)) in lists and listname(fm.group(1)) != 'child' and fm.group(2) != 'Index':  # a field of a list element, by index or itself
+            el = 'rt_at(a0, "%s", a1, 0)' % listname(fm.group(1)) if ks[1] == 'i' else 'a1'
+            b = R('%s ? rt_gnum(%s, "%s") : 0' % (el, el, norm(fm.group(2))), 'n')
         elif inst and rk == 'n' and len(params) == 1 and (mem in ('GetElementCount', 'GetChildCount', 'GetCount', 'Count', 'size', 'GetSize')
                                                          or (re.match(r'Get(\w+)Count$', mem) and listname(mem[3:-5]) in lists)):
             b = R('rt_count(a0, "%s")' % cnt, 'n')
@@ -297,7 +305,9 @@ def main(pinvoke, out, folder=None):
         elif rk == 'p' and mem == 'Clone' and inst and len(params) == 1:
             b = R('rt_clone(a0)', 'p')
         elif rk == 'p' and re.match(r'(Create|Load|Build|Make|Instantiate|Factory)', mem):
-            b = 'void *o = rt_new(%d); %sreturn o;' % (T, ''.join(byname()))
+            ln = listname(mem[6:]) if inst and mem.startswith('Create') else ''
+            new = 'rt_newadd(a0, "%s", %d)' % (ln, T) if ln in lists else 'rt_new(%d)' % T  # kept in the creator's list
+            b = 'void *o = %s; %sreturn o;' % (new, ''.join(byname()))
         elif (m := re.match(r'(?:Set|Enable)([A-Z0-9_]\w*)?$', mem)) and len(params) > first:
             k = key(norm(m.group(1) or 'enable'))
             last = [i for i in range(first, len(params)) if ks[i] != 'r']

@@ -75,7 +75,6 @@ namespace BeldeTra.RessourceEditor
             string ext = ObjectDatabase.GetFileExtention(CurrentPanel.ResType).getbuffer();
             dlg.Filter = "(*." + ext + ")|*." + ext;
             dlg.InitialDirectory = mApp.GetODB().GetRoot().getbuffer() + "\\" + ObjectDatabase.GetFolder(CurrentPanel.ResType).getbuffer();
-            dlg.FileName = "";
         }
 
         private void tbNew_Click(object sender, EventArgs e)
