@@ -330,9 +330,10 @@ namespace BeldeTra
                     cy = v.y;
                     cz = mSelected.First.Value.GetInfo().Orientation.Get(3, 2);
                     mSelBound = mSelected.First.Value.GetBound();
-                    // Only a single object's gizmo can follow its own orientation.
+                    // Only a single object's gizmo can follow its own orientation. A copy, since
+                    // the centre's translation is written below.
                     if(mApp.Main.TransformLocal)
-                        center = mSelected.First.Value.GetInfo().Orientation;
+                        center = new DXMatrix(mSelected.First.Value.GetInfo().Orientation);
                     else
                         center = DXMatrix.IDENTITY();
                 }
