@@ -324,7 +324,7 @@ namespace SceneEditor
 			if (node == null && sqlength == float.MaxValue)
 			{
 				// plane-z0 intersect for moving
-				if (ray.Origin.z > 0 && ray.Direction.z < 0.01f || ray.Origin.z < 0 && ray.Direction.z > 0.01f)
+				if (ray.Origin.z > 0 && ray.Direction.z < -0.01f || ray.Origin.z < 0 && ray.Direction.z > 0.01f)
 				{
 					point = CSWrapExport.Intr_Ray_Plane(ray, new DXPlane(0, 0, 1.0f, 0));
 				}

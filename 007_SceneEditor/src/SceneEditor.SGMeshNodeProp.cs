@@ -10,7 +10,7 @@ namespace SceneEditor
         /// </summary>
         private CSWrap.SGMeshNode mMesh;
 
-        private SGMeshNodeProp(CSWrap.SGMeshNode mesh)
+        public SGMeshNodeProp(CSWrap.SGMeshNode mesh)
             :
             base(mesh)
         {

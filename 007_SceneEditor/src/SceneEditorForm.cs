@@ -1160,6 +1160,7 @@ namespace SceneEditor
 			mOutliner.RemoveAll();
 			Unselect();
 			mScene.NewContent();
+			mFilename = "";
 			mEditTerrainTexture.UpdateLayers();
 		}
 
@@ -1201,7 +1202,12 @@ namespace SceneEditor
 
 		private void OpenAddNodes(SGNode n, SGNode p)
 		{
-			AddNodeToScene(n, p);
+			// Only the top node joins the scene; the children already hang below it, so only the
+			// outliner is told about them.
+			if(p == null)
+				AddNodeToScene(n, null);
+			else
+				mOutliner.AddNode(n, p);
 			// The child count is read once before recursing. The outliner receives each subtree
 			// depth first, parent before child.
 			uint cc = n.GetChildCount();

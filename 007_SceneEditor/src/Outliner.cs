@@ -1,0 +1,108 @@
+using System;
+using System.Windows.Forms;
+using CSWrap;
+
+namespace SceneEditor
+{
+	/// <summary>
+	/// Tool window with a tree of the scene content. The form reports every node it adds or
+	/// removes; a node picked in the tree is reported through OnSelect.
+	/// </summary>
+	public class Outliner : Form
+	{
+		private TreeView tvNodes;
+		private bool mSetting = false;
+
+		public event EventHandler OnSelect;
+		public event KeyEventHandler OnKey;
+
+		public Outliner()
+		{
+			tvNodes = new TreeView();
+			tvNodes.Dock = DockStyle.Fill;
+			tvNodes.HideSelection = false;
+			tvNodes.AfterSelect += new TreeViewEventHandler(tvNodes_AfterSelect);
+			tvNodes.KeyDown += new KeyEventHandler(tvNodes_KeyDown);
+			Controls.Add(tvNodes);
+
+			Text = "Outliner";
+			FormBorderStyle = FormBorderStyle.SizableToolWindow;
+			ShowInTaskbar = false;
+			Size = new System.Drawing.Size(250, 400);
+		}
+
+		public SGNode SelectedNode
+		{
+			get { return tvNodes.SelectedNode == null ? null : (SGNode)tvNodes.SelectedNode.Tag; }
+			set
+			{
+				// Set by the form to follow its selection, so no OnSelect is raised.
+				mSetting = true;
+				tvNodes.SelectedNode = (value == null) ? null : Find(tvNodes.Nodes, value);
+				mSetting = false;
+			}
+		}
+
+		//parent is null for top level nodes
+		public void AddNode(SGNode node, SGNode parent)
+		{
+			TreeNode p = (parent == null) ? null : Find(tvNodes.Nodes, parent);
+			TreeNode tn = new TreeNode(node.GetName().GetBuffer());
+			tn.Tag = node;
+			(p == null ? tvNodes.Nodes : p.Nodes).Add(tn);
+		}
+
+		public void DeleteNode(SGNode node)
+		{
+			TreeNode tn = Find(tvNodes.Nodes, node);
+			if(tn != null)
+			{
+				// Removing the selected item may select another one; that is no pick of the user.
+				mSetting = true;
+				tn.Remove();
+				mSetting = false;
+			}
+		}
+
+		public void RemoveAll()
+		{
+			tvNodes.Nodes.Clear();
+		}
+
+		private TreeNode Find(TreeNodeCollection nodes, SGNode node)
+		{
+			foreach(TreeNode tn in nodes)
+			{
+				if(((SGNode)tn.Tag).GetRuntimeID() == node.GetRuntimeID())
+					return tn;
+				TreeNode c = Find(tn.Nodes, node);
+				if(c != null)
+					return c;
+			}
+			return null;
+		}
+
+		private void tvNodes_AfterSelect(object sender, TreeViewEventArgs e)
+		{
+			if(!mSetting && OnSelect != null)
+				OnSelect(this, EventArgs.Empty);
+		}
+
+		private void tvNodes_KeyDown(object sender, KeyEventArgs e)
+		{
+			if(OnKey != null)
+				OnKey(this, e);
+		}
+
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			// The window is reopened from the toolbar, so closing it by the user only hides it.
+			if(e.CloseReason == CloseReason.UserClosing)
+			{
+				e.Cancel = true;
+				Hide();
+			}
+			base.OnFormClosing(e);
+		}
+	}
+}

@@ -1,0 +1,536 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CSWrap;
+using EditControls;
+using SceneEditor;
+using Xunit;
+using Path = System.IO.Path;
+using Button = System.Windows.Forms.Button;
+using TextBox = System.Windows.Forms.TextBox;
+
+namespace Tests
+{
+    /// <summary>
+    /// The SceneEditor jobs, run on SceneEditorForm as Program.Main starts it, in a data root with
+    /// one mesh, sound, particle effect and the placeholder types file.
+    /// </summary>
+    [Collection("UI")]
+    public class SceneEditorTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly string mOldDir = Directory.GetCurrentDirectory();
+        readonly string mRoot = Path.Combine(Path.GetTempPath(), "sceneeditor" + Guid.NewGuid().ToString("N"));
+        readonly SceneEditorForm mForm;
+        EventHandler mAnswer;
+
+        public SceneEditorTests()
+        {
+            foreach (string f in new[] { "meshes/box.x", "sounds/beep.wav", "particles/fire.pfx" })
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(mRoot, f)));
+                File.WriteAllText(Path.Combine(mRoot, f), "");
+            }
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(SceneEditorForm).Assembly.Location), "boring.phl"), Path.Combine(mRoot, "boring.phl"));
+            Directory.SetCurrentDirectory(mRoot);
+
+            mForm = new SceneEditorForm();
+            mForm.Show();
+            Frames();
+        }
+
+        public void Dispose()
+        {
+            Application.Idle -= mAnswer;
+            if (mForm.Created)
+                mForm.Close();
+            mForm.Cleanup();
+            Directory.SetCurrentDirectory(mOldDir);
+            Directory.Delete(mRoot, true);
+        }
+
+        // --- helpers: the form's own members, frames, dialogs ---
+
+        static FieldInfo FieldOf(Type t, string name)
+        {
+            return t.GetField(name, Any) ?? FieldOf(t.BaseType, name);
+        }
+
+        static T Get<T>(object o, string name) { return (T)FieldOf(o.GetType(), name).GetValue(o); }
+        static void Set(object o, string name, object v) { FieldOf(o.GetType(), name).SetValue(o, v); }
+        T Get<T>(string name) { return Get<T>(mForm, name); }
+        object Call(string name, params object[] args) { return typeof(SceneEditorForm).GetMethod(name, Any).Invoke(mForm, args); }
+
+        EditorScene Scene { get { return (EditorScene)mForm.App.Scene; } }
+        RenderView View { get { return Get<RenderView>("pnRenderView"); } }
+        TreeView OutlinerTree { get { return (TreeView)Get<Outliner>("mOutliner").Controls[0]; } }
+
+        void Frames()
+        {
+            for (int i = 0; i < 3; ++i)
+            {
+                mForm.App.Render();
+                Application.DoEvents();
+            }
+        }
+
+        bool Key(Keys k)
+        {
+            return (bool)Call("ProcessCmdKey", new Message(), k);
+        }
+
+        //answers the next modal dialog
+        void Answer(Action<Form> act)
+        {
+            mAnswer = delegate (object s, EventArgs e)
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dlg == null)
+                    return;
+                Application.Idle -= mAnswer;
+                act(dlg);
+            };
+            Application.Idle += mAnswer;
+        }
+
+        //types the file name into Mono's file dialog and presses its Open/Save button
+        void AnswerFile(string dialogField, string file)
+        {
+            FileDialog fd = Get<FileDialog>(dialogField);
+            fd.InitialDirectory = mRoot;
+            Answer(f =>
+            {
+                Get<Control>(fd, "fileNameComboBox").Text = file;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(fd, new object[] { null, EventArgs.Empty });
+            });
+        }
+
+        SGGroup AddGroup(string name, float x)
+        {
+            SGGroup g = new SGGroup();
+            GC.SuppressFinalize(g);
+            g.SetName(new StringEX(name));
+            g.SetTransformation(DXMatrix.TranslationMatrix(x, 0, 0));
+            Call("AddNodeToScene", g, null);
+            return g;
+        }
+
+        void Select(params SGGroup[] nodes)
+        {
+            foreach (SGGroup g in nodes)
+                Call("AddSelectedObject", g);
+        }
+
+        SGNode[] Content()
+        {
+            SGNode c = Scene.Content;
+            return Enumerable.Range(0, (int)c.GetChildCount()).Select(i => c.GetChildByIndex((uint)i)).ToArray();
+        }
+
+        void Click(MouseButtons b)
+        {
+            Call("pnRenderView_OnEditClick", View, new MouseEventArgs(b, 1, 0, 0, 0));
+        }
+
+        void PickEntity(EntityTypeSelect.EntityType type)
+        {
+            Get<EntityTypeSelect>("mEntityTypeSelect").Type = type;
+        }
+
+        static void PickItem(Control list, int index)
+        {
+            ((ListBox)list.Controls[0]).SelectedIndex = index;
+        }
+
+        //places an entity of the given kind with a click in the view and returns it
+        SGGroup Place(EntityTypeSelect.EntityType type, Action pick)
+        {
+            PickEntity(type);
+            pick();
+            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_NONE, View.MouseEditType);
+            Click(MouseButtons.Left);
+            return Content().Single().AsSGGroup();
+        }
+
+        // --- jobs ---
+
+        [Fact]
+        public void StartShowsTheEditorWithItsPanels()
+        {
+            int updates = 0;
+            mForm.App.OnUpdateScene += delegate { updates++; };
+            Frames();
+
+            Assert.Equal(3, updates);
+            Assert.Equal(1, Get<TabControl>("maintab").SelectedIndex);
+            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SELECT, View.MouseEditType);
+            Assert.Equal(7, Get<GroupBoxDropContainer>("gbdcEntities").DropCount);
+            Assert.Equal(3, Get<GroupBoxDropContainer>("gbdcTerrain").DropCount);
+            Assert.Equal(3, Get<GroupBoxDropContainer>("gbdcEnvironment").DropCount);
+            Assert.Equal(1, Get<GroupBoxDropContainer>("gbdcGame").DropCount);
+            Assert.Equal("box.x", ((ListBox)Get<FileSelector>("mMeshSelect").Controls[0]).Items[0]);
+            Assert.Equal(new[] { "SpawnPoint", "Waypoint" }, Scene.PlaceholderTypes.Select(t => t.TypeName));
+        }
+
+        [Fact]
+        public void FileNewClearsTheSceneAndForgetsTheFileName()
+        {
+            AnswerFile("save", Path.Combine(mRoot, "a.sg"));
+            Get<ToolStripMenuItem>("saveAsToolStripMenuItem").PerformClick();
+            AddGroup("g", 0);
+
+            Get<ToolStripMenuItem>("newToolStripMenuItem").PerformClick();
+            Assert.Empty(Content());
+            Assert.Equal(0, OutlinerTree.Nodes.Count);
+
+            // Save after New must ask for a name instead of overwriting a.sg.
+            AnswerFile("save", Path.Combine(mRoot, "b.sg"));
+            Get<ToolStripMenuItem>("saveToolStripMenuItem").PerformClick();
+            Assert.Equal(Path.Combine(mRoot, "b.sg"), Get<string>("mFilename"));
+        }
+
+        [Fact]
+        public void FileOpenReplacesTheScene()
+        {
+            string file = Path.Combine(mRoot, "level.sg");
+            File.WriteAllText(file, "");
+            AddGroup("old", 0);
+
+            AnswerFile("open", file);
+            Get<ToolStripMenuItem>("openToolStripMenuItem").PerformClick();
+
+            Assert.Equal(file, Get<string>("mFilename"));
+            Assert.Empty(Content());
+        }
+
+        [Fact]
+        public void FileSaveAsNamesTheFileAndSaveReusesIt()
+        {
+            string file = Path.Combine(mRoot, "scene.sg");
+            AnswerFile("save", file);
+            Get<ToolStripMenuItem>("saveAsToolStripMenuItem").PerformClick();
+            Assert.Equal(file, Get<string>("mFilename"));
+
+            bool asked = false;
+            Answer(f => { asked = true; f.Close(); });
+            Get<ToolStripMenuItem>("saveToolStripMenuItem").PerformClick();
+            Assert.False(asked);
+        }
+
+        [Fact]
+        public void FileExitClosesTheEditor()
+        {
+            Get<ToolStripMenuItem>("exitToolStripMenuItem").PerformClick();
+            Assert.False(mForm.Created);
+        }
+
+        [Fact]
+        public void ViewMenuTogglesPhysicsDebugAndGrid()
+        {
+            Get<ToolStripMenuItem>("physicsDebugToolStripMenuItem").PerformClick();
+            Assert.True(Scene.DrawPhysicsDebugEnabled());
+            bool grid = Scene.DrawGrid;
+            Get<ToolStripMenuItem>("z0GridToolStripMenuItem").PerformClick();
+            Assert.Equal(!grid, Scene.DrawGrid);
+        }
+
+        [Fact]
+        public void ToolbarSetsTheEditMode()
+        {
+            foreach (string b in new[] { "tsbMove", "tsbRotate", "tsbScale", "tsbSelect" })
+            {
+                ToolStripButton tsb = Get<ToolStripButton>(b);
+                tsb.PerformClick();
+                Assert.Equal((EditView.MOUSEEDITTYPE)tsb.Tag, View.MouseEditType);
+                Assert.True(tsb.Checked);
+            }
+        }
+
+        [Fact]
+        public void KeysQWERSetTheEditMode()
+        {
+            Key(Keys.W);
+            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_MOVE, View.MouseEditType);
+            Key(Keys.E);
+            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_ROTATE, View.MouseEditType);
+            Key(Keys.R);
+            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SCALE, View.MouseEditType);
+            Key(Keys.Q);
+            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SELECT, View.MouseEditType);
+        }
+
+        [Fact]
+        public void ClickSelectsTheEntityUnderTheMouse()
+        {
+            SGGroup light = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Point);
+            Call("Unselect");
+            Set(View, "mDragStart", Cursor.Position);
+
+            Call("pnRenderView_OnEditSelect", View, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
+
+            Assert.Equal(light.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+        }
+
+        [Fact]
+        public void BoxSelectionSelectsTheEntitiesInside()
+        {
+            SGGroup light = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Point);
+            Call("Unselect");
+            System.Drawing.Point p = View.PointToScreen(System.Drawing.Point.Empty);
+            Set(View, "mDragStart", p);
+            Cursor.Position = new System.Drawing.Point(p.X + View.Width, p.Y + View.Height);
+
+            Call("pnRenderView_OnEditSelect", View, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
+
+            Assert.Equal(light.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+        }
+
+        [Fact]
+        public void GizmoMoveTranslatesTheSelection()
+        {
+            SGGroup g = AddGroup("g", 1);
+            Select(g);
+            View.MouseEditType = EditView.MOUSEEDITTYPE.EMT_MOVE;
+            Set(View, "mGizmoTransform", DXMatrix.TranslationMatrix(2, 3, 0));
+
+            Call("pnRenderView_OnGizmoTransform", View, EventArgs.Empty);
+
+            DXVector3 t = g.GetTransformation().GetTranslation();
+            Assert.Equal(new[] { 3f, 3f, 0f }, new[] { t.x, t.y, t.z });
+            Assert.Equal(3f, View.SelectionCenter.GetTranslation().x);
+        }
+
+        [Fact]
+        public void KeyFMovesTheCameraToTheSelection()
+        {
+            Select(AddGroup("g", 10));
+            Camera cam = Scene.GetActiveCam().GetCamera();
+
+            Assert.True(Key(Keys.F));
+
+            DXVector3 d = cam.GetPosition();
+            d.sub(new DXVector3(10, 0, 0));
+            Assert.InRange(d.Length(), 0f, 3.01f);
+        }
+
+        [Fact]
+        public void DeleteKeyRemovesTheSelection()
+        {
+            AddGroup("keep", 0);
+            Select(AddGroup("gone", 1));
+
+            Call("pnRenderView_KeyDown", View, new KeyEventArgs(Keys.Delete));
+
+            Assert.Equal("keep", Content().Single().GetName().GetBuffer());
+            Assert.Equal("keep", OutlinerTree.Nodes.Cast<TreeNode>().Single().Text);
+            Assert.Empty(Scene.SelectedObjects);
+        }
+
+        [Fact]
+        public void CtrlGGroupsTheSelection()
+        {
+            SGGroup a = AddGroup("a", 2), b = AddGroup("b", 4);
+            Select(a, b);
+
+            Call("pnRenderView_KeyDown", View, new KeyEventArgs(Keys.Control | Keys.G));
+
+            SGNode group = Content().Single();
+            Assert.Equal("New_Group", group.GetName().GetBuffer());
+            Assert.Equal(2u, group.GetChildCount());
+            Assert.Equal(-1f, a.GetTransformation().GetTranslation().x);
+            Assert.Equal(2, OutlinerTree.Nodes[0].Nodes.Count);
+            Assert.Equal(group.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+        }
+
+        [Fact]
+        public void F5ReloadsShaders()
+        {
+            Assert.True(Key(Keys.F5));
+        }
+
+        [Fact]
+        public void OutlinerOpensFollowsAndSelects()
+        {
+            SGGroup a = AddGroup("a", 0), b = AddGroup("b", 1);
+            Outliner outliner = Get<Outliner>("mOutliner");
+            Get<ToolStripButton>("tsbOutliner").PerformClick();
+            Assert.True(outliner.Visible);
+            outliner.Close();
+            Assert.False(outliner.Visible);
+            Key(Keys.L);
+            Assert.True(outliner.Visible);
+
+            Select(a);
+            Assert.Equal("a", OutlinerTree.SelectedNode.Text);
+
+            OutlinerTree.SelectedNode = OutlinerTree.Nodes[1];
+            Assert.Equal(b.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+        }
+
+        [Fact]
+        public void ClickPlacesTheChosenMesh()
+        {
+            SGGroup n = Place(EntityTypeSelect.EntityType.Object, () => PickItem(Get<FileSelector>("mMeshSelect"), 0));
+            Assert.NotNull(n.AsSGMeshNode());
+            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SELECT, View.MouseEditType);
+            Assert.Equal(n.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+        }
+
+        [Theory]
+        [InlineData(EditLights.LightType.Point)]
+        [InlineData(EditLights.LightType.Spot)]
+        [InlineData(EditLights.LightType.Dir)]
+        public void ClickPlacesALight(EditLights.LightType type)
+        {
+            EditLights lights = Get<EditLights>("mEditLights");
+            SGGroup n = Place(EntityTypeSelect.EntityType.Light, () => lights.Type = type);
+            Assert.Equal(type == EditLights.LightType.Point, n.AsPointLight() != null);
+            Assert.Equal(type == EditLights.LightType.Spot, n.AsSpotLight() != null);
+            Assert.Equal(type == EditLights.LightType.Dir, n.AsDirectionalLight() != null);
+        }
+
+        [Fact]
+        public void ClickPlacesTheChosenSound()
+        {
+            SGGroup n = Place(EntityTypeSelect.EntityType.Sound, () => PickItem(Get<FileSelector>("mSoundSelect"), 0));
+            Assert.Equal("sounds\\beep.wav", n.AsSGSound3D().GetName().GetBuffer());
+        }
+
+        [Fact]
+        public void ClickPlacesTheChosenPlaceholder()
+        {
+            SGGroup n = Place(EntityTypeSelect.EntityType.Placeholder, () => PickItem(Get<EditPlaceholder>("mEditPlaceholder"), 1));
+            Assert.Equal("Waypoint", n.AsPlaceholder().GetName().GetBuffer());
+        }
+
+        [Fact]
+        public void ClickPlacesTheChosenParticleEffect()
+        {
+            SGGroup n = Place(EntityTypeSelect.EntityType.Particle, () => PickItem(Get<FileSelector>("mParticleSelect"), 0));
+            Assert.NotNull(n.AsParticleEffectInstance());
+        }
+
+        [Fact]
+        public void RightClickLeavesPlacement()
+        {
+            PickEntity(EntityTypeSelect.EntityType.Object);
+            PickItem(Get<FileSelector>("mMeshSelect"), 0);
+
+            Click(MouseButtons.Right);
+
+            Assert.Null(Get<FileSelector>("mMeshSelect").SelectedFile);
+            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SELECT, View.MouseEditType);
+        }
+
+        [Fact]
+        public void SelectionPropertiesEditTheSelectedNode()
+        {
+            SGGroup g = AddGroup("g", 0);
+            Select(g);
+            PropertyGrid grid = (PropertyGrid)Get<EntityPropertyEditor>("mPropEdit").Controls[0];
+
+            object prop = grid.SelectedObject;
+            prop.GetType().GetProperty("Name").SetValue(prop, "renamed");
+            DXVector3Prop pos = (DXVector3Prop)prop.GetType().GetProperty("Position").GetValue(prop);
+            pos.Y = 7;
+
+            Assert.Equal("renamed", g.GetName().GetBuffer());
+            Assert.Equal(7f, g.GetTransformation().GetTranslation().y);
+
+            Get<EditLights>("mEditLights").Type = EditLights.LightType.Point;
+            Assert.IsType<LightProperties.PointLightProp>(grid.SelectedObject);
+        }
+
+        [Fact]
+        public void RunPauseAndStopDriveTheSimulation()
+        {
+            ToolStripButton run = Get<ToolStripButton>("tsbRunPause"), stop = Get<ToolStripButton>("tsbStop");
+            run.PerformClick();
+            Assert.Equal(Get<TimeControl>("mTimeControl").SimulationSpeed, Scene.GetSimulationSpeed());
+            Assert.NotEqual(0f, Scene.GetSimulationSpeed());
+
+            run.PerformClick();
+            Assert.Equal(0f, Scene.GetSimulationSpeed());
+
+            run.PerformClick();
+            stop.PerformClick();
+            Assert.Equal(0f, Scene.GetSimulationSpeed());
+            Assert.False(stop.Enabled);
+        }
+
+        void GenerateTerrain()
+        {
+            Get<TabControl>("maintab").SelectedIndex = 0;
+            Answer(f => f.AcceptButton.PerformClick());
+            Get<TerrainEditTypes>("mTerrainEditType").Controls.OfType<Button>().Single(b => b.Text == "Generator...").PerformClick();
+        }
+
+        [Fact]
+        public void TerrainGeneratorCreatesATerrain()
+        {
+            GenerateTerrain();
+
+            Assert.NotNull(Scene.Terrain);
+            Assert.Equal(Scene.Terrain.GetRuntimeID(), Content().Single().GetRuntimeID());
+            Assert.Equal(1, OutlinerTree.Nodes.Count);
+            Assert.Equal(0, Get<EditTerrainTexture>("mEditTerrainTexture").LayerIndex + 1);
+        }
+
+        void Drag(MouseButtons b)
+        {
+            Set(View, "mDrag", b);
+            Call("pnRenderView_OnEditDrag", View, new MouseEventArgs(b, 0, 0, 0, 0));
+        }
+
+        [Fact]
+        public void HeightPaintingRaisesAndLowersTheTerrain()
+        {
+            GenerateTerrain();
+            Get<TerrainEditTypes>("mTerrainEditType").Type = TerrainEditTypes.EditType.Height;
+            Frames();
+
+            Drag(MouseButtons.Left);
+            float raised = Scene.Terrain.GetHeight(0, 0);
+            Assert.True(raised > 0);
+            Drag(MouseButtons.Right);
+            Assert.True(Scene.Terrain.GetHeight(0, 0) < raised);
+        }
+
+        [Fact]
+        public void TextureLayersAreAddedPaintedAndDeleted()
+        {
+            GenerateTerrain();
+            Get<TerrainEditTypes>("mTerrainEditType").Type = TerrainEditTypes.EditType.Texture;
+            EditTerrainTexture tex = Get<EditTerrainTexture>("mEditTerrainTexture");
+
+            Answer(f => { f.Controls.OfType<TextBox>().Single().Text = "grass.dds"; f.AcceptButton.PerformClick(); });
+            tex.Controls.OfType<Button>().Single(b => b.Text == "+").PerformClick();
+            Assert.Equal(1u, Scene.Terrain.GetTextureLayerCount());
+            Assert.Equal("grass.dds", Scene.Terrain.GetTextureLayer(0).GetTextureFile().GetBuffer());
+            Assert.Equal(0, tex.LayerIndex);
+
+            Drag(MouseButtons.Left);
+
+            tex.Controls.OfType<Button>().Single(b => b.Text == "-").PerformClick();
+            Assert.Equal(0u, Scene.Terrain.GetTextureLayerCount());
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void EnvironmentPanelsSwitchTheirEffect(int panel)
+        {
+            Control c = Get<GroupBoxDropContainer>("gbdcEnvironment").GetDrop(panel).Content;
+            CheckBox enabled = c.Controls.OfType<CheckBox>().Single();
+            Assert.NotNull(c.Controls.OfType<PropertyGrid>().Single().SelectedObject);
+
+            enabled.Checked = !enabled.Checked;
+
+            bool[] state = { Scene.HDREnabled(), Scene.SSAOEnabled(), Scene.GetScattering().IsEnabled() };
+            Assert.Equal(enabled.Checked, state[panel]);
+        }
+    }
+}
