@@ -147,6 +147,9 @@ namespace Tests
         //places an entity of the given kind with a click in the view and returns it
         SGGroup Place(EntityTypeSelect.EntityType type, Action pick)
         {
+            //the entity goes where the pointer is: over the middle of the view
+            System.Drawing.Point p = View.PointToScreen(System.Drawing.Point.Empty);
+            Cursor.Position = new System.Drawing.Point(p.X + View.Width / 2, p.Y + View.Height / 2);
             PickEntity(type);
             pick();
             Assert.Equal(EditView.MOUSEEDITTYPE.EMT_NONE, View.MouseEditType);
