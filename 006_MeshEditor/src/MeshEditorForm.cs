@@ -290,7 +290,7 @@ namespace MeshEditor
             TreeNode pn = new TreeNode(frame.GetName().GetBuffer());
             pn.Tag = actor;
             pn.Name = frame.GetName().GetBuffer();
-            pn.SelectedImageIndex = n.ImageIndex = 0;
+            pn.SelectedImageIndex = pn.ImageIndex = 0;
 
             if (parenthierarchy == null) tvHierarchy.Nodes.Add(n);
             else parenthierarchy.Nodes.Add(n);
@@ -606,7 +606,7 @@ namespace MeshEditor
                 DXMatrix xform;
                 if (v.x > v.y && v.x > v.z)
                 {
-                    xform = DXMatrix.RotationX((float)Math.PI * 0.5f);
+                    xform = DXMatrix.RotationZ((float)Math.PI * 0.5f);
                     d.Radius = (float)Math.Max(v.y, v.z);
                 }
                 else if (v.y > v.x && v.y > v.z)
@@ -673,7 +673,7 @@ namespace MeshEditor
                     // A shape node's parent is its frame node, whose text is the frame name.
                     MeshFrameEX frameEX = mMesh.GetFrameEX(new StringEX(tvShapes.SelectedNode.Parent.Text));
                     frameEX.Actor.DeleteShape(shapedesc);
-                    tvShapes.Nodes.Remove(tvShapes.SelectedNode);
+                    tvShapes.SelectedNode.Remove();
                     physprop.SelectedObject = null;
                     CreateMesh();
                 }
@@ -740,7 +740,7 @@ namespace MeshEditor
                     sourceA.RemoveShape(shape);
                     targetA.Shapes.Add(shape);
 
-                    tvShapes.Nodes.Remove(item);
+                    item.Remove();
                     target.Nodes.Add(item);
                     
                     CreateMesh();

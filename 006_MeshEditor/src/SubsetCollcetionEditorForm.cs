@@ -61,13 +61,13 @@ namespace MeshEditor
 		private ListBox lbSubset;
 		private GroupBox groupBox1;
 		private ComboBox cbMaterial;
-		private Button btnCancel;
-		private Button bntOK;
-		private Label lbMaterialLabel;
-		private Label lbBound;
-		private Label lbTriangleCount;
-		private Label label2;
-		private Label label1;
+		private System.Windows.Forms.Button btnCancel;
+		private System.Windows.Forms.Button bntOK;
+		private System.Windows.Forms.Label lbMaterialLabel;
+		private System.Windows.Forms.Label lbBound;
+		private System.Windows.Forms.Label lbTriangleCount;
+		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label label1;
 
 		private RealityMesh mMesh;
 		private SubsetProp mSelSub;
