@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using BeldeTra;
 using CSWrap;
@@ -22,12 +20,6 @@ namespace Tests
     [Collection("UI")]
     public class BeldeTraTests
     {
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11.so.6")] static extern int XSync(IntPtr dpy, bool discard);
-        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr dpy);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr dpy, int screen, int x, int y, ulong delay);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr dpy, uint button, bool press, ulong delay);
-
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         static T Field<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
@@ -138,28 +130,13 @@ namespace Tests
         }
 
         // Moves the pointer to a point of the view, or presses/releases a mouse button there.
-        static void Mouse(Control view, Point? at, uint button, bool press)
-        {
-            IntPtr dpy = XOpenDisplay(IntPtr.Zero);
-            if (at != null)
-            {
-                Point p = view.PointToScreen(at.Value);
-                XTestFakeMotionEvent(dpy, -1, p.X, p.Y, 0);
-            }
-            else
-                XTestFakeButtonEvent(dpy, button, press, 0);
-            XSync(dpy, false);
-            XCloseDisplay(dpy);
-            for (int i = 0; i < 10; i++) { Thread.Sleep(20); Application.DoEvents(); }
-        }
-
         static void RightDrag(Control view)
         {
             Point c = new Point(20, 20);
-            Mouse(view, c, 0, false);
-            Mouse(view, null, 3, true);
-            Mouse(view, new Point(c.X + 40, c.Y + 20), 0, false);
-            Mouse(view, null, 3, false);
+            XInput.Mouse(view, c, 0, false);
+            XInput.Mouse(view, null, 3, true);
+            XInput.Mouse(view, new Point(c.X + 40, c.Y + 20), 0, false);
+            XInput.Mouse(view, null, 3, false);
         }
 
         [Fact]

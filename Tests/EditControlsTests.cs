@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using CSWrap;
 using EditControls;
@@ -16,12 +14,6 @@ namespace Tests
     [Collection("UI")]
     public class EditControlsTests
     {
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11.so.6")] static extern int XSync(IntPtr dpy, bool discard);
-        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr dpy);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr dpy, int screen, int x, int y, ulong delay);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr dpy, uint button, bool press, ulong delay);
-
         static void Run(Action<RenderView, EditApp> job)
         {
             Form form = new Form();
@@ -40,17 +32,7 @@ namespace Tests
         // Moves the pointer onto the middle of the view, or presses/releases the left button there.
         static void Mouse(RenderView view, bool? press)
         {
-            IntPtr dpy = XOpenDisplay(IntPtr.Zero);
-            if (press == null)
-            {
-                Point p = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
-                XTestFakeMotionEvent(dpy, -1, p.X, p.Y, 0);
-            }
-            else
-                XTestFakeButtonEvent(dpy, 1, press.Value, 0);
-            XSync(dpy, false);
-            XCloseDisplay(dpy);
-            for (int i = 0; i < 10; i++) { Thread.Sleep(20); Application.DoEvents(); }
+            XInput.Mouse(view, press == null ? new Point(view.Width / 2, view.Height / 2) : (Point?)null, 1, press ?? false);
         }
 
         [Fact]
