@@ -19,7 +19,6 @@ namespace BeldeTra.MeshEditor
 
         private System.Windows.Forms.ToolStrip tsMain;
         private System.Windows.Forms.ToolStripButton tbOpen;
-        private System.Windows.Forms.ToolStripButton tbSave;
         private System.Windows.Forms.TabControl tcProps;
         private System.Windows.Forms.TabPage tpMaterials;
         private System.Windows.Forms.TabPage tpShapes;
@@ -137,12 +136,6 @@ namespace BeldeTra.MeshEditor
                 OpenMesh(openDialog.FileName);
         }
 
-        private void tbSave_Click(object sender, EventArgs e)
-        {
-            if (mMesh != null)
-                mMesh.Save();
-        }
-
         private void mView_MouseDown(object sender, MouseEventArgs e)
         {
             mLastMouse = e.Location;
@@ -209,7 +202,6 @@ namespace BeldeTra.MeshEditor
         {
             this.tsMain = new System.Windows.Forms.ToolStrip();
             this.tbOpen = new System.Windows.Forms.ToolStripButton();
-            this.tbSave = new System.Windows.Forms.ToolStripButton();
             this.tcProps = new System.Windows.Forms.TabControl();
             this.tpMaterials = new System.Windows.Forms.TabPage();
             this.tpShapes = new System.Windows.Forms.TabPage();
@@ -230,8 +222,7 @@ namespace BeldeTra.MeshEditor
             // tsMain
             // 
             this.tsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tbOpen,
-            this.tbSave});
+            this.tbOpen});
             this.tsMain.Name = "tsMain";
             // 
             // tbOpen
@@ -239,12 +230,6 @@ namespace BeldeTra.MeshEditor
             this.tbOpen.Name = "tbOpen";
             this.tbOpen.Text = "Open";
             this.tbOpen.Click += new System.EventHandler(this.tbOpen_Click);
-            // 
-            // tbSave
-            // 
-            this.tbSave.Name = "tbSave";
-            this.tbSave.Text = "Save";
-            this.tbSave.Click += new System.EventHandler(this.tbSave_Click);
             // 
             // tcProps
             // 
