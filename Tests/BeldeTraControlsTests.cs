@@ -46,32 +46,40 @@ namespace Tests
         [Fact]
         public void NumericTextBoxTakesTypedValuesAndRefusesNegatives()
         {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-            NumericTextBox box = new NumericTextBox();
-            box.AllowNegative = false;
-            box.NumericPrecision = 6;
-            box.NumericScaleOnFocus = 2;
-            box.NumericScaleOnLostFocus = 2;
-            TextBox other = new TextBox();
-            int changes = 0;
-            box.NumericValueChanged += delegate { changes++; };
-            using (Show(box, other))
+            try
             {
-                box.Focus();
-                Application.DoEvents();
-                box.Text = "12.345";
-                other.Focus();
-                Application.DoEvents();
-                Assert.Equal(12.35m, box.NumericValue);
-                Assert.Equal(1, changes);
+                NumericTextBox box = new NumericTextBox();
+                box.AllowNegative = false;
+                box.NumericPrecision = 6;
+                box.NumericScaleOnFocus = 2;
+                box.NumericScaleOnLostFocus = 2;
+                TextBox other = new TextBox();
+                int changes = 0;
+                box.NumericValueChanged += delegate { changes++; };
+                using (Show(box, other))
+                {
+                    box.Focus();
+                    Application.DoEvents();
+                    box.Text = "12.345";
+                    other.Focus();
+                    Application.DoEvents();
+                    Assert.Equal(12.35m, box.NumericValue);
+                    Assert.Equal(1, changes);
 
-                box.Focus();
-                Application.DoEvents();
-                box.Text = "-5";
-                other.Focus();
-                Application.DoEvents();
-                Assert.Equal(12.35m, box.NumericValue);
-                Assert.Equal("12.35", box.Text);
+                    box.Focus();
+                    Application.DoEvents();
+                    box.Text = "-5";
+                    other.Focus();
+                    Application.DoEvents();
+                    Assert.Equal(12.35m, box.NumericValue);
+                    Assert.Equal("12.35", box.Text);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 

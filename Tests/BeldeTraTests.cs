@@ -129,7 +129,7 @@ namespace Tests
             Answer(() => Menu(main, "File", "New").PerformClick(), "OK", "Save");
         }
 
-        // Moves the pointer to a point of the view, or presses/releases a mouse button there.
+        // Drags with the right button from near the view's corner.
         static void RightDrag(Control view)
         {
             Point c = new Point(20, 20);

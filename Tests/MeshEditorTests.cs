@@ -59,9 +59,16 @@ namespace Tests
         }
 
         [Fact]
-        public void FileSaveRuns()
+        public void FileSaveWritesTheLoadedMesh()
         {
-            Run(f => Call(f, "saveToolStripMenuItem_Click", null, EventArgs.Empty));
+            string xr = Path.Combine(Path.GetTempPath(), "saved.xr");
+            File.WriteAllText(xr, "");
+            Run(f =>
+            {
+                Call(f, "LoadMesh", xr);
+                Call(f, "saveToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Equal("mesh\n", File.ReadAllText(xr));
+            });
         }
 
         [Fact]
@@ -76,7 +83,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ToolsResaveAllRuns()
+        public void ToolsResaveAllSavesEveryMesh()
         {
             string cwd = Environment.CurrentDirectory, root = Path.Combine(Path.GetTempPath(), "meshroot");
             Directory.CreateDirectory(Path.Combine(root, "meshes", "sub"));
@@ -85,6 +92,8 @@ namespace Tests
             Environment.CurrentDirectory = root;
             try { Run(f => Call(f, "resaveAllToolStripMenuItem_Click", null, EventArgs.Empty)); }
             finally { Environment.CurrentDirectory = cwd; }
+            Assert.Equal("mesh\n", File.ReadAllText(Path.Combine(root, "meshes", "a.xr")));
+            Assert.Equal("mesh\n", File.ReadAllText(Path.Combine(root, "meshes", "sub", "b.xr")));
         }
 
         [Fact]

@@ -7,14 +7,13 @@ using CSWrap;
 namespace BeldeTra
 {
 	/// <summary>
-	/// Lists the shader programs of the device with their error messages and reloads them.
+	/// Lists the shader programs of the device and reloads them.
 	/// </summary>
 	public class ShaderEditor : Form
 	{
 		private ShaderManager mShaderManager = null;
 
 		private ListBox lbShaders;
-		private TextBox tbErrors;
 		private System.Windows.Forms.Button btnReload;
 
 		public ShaderEditor()
@@ -31,19 +30,12 @@ namespace BeldeTra
 		private void FillList()
 		{
 			lbShaders.Items.Clear();
-			tbErrors.Text = "";
 			ListElementShaderProgram ptr = mShaderManager.GetShaders().GetHead();
 			while (ptr != null)
 			{
 				lbShaders.Items.Add(new ShaderItem(ptr.GetInfo()));
 				ptr = ptr.GetNext();
 			}
-		}
-
-		private void lbShaders_SelectedIndexChanged(object sender, EventArgs e)
-		{
-			ShaderItem item = (ShaderItem)lbShaders.SelectedItem;
-			tbErrors.Text = (item == null) ? "" : item.Program.GetErrorMsgs().getbuffer();
 		}
 
 		private void btnReload_Click(object sender, EventArgs e)
@@ -83,27 +75,15 @@ namespace BeldeTra
 		private void InitializeComponent()
 		{
 			this.lbShaders = new System.Windows.Forms.ListBox();
-			this.tbErrors = new System.Windows.Forms.TextBox();
 			this.btnReload = new System.Windows.Forms.Button();
 			this.SuspendLayout();
 			// 
 			// lbShaders
 			// 
-			this.lbShaders.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+			this.lbShaders.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
 			this.lbShaders.Location = new System.Drawing.Point(12, 12);
 			this.lbShaders.Name = "lbShaders";
-			this.lbShaders.Size = new System.Drawing.Size(368, 160);
-			this.lbShaders.SelectedIndexChanged += new System.EventHandler(this.lbShaders_SelectedIndexChanged);
-			// 
-			// tbErrors
-			// 
-			this.tbErrors.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.tbErrors.Location = new System.Drawing.Point(12, 180);
-			this.tbErrors.Multiline = true;
-			this.tbErrors.Name = "tbErrors";
-			this.tbErrors.ReadOnly = true;
-			this.tbErrors.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-			this.tbErrors.Size = new System.Drawing.Size(368, 120);
+			this.lbShaders.Size = new System.Drawing.Size(368, 288);
 			// 
 			// btnReload
 			// 
@@ -118,7 +98,6 @@ namespace BeldeTra
 			// 
 			this.ClientSize = new System.Drawing.Size(392, 343);
 			this.Controls.Add(this.lbShaders);
-			this.Controls.Add(this.tbErrors);
 			this.Controls.Add(this.btnReload);
 			this.Name = "ShaderEditor";
 			this.ShowInTaskbar = false;

@@ -5,7 +5,7 @@
      one XMeshEffect "Default"; one animation set "Open" of 2 seconds.
    Entities are found by name; the extension data (MeshFrameEX with its actor, MeshGeometryEX, AnimationSetEX)
    is kept per name. A scene node made from a mesh has one transformation per frame (found by name and by
-   index) and one animation controller. */
+   index) and one animation controller. The mesh editors' tests rely on this model. */
 static void *mesh_named(const char *type, const char *name) { void *o = rt_new(tid(type)); rt_sstr(o, "name", name); return o; }
 static void *mesh_str(const char *s) { Obj *o = mk(T("StringEX")); o->s = sdup(s); return o; }
 static void *mesh_frame(void *parent, const char *name, const char *geoname) {
@@ -89,3 +89,9 @@ void *hw_SGMeshNode_GetFrameByIndex_hi(void *n, long long i) { return rt_at(n, "
 /* a material's blend and test switches read back what their setters stored */
 double hw_XMeshEffect_UseAlphaBlending_h(void *e) { return rt_gnum(e, "alphablend"); }
 double hw_XMeshEffect_DoAlphaTest_h(void *e) { return rt_gnum(e, "alphatest"); }
+/* saving writes the mesh file at its path */
+void hw_RealityMesh_Save_h(void *rm) {
+  char *fn = rt_gstr(rm, "name"); FILE *f = *fn ? fopen(fn, "w") : 0;
+  if (f) { fputs("mesh\n", f); fclose(f); }
+  free(fn);
+}

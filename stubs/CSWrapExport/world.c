@@ -1,6 +1,7 @@
 /* Stand-in for the engine's world defaults that BeldeTra's panels read before anything sets them
-   (a new sky, world date and world container start with these values), and for WorldContainer.Save,
-   which writes the world file at its path. hw_<entry>_<signature> as in maths.c. */
+   (a new sky has a clear-day turbidity, which EditEnvironmentSky's spinner needs in its range; a world
+   date has a real calendar, which EditGameInfo divides by; a world container runs at normal speed in
+   edit mode), and for WorldContainer.Save, which writes the world file at its path. hw_<entry>_<signature> as in maths.c. */
 double hw_SkyParameters_Turbidity_get_h(void *s) { double v = rt_gnum(s, "turbidity"); return v ? v : 2; }
 double hw_WorldContainer_GetSpeedMul_h(void *w) { double v = rt_gnum(w, "speedmul"); return v ? v : 1; }
 double hw_WorldContainer_InEditMode_h(void *w) { return vfind(O(w), "editmode") ? rt_gnum(w, "editmode") : 1; }

@@ -80,6 +80,7 @@ namespace BeldeTra.RessourceEditor
         private void tbNew_Click(object sender, EventArgs e)
         {
             CurrentPanel.New();
+            UpdatePreview();
         }
 
         private void tbOpen_Click(object sender, EventArgs e)
