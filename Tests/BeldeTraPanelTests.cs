@@ -147,9 +147,11 @@ namespace Tests
                 EditTerrainHeight height = terrain.EditTerrainHeight;
                 Assert.True(height.Visible);
                 Assert.False(terrain.EditTerrainPainter.Visible);
+                Assert.Equal(CSWrap.HEIGHTMAPFUNCTION.HMF_SETHEIGHT, height.EditType);
+                float z = app.GetWCT().GetZ(app.MouseWorldPos);
                 BeldeTraRun.Raise(app.EditView, "OnEditDrag", BeldeTraRun.Left);
                 app.Render();
-                Assert.Equal(CSWrap.HEIGHTMAPFUNCTION.HMF_SETHEIGHT, height.EditType);
+                Assert.True(app.GetWCT().GetZ(app.MouseWorldPos) > z);
             });
         }
 
