@@ -60,6 +60,14 @@ namespace Tests
         /// <summary>
         /// Raises an event of the edit view as its per-frame update does, with the mouse over it.
         /// </summary>
+        /// <summary>
+        /// Raises OnRessourcesLoaded again, as after the object database was loaded.
+        /// </summary>
+        public static void RessourcesLoaded(EditApp app)
+        {
+            ((Delegate)typeof(EditApp).GetField("OnRessourcesLoaded", Any).GetValue(app)).DynamicInvoke(app, EventArgs.Empty);
+        }
+
         public static void Raise(EditView view, string evt, EventArgs e)
         {
             Set(view, "mMouseOver", true);
@@ -160,6 +168,8 @@ namespace Tests
         {
             BeldeTraRun.World((main, app) =>
             {
+                app.GetODB().AddRessource(ODBRESSOURCETYPE.ORT_TERRAINTEXTURE, 1, new XString("grass.ttx"));
+                BeldeTraRun.RessourcesLoaded(app);
                 app.EditView.AllowMouseEdit = true;
                 app.EditView.RenderGizmo = true;
                 EditTerrainPainter painter = Terrain(main, EditTerrainTypes.TERRAINEDITTYPE.PAINTER).EditTerrainPainter;
@@ -169,7 +179,8 @@ namespace Tests
                 Assert.Equal(CSWrap.TEXTUREFUNCTION.TF_SET, painter.EditType);
 
                 ListBox textures = BeldeTraRun.Get<ListBox>(painter, "lbTextures");
-                Assert.Equal((int)app.GetODB().BuildRessourceList(ODBRESSOURCETYPE.ORT_TERRAINTEXTURE).GetElementCount(), textures.Items.Count);
+                Assert.Equal(1, textures.Items.Count);
+                Assert.Equal(0, textures.SelectedIndex);
                 BeldeTraRun.Raise(app.EditView, "OnEditDrag", BeldeTraRun.Left);
                 app.Render();
             });
