@@ -161,10 +161,13 @@ namespace Tests
             {
                 Assert.NotNull(view.Mesh);
                 Assert.NotNull(view.MeshInstance);
-                view.ViewScale = 2;
-                view.RotateCam(new DXVector3(0.1f, 0, 0.2f));
+                BeldeTraRun.Call(form, "mView_MouseDown", view, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                BeldeTraRun.Call(form, "mView_MouseMove", view, new MouseEventArgs(MouseButtons.Left, 0, 30, 10, 0));
                 view.Render();
-                Assert.Equal(2f, view.ViewScale);
+                BeldeTraRun.Call(form, "mView_MouseWheel", view, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+                Assert.Equal(1f / 1.1f, view.ViewScale, 5);
+                BeldeTraRun.Call(form, "mView_MouseWheel", view, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
+                Assert.Equal(1f, view.ViewScale, 5);
             });
         }
 
