@@ -528,7 +528,12 @@ namespace Tests
         {
             Control c = Get<GroupBoxDropContainer>("gbdcEnvironment").GetDrop(panel).Content;
             CheckBox enabled = c.Controls.OfType<CheckBox>().Single();
-            Assert.NotNull(c.Controls.OfType<PropertyGrid>().Single().SelectedObject);
+            object edited = c.Controls.OfType<PropertyGrid>().Single().SelectedObject;
+            System.ComponentModel.PropertyDescriptor p = System.ComponentModel.TypeDescriptor.GetProperties(edited)
+                .Cast<System.ComponentModel.PropertyDescriptor>().First(d => d.PropertyType == typeof(float) && !d.IsReadOnly);
+            p.SetValue(edited, 0.5f);
+            object[] settings = { Scene.GetHDRCompositor().GetSettings(), Scene.GetSSAOCompositor().Settings, Scene.GetScattering().Settings };
+            Assert.Equal(0.5f, (float)p.GetValue(settings[panel]));
 
             enabled.Checked = !enabled.Checked;
 
