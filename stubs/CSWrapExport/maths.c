@@ -7,7 +7,6 @@
 static float *F(void *p) { return O(p)->f; }
 static int dim(void *p) { const char *f = fields(O(p)->type); return f ? (int)strlen(f) : 3; }
 static void *vec3(float x, float y, float z) { Obj *o = mk(T("DXVector3")); o->f[0] = x; o->f[1] = y; o->f[2] = z; return o; }
-static void *same(void *p) { return mk(O(p)->type); }
 static float dot3(const float *a, const float *b) { return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
 static void cross3(const float *a, const float *b, float *r) {
   float x = a[1] * b[2] - a[2] * b[1], y = a[2] * b[0] - a[0] * b[2], z = a[0] * b[1] - a[1] * b[0];
