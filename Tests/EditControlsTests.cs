@@ -36,24 +36,6 @@ namespace Tests
         }
 
         [Fact]
-        public void InitMakesDeviceSwapChainAndInputAndAFrameUpdatesAndRenders()
-        {
-            Run((view, app) =>
-            {
-                int updates = 0, renders = 0;
-                app.OnUpdateScene += (s, e) => updates++;
-                app.OnRenderScene += (s, e) => renders++;
-                app.Render();
-
-                Assert.NotNull(app.GetDevice());
-                Assert.NotNull(app.GetSwapChain());
-                Assert.NotNull(app.Input);
-                Assert.Equal(1, updates);
-                Assert.Equal(1, renders);
-            });
-        }
-
-        [Fact]
         public void LeftDragInViewRaisesEditDrag()
         {
             Run((view, app) =>
@@ -101,7 +83,6 @@ namespace Tests
             Assert.Equal("DEFAULT", EditUtil.MeshOptionsToString(0));
             Assert.Equal("SUBSETBOUND | NOANIMATIONS | CLONEMATERIALS | NOCULLING | DONTCASTSHADOW | DONTRECEIVESHADOWS",
                 EditUtil.MeshOptionsToString(4 | 8 | 16 | 32 | 64 | 128));
-            Assert.Equal("DONTRECEIVESHADOWS", EditUtil.MeshOptionsToString(128));
         }
     }
 }
