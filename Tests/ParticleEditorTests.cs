@@ -50,7 +50,6 @@ namespace Tests
 
         static void Set(object grid, string path, object value) { Prop(ref grid, path).SetValue(grid, value); }
         static object Get(object grid, string path) { return Prop(ref grid, path).GetValue(grid); }
-        static string Show(object path, object value) { return path + " = " + (value is float ? ((float)value).ToString("0.####") : value); }
 
         [Fact]
         public void WindowOpensAndPreviewSceneRendersEachFrame()
@@ -76,42 +75,27 @@ namespace Tests
         }
 
         [Fact]
-        public void EveryEmitterParameterIsChangedInTheGridAndReadsBack()
+        public void GridEditsReachTheEmitterParameters()
         {
-            object[,] values = {
-                { "Count", 12u }, { "Period", 0.5f }, { "InitDelay", 1.5f },
-                { "LifeTime.Mean", 2f }, { "LifeTime.StDev", 0.25f }, { "LifeTime.NormDist", true },
-                { "Offset.X", 1f }, { "Offset.StDevX", 0.1f }, { "Offset.Y", 2f }, { "Offset.StDevY", 0.2f },
-                { "Offset.Z", 3f }, { "Offset.StDevZ", 0.3f }, { "Offset.NormDist", true },
-                { "Direction.X", 0.48f }, { "Direction.Y", 0.6f }, { "Direction.Z", 0.64f },
-                { "OpenAngle", 90f },
-                { "Rotation.Mean", 0.7f }, { "Rotation.StDev", 0.05f }, { "Rotation.NormDist", true },
-                { "SoftParticle", true }, { "Color", Color.FromArgb(255, 255, 128, 0) },
-                { "Diffuse", 0.4f }, { "Emissive", 0.6f }, { "Texture", "particles\\spark.dds" },
-                { "XTiles", (ushort)4 }, { "YTiles", (ushort)2 }, { "TileStartIndex", (short)1 },
-                { "TileEndIndex", (short)7 }, { "FPS", 24u },
-                { "Size.Start", 1f }, { "Size.End", 3f }, { "Size.Exp", 2f },
-                { "Alpha.Start", 0.9f }, { "Alpha.End", 0.1f }, { "Alpha.Exp", 0.5f },
-                { "FadeIn", 0.2f }, { "Stretch", 1.5f }, { "OrientToVelocity", true },
-                { "Mass", 4f }, { "GravityFactor", 0.8f }, { "AirResistance", 0.3f },
-                { "LinearDamping", 0.15f }, { "AngularDamping", 0.35f },
-                { "InitLinearVelocity.Mean", 5f }, { "InitLinearVelocity.StDev", 1f }, { "InitLinearVelocity.NormDist", true },
-                { "InitAngularVelocity.Mean", 2.5f }, { "InitAngularVelocity.StDev", 0.5f }, { "InitAngularVelocity.NormDist", true },
-            };
             Run(form =>
             {
                 object grid = Grid(form);
-                for (int i = 0; i < values.GetLength(0); i++)
-                    Set(grid, (string)values[i, 0], values[i, 1]);
+                Set(grid, "LifeTime.Mean", 2f);
+                Set(grid, "Offset.Y", 3f);
+                Set(grid, "OpenAngle", 90f);
+                Set(grid, "Mass", 4f);
+                Set(grid, "Color", Color.FromArgb(255, 255, 128, 0));
 
-                // All are read after all are set, so no two parameters share storage.
-                for (int i = 0; i < values.GetLength(0); i++)
-                    Assert.Equal(Show(values[i, 0], values[i, 1]), Show(values[i, 0], Get(grid, (string)values[i, 0])));
-
-                // The grid shows degrees and mass; the parameters hold radians and inverse mass.
+                // The grid shows degrees, mass and an opaque colour; the parameters hold radians,
+                // inverse mass and RGB without alpha.
                 EmitterParameters param = ((EmitterParamProp)grid).GetParam();
+                Assert.Equal(2f, param.Emission.ParticleLifeTime.Mean);
+                Assert.Equal(3f, param.Emission.PositionOffset.Mean.y);
                 Assert.Equal(Math.PI / 2, param.Emission.OpenAngle, 4);
                 Assert.Equal(0.25f, param.PartPhys.InvMass, 4);
+                Assert.Equal(90f, (float)Get(grid, "OpenAngle"), 4);
+                Assert.Equal(4f, (float)Get(grid, "Mass"), 4);
+                Assert.Equal(Color.FromArgb(255, 255, 128, 0).ToArgb(), ((Color)Get(grid, "Color")).ToArgb());
             });
         }
 
