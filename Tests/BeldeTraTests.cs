@@ -290,33 +290,22 @@ namespace Tests
         }
 
         [Fact]
-        public void ViewRenderTimesSwitchesTheProfiler()
+        public void ViewRenderTimesAndDebugCullingSwitchOnAndOff()
         {
             Run((main, app) =>
             {
                 NewWorld(main, TempWorld());
-                ToolStripMenuItem times = Menu(main, "View", "Render Times");
+                ToolStripMenuItem times = Menu(main, "View", "Render Times"), culling = Menu(main, "View", "Debug Culling");
 
                 times.PerformClick();
+                culling.PerformClick();
                 Assert.True(app.GetWCT().GetProfilerEnable());
+                Assert.True(app.GetMapView().GetDebugCulling());
                 Frame(main);
 
                 times.PerformClick();
+                culling.PerformClick();
                 Assert.False(app.GetWCT().GetProfilerEnable());
-            });
-        }
-
-        [Fact]
-        public void ViewDebugCullingFlipsTheMapViewFlag()
-        {
-            Run((main, app) =>
-            {
-                NewWorld(main, TempWorld());
-                ToolStripMenuItem culling = Menu(main, "View", "Debug Culling");
-
-                culling.PerformClick();
-                Assert.True(app.GetMapView().GetDebugCulling());
-                culling.PerformClick();
                 Assert.False(app.GetMapView().GetDebugCulling());
             });
         }

@@ -97,40 +97,17 @@ namespace Tests
         }
 
         [Fact]
-        public void ViewGridToggles()
+        public void ViewMenuTogglesGridGroundPlaneAndShadows()
         {
             Run(f =>
             {
-                bool before = f.Scene.DrawGrid;
-                Call(f, "z0GridToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.Equal(!before, f.Scene.DrawGrid);
-                Assert.Equal(!before, F<ToolStripMenuItem>(f, "z0GridToolStripMenuItem").Checked);
-            });
-        }
-
-        [Fact]
-        public void ViewGroundPlaneToggles()
-        {
-            Run(f =>
-            {
-                Assert.True(f.Scene.DrawGroundPlane);
-                Call(f, "groundPlaneToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.False(f.Scene.DrawGroundPlane);
-                Call(f, "groundPlaneToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.True(f.Scene.DrawGroundPlane);
-                Assert.True(F<ToolStripMenuItem>(f, "groundPlaneToolStripMenuItem").Checked);
-            });
-        }
-
-        [Fact]
-        public void ViewShadowMappingToggles()
-        {
-            Run(f =>
-            {
-                bool before = f.Scene.ShadowMapping;
-                Call(f, "shadowMappingToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.Equal(!before, f.Scene.ShadowMapping);
-                Assert.Equal(!before, F<ToolStripMenuItem>(f, "shadowMappingToolStripMenuItem").Checked);
+                ToolStripMenuItem[] items = { F<ToolStripMenuItem>(f, "z0GridToolStripMenuItem"),
+                    F<ToolStripMenuItem>(f, "groundPlaneToolStripMenuItem"), F<ToolStripMenuItem>(f, "shadowMappingToolStripMenuItem") };
+                foreach (ToolStripMenuItem item in items) item.PerformClick();
+                Assert.Equal(new[] { false, false, false }, new[] { f.Scene.DrawGrid, f.Scene.DrawGroundPlane, f.Scene.ShadowMapping });
+                Assert.Equal(new[] { false, false, false }, items.Select(i => i.Checked));
+                foreach (ToolStripMenuItem item in items) item.PerformClick();
+                Assert.Equal(new[] { true, true, true }, new[] { f.Scene.DrawGrid, f.Scene.DrawGroundPlane, f.Scene.ShadowMapping });
             });
         }
 
