@@ -28,6 +28,7 @@ namespace Tests
             {
                 Assert.True(main.InitializeGraphics());
                 main.Show();
+                main.Location = System.Drawing.Point.Empty; // on the screen, where real input reaches it
                 EditApp app = Get<EditApp>(main, "mEditApp");
                 app.New(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "beldetra-test.wld"), 4);
                 app.Render();
@@ -147,6 +148,28 @@ namespace Tests
         }
 
         [Fact]
+        public void TypeButtonsOpenTheirPanelInOneClickAndCloseItInTheNext()
+        {
+            BeldeTraRun.World((main, app) =>
+            {
+                EditTerrain terrain = Terrain(main, EditTerrainTypes.TERRAINEDITTYPE.NONE);
+                Control height = BeldeTraRun.Get<Control>(BeldeTraRun.Get<EditTerrainTypes>(terrain, "mTypes"), "rbHeight");
+                XInput.Click(height);
+                Assert.True(terrain.EditTerrainHeight.Visible);
+                XInput.Click(height);
+                Assert.False(terrain.EditTerrainHeight.Visible);
+
+                EditEntities ent = Entities(main, EditEntityTypes.OBJECTEDITTYPE.NONE);
+                EditEntityTypes types = BeldeTraRun.Get<EditEntityTypes>(ent, "mTypes");
+                XInput.Click(BeldeTraRun.Get<Control>(types, "rbAI"));
+                Assert.True(BeldeTraRun.Get<EditEntityAI>(ent, "mAI").Visible);
+                XInput.Click(BeldeTraRun.Get<Control>(types, "rbObjects"));
+                Assert.True(BeldeTraRun.Get<EditEntityObjects>(ent, "mObjects").Visible);
+                Assert.False(BeldeTraRun.Get<EditEntityAI>(ent, "mAI").Visible);
+            });
+        }
+
+        [Fact]
         public void HeightPanelShowsAndEditsByDrag()
         {
             BeldeTraRun.World((main, app) =>
@@ -214,20 +237,6 @@ namespace Tests
                 Assert.NotNull(BeldeTraRun.Get<RoadNode>(roads, "mLastNode"));
                 BeldeTraRun.Raise(app.EditView, "OnEditClick", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
                 Assert.Null(BeldeTraRun.Get<RoadNode>(roads, "mLastNode"));
-            });
-        }
-
-        [Fact]
-        public void EntityTypeButtonsShowOneSection()
-        {
-            BeldeTraRun.World((main, app) =>
-            {
-                EditEntities ent = Entities(main, EditEntityTypes.OBJECTEDITTYPE.AI);
-                Assert.True(BeldeTraRun.Get<EditEntityAI>(ent, "mAI").Visible);
-                Assert.False(BeldeTraRun.Get<EditEntityObjects>(ent, "mObjects").Visible);
-                Entities(main, EditEntityTypes.OBJECTEDITTYPE.OBJECTS);
-                Assert.True(BeldeTraRun.Get<EditEntityObjects>(ent, "mObjects").Visible);
-                Assert.False(BeldeTraRun.Get<EditEntityAI>(ent, "mAI").Visible);
             });
         }
 

@@ -34,5 +34,15 @@ namespace Tests
             XCloseDisplay(dpy);
             for (int i = 0; i < 10; i++) { Thread.Sleep(20); Application.DoEvents(); }
         }
+
+        /// <summary>
+        /// A left click in the middle of the control.
+        /// </summary>
+        public static void Click(Control c)
+        {
+            Mouse(c, new Point(c.Width / 2, c.Height / 2), 0, false);
+            Mouse(c, null, 1, true);
+            Mouse(c, null, 1, false);
+        }
     }
 }

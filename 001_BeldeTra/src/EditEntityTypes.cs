@@ -94,10 +94,10 @@ namespace BeldeTra
         private void TypeBtnClicked(object sender, EventArgs e)
         {
             GlowingRadioButton me = (GlowingRadioButton)sender;
-            // AutoCheck is off on every button, so Checked still holds the state from before this
-            // click. A lit button therefore means the user is turning it off, which clears the
+            // Decided from EditType, not Checked (Mono flips Checked on click even with AutoCheck
+            // off). The active button's type means the user is turning it off, which clears the
             // choice.
-            if (me.Checked) EditType = OBJECTEDITTYPE.NONE;
+            if (EditType == (OBJECTEDITTYPE)me.Tag) EditType = OBJECTEDITTYPE.NONE;
             else EditType = (OBJECTEDITTYPE)me.Tag;
         }
     }

@@ -93,10 +93,10 @@ namespace BeldeTra
         private void TypeBtnClicked(object sender, EventArgs e)
         {
             RadioButton rb = (RadioButton)sender;
-            // AutoCheck is off, so Checked still holds the state from before this click. Clicking
-            // the active button clears the mode to NONE. Clicking any other button selects the
-            // type stored in its Tag.
-            if (rb.Checked)
+            // Decided from EditType, not Checked (Mono flips Checked on click even with AutoCheck
+            // off). Clicking the active button clears the mode to NONE. Clicking any other button
+            // selects the type stored in its Tag.
+            if (EditType == (TERRAINEDITTYPE)rb.Tag)
                 EditType = TERRAINEDITTYPE.NONE;
             else
                 EditType = (TERRAINEDITTYPE)rb.Tag;
