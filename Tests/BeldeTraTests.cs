@@ -35,6 +35,7 @@ namespace Tests
             {
                 Assert.True(main.InitializeGraphics());
                 main.Show();
+                main.Location = Point.Empty; // on the screen, where real input reaches it
                 Frame(main);
                 job(main, Field<EditApp>(main, "mEditApp"));
             }
@@ -272,16 +273,17 @@ namespace Tests
         }
 
         [Fact]
-        public void ViewEditToolboxHidesAndShowsTheToolbox()
+        public void ToolboxCloseButtonHidesTheToolboxViewEditToolboxShowsIt()
         {
             Run((main, app) =>
             {
                 Control toolbar = main.Controls["pnToolbar"];
                 ToolStripMenuItem show = Menu(main, "View", "Edit Toolbox");
 
-                show.PerformClick();
+                XInput.Click(Field<Control>(Field<EditToolbox>(main, "mEditToolbox"), "mBtnCloseTool"));
                 Assert.Equal(0, toolbar.Width);
                 Assert.Equal(main.ClientSize.Width, main.RenderView.Width);
+                Assert.False(show.Checked);
 
                 show.PerformClick();
                 Assert.Equal(250, toolbar.Width);

@@ -28,6 +28,11 @@ namespace BeldeTra
         public event EventHandler EditTypeChanged;
 
         /// <summary>
+        /// Raised by the title bar's close button; the window hides the toolbox.
+        /// </summary>
+        public event EventHandler CloseClicked;
+
+        /// <summary>
         /// Creates one editor per tab, in the same order as the designer's tabs, and tags each page
         /// with its edit type.
         /// </summary>
@@ -85,6 +90,8 @@ namespace BeldeTra
 
         private void mBtnCloseTool_Click(object sender, EventArgs e)
         {
+            if (CloseClicked != null)
+                CloseClicked(this, e);
         }
         
         /// <summary>

@@ -194,6 +194,7 @@ namespace BeldeTra
 			mEditToolbox.Dock = DockStyle.Fill;
 			pnToolbar.Controls.Add(mEditToolbox);
 			mEditToolbox.EditTypeChanged+=new EventHandler(EditTypeChanged);
+			mEditToolbox.CloseClicked+=new EventHandler(ToolboxCloseClicked);
 			//
 			//init editors
 			//
@@ -459,6 +460,15 @@ namespace BeldeTra
 			else
 				pnToolbar.Width = 0;
 			Form1_OnSize(sender, e);
+		}
+
+		/// <summary>
+		/// The toolbox's close button hides it as View > Edit Toolbox does, and unchecks that item.
+		/// </summary>
+		private void ToolboxCloseClicked(object sender, EventArgs e)
+		{
+			mbShowTool.Checked = false;
+			editToolboxToolStripMenuItem_Click(sender, e);
 		}
 
 		private void tbShader_Click(object sender, EventArgs e)
