@@ -339,9 +339,18 @@ namespace Tests
                 Assert.Equal(50f, scrolled.z);
 
                 Menu(main, "Navigation", "Fly").PerformClick();
+                DXVector3 dir = cam.GetViewDirVector();
                 RightDrag(app.EditView);
+                DXVector3 turned = cam.GetViewDirVector();
+                Assert.NotEqual(dir.x, turned.x);
+                Assert.NotEqual(dir.z, turned.z);
+                XInput.Mouse(app.EditView, null, 4, true);
+                XInput.Mouse(app.EditView, null, 4, false);
                 DXVector3 flown = cam.GetPosition();
-                Assert.Equal(new[] { scrolled.x, scrolled.y, scrolled.z }, new[] { flown.x, flown.y, flown.z });
+                float k = (flown.x - scrolled.x) / turned.x;
+                Assert.True(k > 0);
+                Assert.Equal(scrolled.y + k * turned.y, flown.y, 3);
+                Assert.Equal(scrolled.z + k * turned.z, flown.z, 3);
 
                 Menu(main, "Navigation", "Scroll").PerformClick();
                 RightDrag(app.EditView);
