@@ -134,6 +134,33 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void PreviewDragTurnsTheCameraAroundTheResourceAndTheWheelMovesItCloser()
+        {
+            Ressource<ERObject>((form, panel) =>
+            {
+                Control view = BeldeTraRun.Get<Control>(form, "mView");
+                Camera cam = BeldeTraRun.Get<CSWrap.RessourceView>(view, "mView").GetMapView().GetCamera();
+                DXVector3 pivot = BeldeTraRun.Get<DXVector3>(view, "mLookAtPoint"), pos = cam.GetPosition();
+                pos.sub(pivot);
+                float far = pos.Length();
+                XInput.Mouse(view, new System.Drawing.Point(100, 100), 0, false);
+                XInput.Mouse(view, null, 1, true);
+                XInput.Mouse(view, new System.Drawing.Point(140, 120), 0, false);
+                XInput.Mouse(view, null, 1, false);
+                DXVector3 turned = cam.GetPosition();
+                Assert.NotEqual(pos.x + pivot.x, turned.x);
+                turned.sub(pivot);
+                Assert.Equal(far, turned.Length(), 2);
+
+                XInput.Mouse(view, null, 4, true);
+                XInput.Mouse(view, null, 4, false);
+                DXVector3 closer = cam.GetPosition();
+                closer.sub(pivot);
+                Assert.InRange(closer.Length(), far - 10.5f, far - 9.5f);
+            });
+        }
+
         /// <summary>
         /// Opens the mesh editor and a mesh in it through its Open button.
         /// </summary>

@@ -9,7 +9,8 @@ namespace BeldeTra.RessourceEditor
     /// <summary>
     /// Window that edits the resources of the object database: one tab per resource type with
     /// its property panel, and a 3D preview of what the chosen panel builds. New, Open and Save go
-    /// to the panel of the chosen tab. Closing only hides the window.
+    /// to the panel of the chosen tab. Dragging with the left button in the preview turns the camera
+    /// around the resource, the mouse wheel moves it closer or farther. Closing only hides the window.
     /// </summary>
     public class RessourceEditorForm : System.Windows.Forms.Form
     {
@@ -27,6 +28,7 @@ namespace BeldeTra.RessourceEditor
         /// The resource shown in the preview; it is built by a panel and owned here.
         /// </summary>
         private ODBRessource mPreview = null;
+        private Point mLastMouse;
         private System.ComponentModel.IContainer components = null;
 
         public RessourceEditorForm(EditApp app)
@@ -47,6 +49,42 @@ namespace BeldeTra.RessourceEditor
             AddPanel("Terrain Texture", new ERTerrainTexture(mApp.GetODB(), mApp.GetDevice()));
 
             mView.Init(mApp.GetDevice(), mApp.GetODB(), mApp.Input);
+            mApp.OnUpdate += new EventHandler(OnUpdate);
+        }
+
+        /// <summary>
+        /// The preview is updated each frame while the window is shown.
+        /// </summary>
+        private void OnUpdate(object sender, EventArgs e)
+        {
+            if (Visible)
+                mView.Update();
+        }
+
+        private void mView_MouseDown(object sender, MouseEventArgs e)
+        {
+            mLastMouse = e.Location;
+        }
+
+        /// <summary>
+        /// A left drag turns the camera around the resource, half a degree per pixel.
+        /// </summary>
+        private void mView_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                float f = (float)Math.PI / 360.0f;
+                mView.RotateCam((e.Y - mLastMouse.Y) * f, (e.X - mLastMouse.X) * f);
+                mLastMouse = e.Location;
+            }
+        }
+
+        /// <summary>
+        /// Each wheel notch moves the camera 10 units closer or farther along its view.
+        /// </summary>
+        private void mView_MouseWheel(object sender, MouseEventArgs e)
+        {
+            mView.SlideCam(new DXVector3(0, 0, e.Delta / 12.0f), false);
         }
 
         private void AddPanel(string title, ERPropertyCtrl panel)
@@ -198,6 +236,9 @@ namespace BeldeTra.RessourceEditor
             this.mView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.mView.Name = "mView";
             this.mView.TabIndex = 2;
+            this.mView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mView_MouseDown);
+            this.mView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mView_MouseMove);
+            this.mView.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.mView_MouseWheel);
             // 
             // RessourceEditorForm
             // 
