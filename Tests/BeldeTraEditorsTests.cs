@@ -84,8 +84,7 @@ namespace Tests
                 Assert.Equal(2, BeldeTraRun.Get<ComboBox>(panel, "cbBranchLevel").Items.Count);
                 BeldeTraRun.Get<CheckBox>(panel, "ckFrondsEnable").Checked = true;
                 BeldeTraRun.Get<CheckBox>(panel, "ckLeavesEnable").Checked = true;
-                PlantMesh built = PreviewSaveOpen(form, "tree.plt").IsPlantMesh();
-                Assert.NotNull(built);
+                Assert.IsType<PlantMesh>(PreviewSaveOpen(form, "tree.plt"));
                 PlantMesh pm = BeldeTraRun.Get<PlantMesh>(panel, "mPM");
                 Assert.Equal(2u, pm.GetParam().BranchLevels.GetElementCount());
                 Assert.True(pm.GetParam().Fronds.Enable);
@@ -120,7 +119,7 @@ namespace Tests
             Ressource<ERRoad>((form, panel) =>
             {
                 Assert.Equal(5m, BeldeTraRun.Get<NumericTextBox>(panel, "tbWidth").NumericValue);
-                Assert.NotNull(PreviewSaveOpen(form, "street.rd").IsRoadTypeTex());
+                Assert.IsType<RoadTypeTex>(PreviewSaveOpen(form, "street.rd"));
             });
         }
 
@@ -130,7 +129,7 @@ namespace Tests
             Ressource<ERTerrainTexture>((form, panel) =>
             {
                 BeldeTraRun.Get<NumericTextBox>(panel, "tbTileTex").NumericValue = 4;
-                Assert.NotNull(PreviewSaveOpen(form, "grass.tt").IsTerrainTexture());
+                Assert.IsType<TerrainTexture>(PreviewSaveOpen(form, "grass.tt"));
             });
         }
 

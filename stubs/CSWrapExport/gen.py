@@ -135,6 +135,13 @@ def main(pinvoke, out, folder=None):
     tidx = {t: i for i, t in enumerate(types)}
     value = copyable | {r for n, (_, r, o, _) in calls.items() if o and r and not n.startswith('new_')}
 
+    def derived(t, c):  # t is a class derived from c
+        while bases.get(t):
+            t = bases[t]
+            if t == c:
+                return True
+        return False
+
     def split(name):  # class, member (longest class prefix)
         for i in range(len(name) - 1, 0, -1):
             if name[i] == '_' and name[:i] in classes:
@@ -161,6 +168,12 @@ def main(pinvoke, out, folder=None):
         m = re.match(r'Get([A-Z]\w*)Count$', mem)
         if m and m.group(1) != 'Element':
             lists.add(listname(m.group(1)))
+    reads = {}  # class -> {key: class of the object its getter returns}, the bases' getters included
+    for sym, name, _, params, base, cls, mem, _ in parsed:
+        g = re.match(r'Get([A-Z]\w*)$', mem) or re.match(r'(\w+)_get$', mem)
+        if g and len(params) == 1 and calls.get(name, (0, None))[1]:
+            for c in [c for c in classes if c == cls or derived(c, cls)]:
+                reads.setdefault(c, {})[norm(g.group(1))] = calls[name][1]
     elem = {}  # (class, list) -> type of the elements, from the by-index getter's return class
     for _, name, _, params, base, cls, mem, _ in parsed:
         th = re.sub(r'ByIndex$', '', mem[3:])
@@ -206,8 +219,13 @@ def main(pinvoke, out, folder=None):
             k = 'rt_carg' if ctor and ks[i] == 'h' else setfn(ks[i])
             return '' if not k or not names[i] else '%s(%s, "%s", %s); ' % (k, target, norm(names[i]), a[i])
 
-        def byname():
-            return [store('o', i, True) for i in range(first, len(params)) if names[i]]
+        def byname(made=None):  # an object argument that the made class reads under no key of its name goes to its one getter of that class
+            r, taken = reads.get(made, {}), [norm(n) for n in names[first:] if n]
+            got = {i: [k for k, c in r.items() if c == cargs[i][0] and k not in taken] for i in range(first, len(params))
+                   if names[i] and ks[i] == 'h' and norm(names[i]) not in r}
+            to = [g[0] for g in got.values() if len(g) == 1]
+            return [('rt_carg(o, "%s", %s); ' % (got[i][0], a[i])) if len(got.get(i, ())) == 1 and to.count(got[i][0]) == 1
+                    else store('o', i, True) for i in range(first, len(params)) if names[i]]
 
         def getter(k):
             if rk == 'n':
@@ -229,7 +247,7 @@ def main(pinvoke, out, folder=None):
             if len(params) == 1 and cargs and cargs[0][0] == base[4:]:
                 b = 'return rt_clone(a0);'
             else:
-                b = 'void *o = rt_new(%d); %sreturn o;' % (tidx[base[4:]], ''.join(byname()))
+                b = 'void *o = rt_new(%d); %sreturn o;' % (tidx[base[4:]], ''.join(byname(base[4:])))
         elif base.startswith('delete_'):
             b = ''
         elif base.endswith('Upcast') and base[:-6] in classes:
@@ -238,8 +256,8 @@ def main(pinvoke, out, folder=None):
             d = dirs.get(cls, {})
             n = ', '.join('"@%s"' % d.get(i - 1, 'd%d' % (i - 1)).lower() for i in range(1, len(params)))
             b = 'static const char *n[] = {%s}; void *f[] = {%s}; rt_dirs(a0, n, f, %d);' % (n, ', '.join(a[1:]), len(params) - 1)
-        elif inst and mem.startswith('As') and rk == 'p' and len(params) == 1:
-            b = R('rt_as(a0, %d)' % T, 'p')
+        elif inst and rk == 'p' and len(params) == 1 and (mem.startswith('As') or (mem.startswith('Is') and derived(rcls, cls))):
+            b = R('rt_as(a0, %d)' % T, 'p')  # a cast to a derived class: self when of that type, else null
         elif mem.endswith('_get'):
             b = getter(norm(mem[:-4]))
         elif mem.endswith('_set') and len(params) > first and setfn(ks[-1]):
@@ -251,7 +269,7 @@ def main(pinvoke, out, folder=None):
             ln, mode = (listname(th), 0) if th not in POSITIONS else ('', POSITIONS[th])
             last = '(%s)' % ' ?: '.join(a[i] for i in reversed(objs))  # the last object argument that is not null
             if rk == 'p' and not (objs and cargs[objs[-1]:objs[-1] + 1] and cargs[objs[-1]][0] == rcls):
-                b = 'void *o = rt_newadd(a0, "%s", %d); %sreturn o;' % (ln, T, ''.join(byname()))
+                b = 'void *o = rt_newadd(a0, "%s", %d); %sreturn o;' % (ln, T, ''.join(byname(rcls)))
             else:
                 ref = a[objs[0]] if mode in (2, 3) and len(objs) > 1 else '0'
                 front = [a[i] for i in nums if names[i] == 'front']
@@ -307,7 +325,9 @@ def main(pinvoke, out, folder=None):
         elif rk == 'p' and re.match(r'(Create|Load|Build|Make|Instantiate|Factory)', mem):
             ln = listname(mem[6:]) if inst and mem.startswith('Create') else ''
             new = 'rt_newadd(a0, "%s", %d)' % (ln, T) if ln in lists else 'rt_new(%d)' % T  # kept in the creator's list
-            b = 'void *o = %s; %sreturn o;' % (new, ''.join(byname()))
+            b = 'void *o = %s; %sreturn o;' % (new, ''.join(byname(rcls)))
+        elif inst and (m := re.match(r'Set(\w+)Count$', mem)) and listname(m.group(1)) in lists and ''.join(ks) == 'hi':  # the list grows or shrinks
+            b = 'rt_resize(a0, "%s", a1, %d);' % (listname(m.group(1)), elem.get((cls, listname(m.group(1))), -1))
         elif (m := re.match(r'(?:Set|Enable)([A-Z0-9_]\w*)?$', mem)) and len(params) > first:
             k = key(norm(m.group(1) or 'enable'))
             last = [i for i in range(first, len(params)) if ks[i] != 'r']

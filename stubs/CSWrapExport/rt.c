@@ -213,6 +213,10 @@ void rt_setat(void *self, const char *list, int i, void *x) {
   if (l && i >= 0 && i < l->n && x) { Obj *a = O(x); rt_unlink(a); l->v[i] = a; a->parent = O(self); a->plist = l; }
 }
 void rt_insert(void *self, const char *list, int i, void *x) { if (x) { rt_unlink(x); lins(O(self), lget(O(self), list, 1), i, O(x)); } }
+void rt_resize(void *self, const char *list, int n, int t) { /* new elements of type t at the tail, or the last ones dropped */
+  while (rt_count(self, list) < n) rt_newadd(self, list, t);
+  while (rt_count(self, list) > n) rt_removeat(self, list, n);
+}
 void *rt_pop(void *self, const char *list) { Obj *x = rt_at(self, list, -1, 0); if (x) rt_unlink(x); return x; }
 int rt_indexof(void *self, void *x) {
   for (List *l = O(self)->lists; l; l = l->next)
