@@ -1,7 +1,9 @@
 /* Stand-in for the engine's SWIG exception hook, clock (CClock, Core.Clock) and applications
    (D3DApp, DXApp): a frame ticks the clocks, then runs UpdateScene and RenderScene through the
-   director callbacks, so the C# overrides run each frame; and the input device, whose mouse buttons
-   come from the window messages the view forwards to DXApp.WndProc. hw_<entry>_<signature> as in maths.c. */
+   director callbacks, so the C# overrides run each frame; the input device (Input), whose mouse buttons
+   come from the window messages the view forwards to DXApp.WndProc; and the old editor's DirectInput
+   device (CDIFunctions), which reads the pointer and keyboard of the X display (libX11, opened at run
+   time) at each Update. hw_<entry>_<signature> as in maths.c. */
 static void *pending_exception_cb; /* SWIG's callback that raises a C# exception; this stand-in never raises */
 EXPORT void SWIG_CSharpSetPendingExceptionCallback(void *cb) { pending_exception_cb = cb; }
 
@@ -56,3 +58,42 @@ EXPORT int CSharp_DXApp_WndProcSwigExplicitDXApp(void *app, void *hwnd, unsigned
 static const char *mbkey[3] = {"_mb0", "_mb1", "_mb2"};
 void hw_GUIElement_Update_h(void *in) { for (int b = 0; b < 3; b++) { rt_snum(in, mbkey[b], mouse_down[b] | mouse_ev[b]); mouse_ev[b] = 0; } }
 double hw_GUIElement_GetMouseButton_hi(void *in, int b) { return b >= 0 && b < 3 ? rt_gnum(in, mbkey[b]) : 0; }
+/* CDIFunctions: Update polls the X display; buttons and keys get the flags 1 held, 2 pressed and 4 released
+   since the last Update, the mouse its motion since then; keys are DirectInput scan codes (the X keycode
+   less 8 up to F12, a table for the extended keys), and GetVK maps them to Windows virtual keys */
+#include <dlfcn.h>
+static unsigned char di_btn[3], di_key[256];
+static int di_x, di_y, di_dx, di_dy, di_seen;
+static const unsigned char vk_low[0x59] = { 0, 0x1B, '1', '2', '3', '4', '5', '6', '7', '8', '9', '0', 0xBD, 0xBB, 8, 9,
+  'Q', 'W', 'E', 'R', 'T', 'Y', 'U', 'I', 'O', 'P', 0xDB, 0xDD, 0x0D, 0x11, 'A', 'S', 'D', 'F', 'G', 'H', 'J', 'K', 'L', 0xBA,
+  0xDE, 0xC0, 0x10, 0xDC, 'Z', 'X', 'C', 'V', 'B', 'N', 'M', 0xBC, 0xBE, 0xBF, 0x10, 0x6A, 0x12, 0x20, 0x14, 0x70, 0x71, 0x72,
+  0x73, 0x74, 0x75, 0x76, 0x77, 0x78, 0x79, 0x90, 0x91, 0x67, 0x68, 0x69, 0x6D, 0x64, 0x65, 0x66, 0x6B, 0x61, 0x62, 0x63,
+  0x60, 0x6E, 0, 0, 0xE2, 0x7A, 0x7B };
+static const unsigned char di_ext[][3] = { /* scan code, X keycode, virtual key */
+  {0x9C, 104, 0x0D}, {0x9D, 105, 0x11}, {0xB5, 106, 0x6F}, {0xB8, 108, 0x12}, {0xC7, 110, 0x24}, {0xC8, 111, 0x26}, {0xC9, 112, 0x21},
+  {0xCB, 113, 0x25}, {0xCD, 114, 0x27}, {0xCF, 115, 0x23}, {0xD0, 116, 0x28}, {0xD1, 117, 0x22}, {0xD2, 118, 0x2D}, {0xD3, 119, 0x2E} };
+static const unsigned char *di_extkey(int k) { for (unsigned i = 0; i < sizeof di_ext / sizeof *di_ext; i++) if (di_ext[i][0] == k) return di_ext[i]; return 0; }
+static unsigned char di_flags(int was, int is) { return is | (is && !was) << 1 | (!is && was) << 2; }
+static void *x11(const char *f) { static void *lib; if (!lib) lib = dlopen("libX11.so.6", RTLD_NOW); return lib ? dlsym(lib, f) : 0; }
+double hw_CDIFunctions_Update_h(void *di) {
+  static void *dpy;
+  if (!dpy && x11("XOpenDisplay")) dpy = ((void *(*)(const char *))x11("XOpenDisplay"))(0);
+  if (!dpy) return 0;
+  unsigned long root = ((unsigned long (*)(void *))x11("XDefaultRootWindow"))(dpy), w;
+  int x, y, wx, wy; unsigned mask = 0; char keys[32] = {0};
+  ((int (*)(void *, unsigned long, unsigned long *, unsigned long *, int *, int *, int *, int *, unsigned *))x11("XQueryPointer"))(dpy, root, &w, &w, &x, &y, &wx, &wy, &mask);
+  ((int (*)(void *, char *))x11("XQueryKeymap"))(dpy, keys);
+  static const unsigned bmask[3] = { 1 << 8, 1 << 10, 1 << 9 }; /* left, right, middle: X buttons 1, 3, 2 */
+  for (int b = 0; b < 3; b++) di_btn[b] = di_flags(di_btn[b] & 1, (mask & bmask[b]) != 0);
+  for (int k = 0; k < 256; k++) {
+    int xk = k > 0 && k < 0x59 ? k + 8 : di_extkey(k) ? di_extkey(k)[1] : 0;
+    di_key[k] = di_flags(di_key[k] & 1, xk && (keys[xk >> 3] >> (xk & 7) & 1));
+  }
+  di_dx = di_seen ? x - di_x : 0; di_dy = di_seen ? y - di_y : 0; di_x = x; di_y = y; di_seen = 1;
+  return 1;
+}
+double hw_CDIFunctions_GetMouseButton_hi(void *di, long long b) { return b >= 0 && b < 3 ? di_btn[b] : 0; }
+double hw_CDIFunctions_GetKey_hi(void *di, long long k) { return k >= 0 && k < 256 ? di_key[k] : 0; }
+double hw_CDIFunctions_GetMouseDX_h(void *di) { return di_dx; }
+double hw_CDIFunctions_GetMouseDY_h(void *di) { return di_dy; }
+double hw_CDIFunctions_GetVK_hi(void *di, long long k) { return k >= 0 && k < 0x59 ? vk_low[k] : di_extkey(k) ? di_extkey(k)[2] : 0; }
