@@ -159,6 +159,7 @@ void *hw_DXMatrix_RotationYawPitchRoll_fff(double yaw, double pitch, double roll
   mul4(F(r), F(rot(1, 2, pitch)), F(r)); mul4(F(r), F(rot(2, 0, yaw)), F(r));
   return r;
 }
+void *hw_DXMatrix_GetYawPitchRoll_h(void *m) { float *f = F(m); return vec3(atan2f(f[8], f[10]), asinf(fmaxf(-1, fminf(1, -f[9]))), atan2f(f[1], f[5])); } /* the angles of the rotation above */
 void *hw_DXMatrix_RotationAxis_hf(void *axis, double ang) {
   float v[3] = { F(axis)[0], F(axis)[1], F(axis)[2] }, c = cosf(ang), s = sinf(ang), t = 1 - c;
   norm3(v);

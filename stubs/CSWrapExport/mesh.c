@@ -5,7 +5,10 @@
      one XMeshEffect "Default"; one animation set "Open" of 2 seconds.
    Entities are found by name; the extension data (MeshFrameEX with its actor, MeshGeometryEX, AnimationSetEX)
    is kept per name. A scene node made from a mesh has one transformation per frame (found by name and by
-   index) and one animation controller. The mesh editors' tests rely on this model. */
+   index) and one animation controller. The mesh editors' tests rely on this model.
+   BeldeTra's TerraMesh, once opened, holds two materials, a collision shape of one box and one sphere, and
+   one refraction probe; a material keeps one map per map kind, which CreateMap replaces by a map of the
+   chosen type (a texture map looks up texture coordinates, the dynamic maps normals or screen coordinates). */
 static void *mesh_named(const char *type, const char *name) { void *o = rt_new(tid(type)); rt_sstr(o, "name", name); return o; }
 static void *mesh_str(const char *s) { Obj *o = mk(T("StringEX")); o->s = sdup(s); return o; }
 static void *mesh_frame(void *parent, const char *name, const char *geoname) {
@@ -94,4 +97,31 @@ void hw_RealityMesh_Save_h(void *rm) {
   char *fn = rt_gstr(rm, "name"); FILE *f = *fn ? fopen(fn, "w") : 0;
   if (f) { fputs("mesh\n", f); fclose(f); }
   free(fn);
+}
+/* BeldeTra's TerraMesh */
+double hw_TerraMesh_Open_h(void *tm) {
+  void *shapes = rt_gobj(rt_gobj(tm, "collisionshape", T("CollisionShape"), 0), "shapes", T("LListShapeDesc"), 0);
+  void *box = rt_new(T("BoxShapeDesc")), *sphere = rt_new(T("SphereShapeDesc"));
+  rt_clear(tm, "material"); rt_clear(tm, "probe"); rt_clear(shapes, "");
+  for (int i = 0; i < 2; i++) { void *m = rt_newadd(tm, "material", T("TerraMaterial")); rt_sptr(m, "mesh", tm); }
+  rt_snum(box, "type", 1); rt_snum(box, "mass", 1); rt_sptr(box, "dimensions", vec3(1, 1, 1));
+  rt_snum(sphere, "type", 2); rt_snum(sphere, "mass", 1); rt_snum(sphere, "radius", 1);
+  rt_add(shapes, "", box, T("ListElementShapeDesc"), 0, 0, 0); rt_add(shapes, "", sphere, T("ListElementShapeDesc"), 0, 0, 0);
+  rt_sptr(rt_newadd(tm, "probe", T("RefractionMapProbe")), "mesh", tm);
+  return 1;
+}
+void *hw_TerraMesh_GetMapProbe_hi(void *tm, long long i) { return rt_at(tm, "probe", i, 0); }
+static void *mesh_map(void *m, long long kind, void *map) { /* the map of one kind: stored when given, made once otherwise */
+  char k[16]; snprintf(k, sizeof k, "map%lld", kind);
+  if (map) rt_sptr(m, k, map);
+  return rt_gobj(m, k, T("MaterialMap"), 0);
+}
+void *hw_TerraMaterial_GetMap_hi(void *m, long long kind) { return mesh_map(m, kind, 0); }
+void hw_TerraMaterial_CreateMap_hii(void *m, long long kind, long long type) {
+  static const char *cls[][2] = { {"MaterialMap", "MaterialMapLookup"}, {"TextureMap", "MaterialMapTexCoordLookup"},
+    {"NormalLookupDynMap", "MaterialMapNormalLookup"}, {"ScreenCoordLookupDynMap", "MaterialMapScreenCoordLookup"} };
+  if (type < 0 || type > 3) return;
+  void *map = rt_new(tid(cls[type][0]));
+  rt_snum(map, "type", type); rt_sptr(map, "material", m); rt_sptr(map, "maplookup", rt_new(tid(cls[type][1])));
+  mesh_map(m, kind, map);
 }
