@@ -1,7 +1,8 @@
 /* Stand-in for the engine's world defaults that BeldeTra's panels read before anything sets them
    (a new sky has a clear-day turbidity, which EditEnvironmentSky's spinner needs in its range; a world
    date has a real calendar, which EditGameInfo divides by; a world container runs at normal speed in
-   edit mode), for the size and blocks of a new world, for WorldContainer.Save, which writes the world file at its path, for its height
+   edit mode), for the size and blocks of a new world, the objects placed in its blocks and a map view that
+   looks straight down from its camera's position at one world unit per pixel, for WorldContainer.Save, which writes the world file at its path, for its height
    brush, and for the object database's lists of resources by type. hw_<entry>_<signature> as in maths.c. */
 double hw_SkyParameters_Turbidity_get_h(void *s) { double v = rt_gnum(s, "turbidity"); return v ? v : 2; }
 double hw_WorldContainer_GetSpeedMul_h(void *w) { double v = rt_gnum(w, "speedmul"); return v ? v : 1; }
@@ -10,11 +11,11 @@ void hw_WorldContainer_Save_h(void *w) {
   void *fn = rt_ptr(w, "fn");
   if (fn) { FILE *f = fopen(STR(fn), "w"); if (f) { fputs("world\n", f); fclose(f); } }
 }
-/* a new world of size x size blocks: its info reports that size and the field size */
+/* a new world of size x size blocks of 64 fields: its info reports these sizes and the field size */
 void *hw_new_WorldContainer_hifhi(void *odb, long long size, float fs, void *fn, long long edit) {
   void *w = rt_new(T("WorldContainer")), *info = rt_gobj(w, "info", T("WorldInfo"), 0);
   rt_carg(w, "odb", odb); rt_carg(w, "fn", fn); rt_snum(w, "witheditmode", edit);
-  rt_snum(info, "xl", size); rt_snum(info, "yl", size); rt_snum(info, "fieldsize", fs);
+  rt_snum(info, "xl", size); rt_snum(info, "yl", size); rt_snum(info, "fieldsize", fs); rt_snum(info, "blocksize", 64);
   return w;
 }
 /* block x, y of a world, made once; its file name holds x and y as two 4-digit numbers */
@@ -38,3 +39,36 @@ void *hw_ObjectDatabase_BuildRessourceList_hi(void *odb, long long type) {
     }
   return l;
 }
+/* the map view: pixel x, y shows the world point (x, y) plus the camera's position; a world point lies in
+   block (point / block length) at (point - block start); every block is visible */
+static float *map_cam(void *mv) { return O(rt_gobj(rt_gobj(mv, "activecamera", T("Camera"), 0), "position", T("DXVector3"), 0))->f; }
+static double map_block(void *mv) { void *info = rt_gobj(rt_parent(mv), "info", T("WorldInfo"), 0); return rt_gnum(info, "blocksize") * rt_gnum(info, "fieldsize"); }
+void *hw_MapView_GetMousePos_hiii(void *mv, long long x, long long y, long long water) {
+  double b = map_block(mv), px = x + map_cam(mv)[0], py = y + map_cam(mv)[1], bx = b > 0 ? floor(px / b) : 0, by = b > 0 ? floor(py / b) : 0;
+  void *wc = mk(T("WorldCoordinate"));
+  rt_snum(wc, "bx", bx); rt_snum(wc, "by", by); rt_snum(wc, "x", px - bx * b); rt_snum(wc, "y", py - by * b);
+  return wc;
+}
+void *hw_MapView_WCtoPoint_hh(void *mv, void *wc) {
+  double b = map_block(mv);
+  return vec3(rt_gnum(wc, "bx") * b + rt_gnum(wc, "x"), rt_gnum(wc, "by") * b + rt_gnum(wc, "y"), 0);
+}
+void *hw_MapView_Project_hh(void *mv, void *p) { float *f = O(p)->f; return vec3(f[0] - map_cam(mv)[0], f[1] - map_cam(mv)[1], f[2]); }
+void *hw_MapView_GetMapBlock_hii(void *mv, long long x, long long y) {
+  char k[64]; snprintf(k, sizeof k, "mapblock%lld_%lld", x, y);
+  void *mb = rt_gobj(mv, k, T("MapBlock"), 0), *wb = hw_WorldContainer_GetBlock_hii(rt_parent(mv), x, y);
+  rt_snum(wb, "x", x); rt_snum(wb, "y", y); rt_sptr(mb, "worldblock", wb); rt_snum(mb, "visible", 1);
+  return mb;
+}
+/* an object is listed by the world and by the block it stands in */
+static void *obj_list(void *w, void *pos) {
+  return rt_gobj(rt_gobj(hw_WorldContainer_GetBlock_hii(w, rt_gnum(pos, "bx"), rt_gnum(pos, "by")), "loadedinfo", T("WorldBlockLoadedInfo"), 0),
+                 "objects", T("LListWorldObject"), 0);
+}
+void *hw_WorldContainer_AddObject_hhih(void *w, void *pos, long long type, void *orientation) {
+  void *o = rt_newadd(w, "object", T("WorldObject"));
+  rt_carg(o, "position", pos); rt_snum(o, "resid", type); rt_carg(o, "orientation", orientation);
+  rt_add(obj_list(w, pos), "", o, T("ListElementWorldObject"), 0, 0, 0);
+  return o;
+}
+void hw_WorldContainer_DeleteObj_hh(void *w, void *o) { rt_remove(obj_list(w, rt_gobj(o, "position", T("WorldCoordinate"), 0)), o); rt_remove(w, o); }
