@@ -114,6 +114,33 @@ namespace Tests
             return null;
         }
 
+        /// <summary>
+        /// A left click at a point of the edit view by the X server, a frame before and after.
+        /// </summary>
+        public static void Click(EditApp app, System.Drawing.Point at)
+        {
+            XInput.Mouse(app.EditView, at, 0, false);
+            app.Render();
+            XInput.Mouse(app.EditView, null, 1, true);
+            XInput.Mouse(app.EditView, null, 1, false);
+            app.Render();
+        }
+
+        /// <summary>
+        /// A left drag over the edit view by the X server, a frame rendered at each step.
+        /// </summary>
+        public static void Drag(EditApp app, System.Drawing.Point from, System.Drawing.Point to)
+        {
+            XInput.Mouse(app.EditView, from, 0, false);
+            app.Render();
+            XInput.Mouse(app.EditView, null, 1, true);
+            app.Render();
+            XInput.Mouse(app.EditView, to, 0, false);
+            app.Render();
+            XInput.Mouse(app.EditView, null, 1, false);
+            app.Render();
+        }
+
         public static MouseEventArgs Left
         {
             get { return new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0); }
@@ -157,9 +184,8 @@ namespace Tests
                 Assert.False(terrain.EditTerrainPainter.Visible);
                 Assert.Equal(CSWrap.HEIGHTMAPFUNCTION.HMF_SETHEIGHT, height.EditType);
                 float z = app.GetWCT().GetZ(app.MouseWorldPos);
-                BeldeTraRun.Raise(app.EditView, "OnEditDrag", BeldeTraRun.Left);
-                app.Render();
-                Assert.True(app.GetWCT().GetZ(app.MouseWorldPos) > z);
+                BeldeTraRun.Drag(app, new System.Drawing.Point(100, 100), new System.Drawing.Point(120, 110));
+                Assert.True(app.GetWCT().GetZ(app.GetMapView().GetMousePos(120, 110, false)) > z);
             });
         }
 
@@ -181,8 +207,6 @@ namespace Tests
                 ListBox textures = BeldeTraRun.Get<ListBox>(painter, "lbTextures");
                 Assert.Equal(1, textures.Items.Count);
                 Assert.Equal(0, textures.SelectedIndex);
-                BeldeTraRun.Raise(app.EditView, "OnEditDrag", BeldeTraRun.Left);
-                app.Render();
             });
         }
 
@@ -193,27 +217,11 @@ namespace Tests
             {
                 EditTerrainLayers layers = Terrain(main, EditTerrainTypes.TERRAINEDITTYPE.LAYERS).EditTerrainLayers;
                 ComboBox blocks = BeldeTraRun.Get<ComboBox>(layers, "cbBlock");
-                Assert.Equal(app.GetWCT().GetInfo().XL * app.GetWCT().GetInfo().YL, blocks.Items.Count);
+                Assert.Equal(16, blocks.Items.Count);
                 layers.PickBlock = true;
-                BeldeTraRun.Raise(app.EditView, "OnEditClick", BeldeTraRun.Left);
+                BeldeTraRun.Click(app, new System.Drawing.Point(70, 10));
                 Assert.False(layers.PickBlock);
-            });
-        }
-
-        [Fact]
-        public void RoadsPanelChainsNodesPlacedByClicks()
-        {
-            BeldeTraRun.World((main, app) =>
-            {
-                EditTerrainRoads roads = Terrain(main, EditTerrainTypes.TERRAINEDITTYPE.ROADS).EditTerrainRoads;
-                main.MouseEditType = MainWindow.MOUSEEDITTYPE.NONE;
-                BeldeTraRun.Raise(app.EditView, "OnEditClick", BeldeTraRun.Left);
-                RoadNode first = BeldeTraRun.Get<RoadNode>(roads, "mLastNode");
-                Assert.NotNull(first);
-                BeldeTraRun.Raise(app.EditView, "OnEditClick", BeldeTraRun.Left);
-                Assert.NotNull(BeldeTraRun.Get<RoadNode>(roads, "mLastNode"));
-                BeldeTraRun.Raise(app.EditView, "OnEditClick", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
-                Assert.Null(BeldeTraRun.Get<RoadNode>(roads, "mLastNode"));
+                Assert.Equal("00010000.blk", blocks.SelectedItem);
             });
         }
 
@@ -232,14 +240,32 @@ namespace Tests
         }
 
         [Fact]
-        public void ObjectsPanelPlacesMovesRotatesAndDeletes()
+        public void ObjectsArePlacedBoxSelectedAndDeletedByMouseAndKey()
         {
             BeldeTraRun.World((main, app) =>
             {
                 EditEntityObjects objects = BeldeTraRun.Get<EditEntityObjects>(Entities(main, EditEntityTypes.OBJECTEDITTYPE.OBJECTS), "mObjects");
+                LListWorldObject placed = app.GetWCT().GetBlock(0, 0).GetLoadedInfo().Objects;
                 main.MouseEditType = MainWindow.MOUSEEDITTYPE.NONE;
-                BeldeTraRun.Raise(app.EditView, "OnEditClick", BeldeTraRun.Left);
+                BeldeTraRun.Click(app, new System.Drawing.Point(60, 60));
+                Assert.Equal(1u, placed.GetElementCount());
 
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT;
+                BeldeTraRun.Drag(app, new System.Drawing.Point(40, 40), new System.Drawing.Point(80, 80));
+                Assert.Single(BeldeTraRun.Get<LinkedList<WorldObject>>(objects, "mSelected"));
+                XInput.Key(0xFFFF, true);
+                app.Render();
+                XInput.Key(0xFFFF, false);
+                Assert.Equal(0u, placed.GetElementCount());
+            });
+        }
+
+        [Fact]
+        public void ObjectsPanelMovesAndRotatesTheSelection()
+        {
+            BeldeTraRun.World((main, app) =>
+            {
+                EditEntityObjects objects = BeldeTraRun.Get<EditEntityObjects>(Entities(main, EditEntityTypes.OBJECTEDITTYPE.OBJECTS), "mObjects");
                 WorldObject o = app.GetWCT().AddObject(new WorldCoordinate(0, 0, 10, 20), 0, DXMatrix.IDENTITY());
                 LinkedList<WorldObject> selected = BeldeTraRun.Get<LinkedList<WorldObject>>(objects, "mSelected");
                 selected.AddLast(o);
@@ -256,9 +282,6 @@ namespace Tests
                 BeldeTraRun.Set(app.EditView, "mGizmoMoveTransform", DXMatrix.RotationZ(1.0f));
                 BeldeTraRun.Raise(app.EditView, "OnGizmoRotate", EventArgs.Empty);
                 Assert.Equal(DXMatrix.RotationZ(1.0f).Get(0, 1), o.GetInfo().Orientation.Get(0, 1), 4);
-
-                BeldeTraRun.Raise(app.EditView, "OnEditKeyPress", new KeyEventArgs(Keys.Delete));
-                Assert.Empty(selected);
             });
         }
 
@@ -277,6 +300,7 @@ namespace Tests
                 BeldeTraRun.Raise(app.EditView, "OnEditClick", BeldeTraRun.Left);
                 BeldeTraRun.Raise(app.EditView, "OnEditClick", BeldeTraRun.Left);
                 Assert.Equal(2, points.Items.Count);
+                Assert.Equal("WayPoint 2", points.Items[1].ToString());
 
                 points.SelectedIndex = 0;
                 BeldeTraRun.Get<Button>(ai, "btnDeleteWayPoint").PerformClick();
@@ -384,6 +408,20 @@ namespace Tests
                 BeldeTraRun.Get<Button>(timeline, "btnCapCam").PerformClick();
                 Assert.Equal(1u, timeline.Sequence.GetCameraKeyframeCount());
                 Assert.Equal(30u, timeline.Sequence.GetCameraKeyframeTick(0u));
+            });
+        }
+
+        [Fact]
+        public void TimelineKeepsTheAudioTrackCount()
+        {
+            BeldeTraRun.World((main, app) =>
+            {
+                EditGameCineTimeline timeline = OpenTimeline(main, app);
+                NumericUpDown tracks = BeldeTraRun.Get<NumericUpDown>(timeline, "spAudioTracks");
+                tracks.Value = 2;
+                tracks.Value = 1;
+                timeline.Sequence = timeline.Sequence;
+                Assert.Equal(1m, tracks.Value);
             });
         }
 

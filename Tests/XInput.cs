@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Tests
 {
     /// <summary>
-    /// Mouse input made at the X server (XTest), so it reaches a view as a user's would.
+    /// Mouse and key input made at the X server (XTest), so it reaches a view as a user's would.
     /// </summary>
     static class XInput
     {
@@ -16,6 +16,8 @@ namespace Tests
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr dpy);
         [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr dpy, int screen, int x, int y, ulong delay);
         [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr dpy, uint button, bool press, ulong delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr dpy, uint keycode, bool press, ulong delay);
+        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr dpy, ulong keysym);
 
         /// <summary>
         /// Moves the pointer to a point of the view, or (at null) presses or releases a button.
@@ -30,6 +32,18 @@ namespace Tests
             }
             else
                 XTestFakeButtonEvent(dpy, button, press, 0);
+            XSync(dpy, false);
+            XCloseDisplay(dpy);
+            for (int i = 0; i < 10; i++) { Thread.Sleep(20); Application.DoEvents(); }
+        }
+
+        /// <summary>
+        /// Presses or releases the key of an X keysym (0xFFFF is Delete).
+        /// </summary>
+        public static void Key(ulong keysym, bool press)
+        {
+            IntPtr dpy = XOpenDisplay(IntPtr.Zero);
+            XTestFakeKeyEvent(dpy, XKeysymToKeycode(dpy, keysym), press, 0);
             XSync(dpy, false);
             XCloseDisplay(dpy);
             for (int i = 0; i < 10; i++) { Thread.Sleep(20); Application.DoEvents(); }
