@@ -133,6 +133,52 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void ObjectDatabaseScansFilesGivesUniqueIDsAndKeepsThemAfterARestart()
+        {
+            // BeldeTra's root is the parent of its start folder; the database and its folders are there.
+            string root = System.IO.Path.GetFullPath(System.IO.Path.Combine(Environment.CurrentDirectory, ".."));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(root, "Objects", "sub"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(root, "Objects", "rock.obj"), "");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(root, "Objects", "sub", "tree.obj"), "");
+            try
+            {
+                BeldeTraRun.World((main, app) =>
+                {
+                    BeldeTraRun.Call(main, "rbODB_Click", main, EventArgs.Empty);
+                    ODBEditor form = BeldeTraRun.Get<ODBEditor>(main, "mODBEditor");
+                    BeldeTraRun.Get<TabControl>(form, "tcTypes").SelectedTab = BeldeTraRun.Get<TabPage>(form, "tpObjects");
+                    BeldeTraRun.Get<Button>(form, "btnScan").PerformClick();
+                    BeldeTraRun.Get<Button>(form, "btnAutoID").PerformClick();
+                    DataGridView grid = BeldeTraRun.Get<DataGridView>(form, "dgvODB");
+                    Assert.Equal(2, grid.Rows.Count);
+                    ODBRessource tree = (ODBRessource)grid.Rows[1].Tag;
+                    Assert.Equal(2u, tree.GetID());
+
+                    grid.Rows[1].Cells[0].Value = "1";
+                    BeldeTraRun.Answer(() => BeldeTraRun.Call(form, "dgvODB_CellEndEdit", grid, new DataGridViewCellEventArgs(0, 1)), "OK");
+                    Assert.Equal(2u, tree.GetID());
+                    grid.Rows[1].Cells[0].Value = "7";
+                    BeldeTraRun.Call(form, "dgvODB_CellEndEdit", grid, new DataGridViewCellEventArgs(0, 1));
+                    Assert.Equal(7u, tree.GetID());
+                    BeldeTraRun.Get<Button>(form, "btnSave").PerformClick();
+                });
+                BeldeTraRun.World((main, app) =>
+                {
+                    TreeView browser = BeldeTraRun.Get<TreeView>(BeldeTraRun.Get<EditEntityObjects>(BeldeTraRun.Get<EditEntities>(
+                        BeldeTraRun.Get<EditToolbox>(main, "mEditToolbox"), "mEditEntities"), "mObjects"), "tvBrowser");
+                    TreeNode objects = browser.Nodes[1];
+                    Assert.Equal("rock.obj", objects.Nodes[0].Text);
+                    Assert.Equal(ObjectDatabase.CalcFullID(ODBRESSOURCETYPE.OBJECT, 7), objects.Nodes[1].Nodes[0].Tag);
+                });
+            }
+            finally
+            {
+                System.IO.Directory.Delete(System.IO.Path.Combine(root, "Objects"), true);
+                System.IO.File.Delete(System.IO.Path.Combine(root, "objects.odb"));
+            }
+        }
+
         /// <summary>
         /// Opens the mesh editor and a mesh in it through its Open button.
         /// </summary>
@@ -175,8 +221,6 @@ namespace Tests
         {
             Mesh((app, form, view) =>
             {
-                view.Mesh.AddMaterial(new TerraMaterial(app.GetDevice(), new XString(Temp("box.mat")), view.Mesh));
-                BeldeTraRun.Call(form, "InitLists");
                 MaterialMaps maps = BeldeTraRun.Get<MaterialMaps>(form, "mMaterialMaps");
                 Assert.True(maps.Visible);
                 Assert.NotNull(maps.Material);
@@ -201,7 +245,11 @@ namespace Tests
 
                 Assert.Same(color, shown);
                 Assert.Equal(MATERIALMAP_TYPE.MT_TEXTURE, picked);
-                Assert.NotNull(color.Map);
+                Assert.Equal("MT_TEXTURE", BeldeTraRun.Get<Button>(color, "btnSelect").Text);
+                BeldeTraRun.Get<CheckBox>(color, "ckMap").Checked = true;
+                maps.Material = maps.Material;
+                Assert.True(BeldeTraRun.Get<CheckBox>(color, "ckMap").Checked);
+                Assert.False(BeldeTraRun.Get<CheckBox>(BeldeTraRun.Get<MaterialMapLine>(maps, "mSpecular"), "ckMap").Checked);
             });
         }
 
@@ -210,13 +258,19 @@ namespace Tests
         {
             Mesh((app, form, view) =>
             {
-                view.Mesh.GetCollisionShape().GetShapes().AddTail(new BoxShapeDesc(), 0);
-                BeldeTraRun.Call(form, "InitLists");
                 BeldeTraRun.Get<TabControl>(form, "tcProps").SelectedIndex = 1;
+                ComboBox shapes = BeldeTraRun.Get<ComboBox>(form, "cbShape");
                 BoxShapeParameters panel = BeldeTraRun.Get<BoxShapeParameters>(form, "mBoxParams");
                 Assert.True(panel.Visible);
+                Assert.False(BeldeTraRun.Get<SphereShapeParameters>(form, "mSphereParams").Visible);
                 BeldeTraRun.Get<NumericTextBox>(panel, "tbLength").NumericValue = 3;
                 Assert.Equal(3f, panel.Shape.Dimensions.x);
+                NumericTextBox yaw = BeldeTraRun.Get<NumericTextBox>(BeldeTraRun.Get<ShapeParameters>(panel, "mShapeParam"), "tbYaw");
+                yaw.NumericValue = 0.5m;
+                shapes.SelectedIndex = 1;
+                Assert.False(panel.Visible);
+                shapes.SelectedIndex = 0;
+                Assert.Equal(0.5, (double)yaw.NumericValue, 3);
             });
         }
 
@@ -225,8 +279,6 @@ namespace Tests
         {
             Mesh((app, form, view) =>
             {
-                view.Mesh.AddProbe(new RefractionMapProbe(view.Mesh));
-                BeldeTraRun.Call(form, "InitLists");
                 BeldeTraRun.Get<TabControl>(form, "tcProps").SelectedIndex = 2;
                 RefrMapProbeParameters panel = BeldeTraRun.Get<RefrMapProbeParameters>(form, "mProbeParams");
                 Assert.True(panel.Visible);
