@@ -107,7 +107,8 @@ double hw_TerraMesh_Open_h(void *tm) {
   rt_snum(box, "type", 1); rt_snum(box, "mass", 1); rt_sptr(box, "dimensions", vec3(1, 1, 1));
   rt_snum(sphere, "type", 2); rt_snum(sphere, "mass", 1); rt_snum(sphere, "radius", 1);
   rt_add(shapes, "", box, T("ListElementShapeDesc"), 0, 0, 0); rt_add(shapes, "", sphere, T("ListElementShapeDesc"), 0, 0, 0);
-  rt_sptr(rt_newadd(tm, "probe", T("RefractionMapProbe")), "mesh", tm);
+  void *probe = rt_newadd(tm, "probe", T("RefractionMapProbe"));
+  rt_sptr(probe, "mesh", tm); rt_snum(probe, "type", 3); /* MPT_REFRACTION */
   return 1;
 }
 void *hw_TerraMesh_GetMapProbe_hi(void *tm, long long i) { return rt_at(tm, "probe", i, 0); }
