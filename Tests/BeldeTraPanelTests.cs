@@ -297,8 +297,8 @@ namespace Tests
                 Assert.Equal(1, paths.Items.Count);
                 Assert.Equal(0, paths.SelectedIndex);
 
-                BeldeTraRun.Raise(app.EditView, "OnEditClick", BeldeTraRun.Left);
-                BeldeTraRun.Raise(app.EditView, "OnEditClick", BeldeTraRun.Left);
+                BeldeTraRun.Click(app, new System.Drawing.Point(30, 30));
+                BeldeTraRun.Click(app, new System.Drawing.Point(90, 40));
                 Assert.Equal(2, points.Items.Count);
                 Assert.Equal("WayPoint 2", points.Items[1].ToString());
 
