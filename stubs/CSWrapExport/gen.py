@@ -219,7 +219,8 @@ def main(pinvoke, out, folder=None):
             k = 'rt_carg' if ctor and ks[i] == 'h' else setfn(ks[i])
             return '' if not k or not names[i] else '%s(%s, "%s", %s); ' % (k, target, norm(names[i]), a[i])
 
-        def byname(made=None):  # an object argument that the made class reads under no key of its name goes to its one getter of that class
+        def byname(made=None):  # arguments by name; an object argument the made class reads under no key of its name
+            # goes to the key of the made class's one unread getter of the argument's class, if no other argument goes there
             r, taken = reads.get(made, {}), [norm(n) for n in names[first:] if n]
             got = {i: [k for k, c in r.items() if c == cargs[i][0] and k not in taken] for i in range(first, len(params))
                    if names[i] and ks[i] == 'h' and norm(names[i]) not in r}
