@@ -1,7 +1,8 @@
 /* Stand-in for the engine's SWIG exception hook, clock (CClock, Core.Clock) and applications
-   (D3DApp, DXApp): a frame ticks the clocks, then runs UpdateScene and RenderScene through the
+   (D3DApp, DXApp): a frame sizes the swap chain's target to its window, ticks the clocks, then runs UpdateScene and RenderScene through the
    director callbacks, so the C# overrides run each frame; and the input device, whose mouse buttons
    come from the window messages the view forwards to DXApp.WndProc. hw_<entry>_<signature> as in maths.c. */
+#include <dlfcn.h>
 static void *pending_exception_cb; /* SWIG's callback that raises a C# exception; this stand-in never raises */
 EXPORT void SWIG_CSharpSetPendingExceptionCallback(void *cb) { pending_exception_cb = cb; }
 
@@ -29,8 +30,24 @@ double hw_CClock_AvgFPSAllFrames_h(void *c) { double t = rt_gnum(c, "_last") - r
 double hw_CClock_FrameCounter_h(void *c) { return rt_gnum(c, "_n"); }
 double hw_CClock_RunTime_h(void *c) { return rt_gnum(c, "_ok") ? (now() - rt_gnum(c, "_t0")) * 1000 : 0; }
 
+/* a swap chain's target takes the size of the window it renders to at each frame, as the X server (where the programs
+   run) tells it; Mono's forms forward no size messages to the view */
+static void follow_window(void *app) {
+  static void *xcb, *c; static unsigned (*geo)(void *, unsigned); static unsigned short *(*reply)(void *, unsigned, void **);
+  void *sc = rt_ptr(app, "swapchain"), *e = 0;
+  unsigned w = (unsigned)(uintptr_t)(sc ? rt_ptr(sc, "wnd") : 0);
+  if (!w || (!xcb && !(xcb = dlopen("libxcb.so.1", RTLD_LAZY)))) return;
+  if (!c) { void *(*conn)(const char *, int *) = dlsym(xcb, "xcb_connect"); c = conn(0, 0); geo = dlsym(xcb, "xcb_get_geometry"); reply = dlsym(xcb, "xcb_get_geometry_reply"); }
+  unsigned short *r = reply(c, geo(c, w), &e); /* width and height are the 9th and 10th 16-bit words */
+  if (r && r[8] && r[9]) {
+    void *t = rt_gobj(sc, "target", T("ViewPortTarget"), 0);
+    rt_snum(sc, "width", r[8]); rt_snum(sc, "height", r[9]); rt_snum(t, "width", r[8]); rt_snum(t, "height", r[9]);
+  }
+  free(r); free(e);
+}
 /* one frame of an application: the engine's clock (Core.Clock) and the app's own, then update and render */
 static void frame(void *app) {
+  follow_window(app);
   hw_CClock_Tick_h(rt_gobj(&rt_G, "core.clock", T("CClock"), 0));
   hw_CClock_Tick_h(rt_gobj(app, "clock", T("CClock"), 0));
   void (*f)(void);

@@ -175,13 +175,14 @@ void *hw_DXMatrix_RotationToDirection_h(void *dir) { /* turns the X axis onto di
   float m[16] = { x[0], x[1], x[2], 0, y[0], y[1], y[2], 0, z[0], z[1], z[2], 0, 0, 0, 0, 1 };
   return mat(m);
 }
-void *hw_DXMatrix_LookAtMatrix_hhh(void *eye, void *at, void *up) { /* left-handed view matrix */
-  float z[3], x[3], y[3], *e = F(eye);
-  for (int i = 0; i < 3; i++) z[i] = F(at)[i] - e[i];
-  norm3(z); cross3(F(up), z, x); norm3(x); cross3(z, x, y);
+static void lookat(const float *e, const float *at, const float *up, float *r) { /* left-handed view matrix */
+  float z[3], x[3], y[3];
+  for (int i = 0; i < 3; i++) z[i] = at[i] - e[i];
+  norm3(z); cross3(up, z, x); norm3(x); cross3(z, x, y);
   float m[16] = { x[0], y[0], z[0], 0, x[1], y[1], z[1], 0, x[2], y[2], z[2], 0, -dot3(x, e), -dot3(y, e), -dot3(z, e), 1 };
-  return mat(m);
+  memcpy(r, m, sizeof m);
 }
+void *hw_DXMatrix_LookAtMatrix_hhh(void *eye, void *at, void *up) { void *r = mat(0); lookat(F(eye), F(at), F(up), F(r)); return r; }
 
 /* axis-aligned boxes: min in f[0..2], max in f[3..5] */
 void *hw_new_AABB_hh(void *mn, void *mx) { Obj *o = mk(T("AABB")); memcpy(o->f, F(mn), 12); memcpy(o->f + 3, F(mx), 12); return o; }

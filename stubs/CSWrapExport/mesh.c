@@ -3,9 +3,9 @@
      frame "Root" with geometry "RootMesh", and its child frame "Lid" (moved by (0,1,0)) with geometry "LidMesh";
      each geometry one subset of 12 triangles over the box (-2,-0.5,-0.5)-(2,0.5,0.5) with material "Default";
      one XMeshEffect "Default"; one animation set "Open" of 2 seconds.
-   Entities are found by name; the extension data (MeshFrameEX with its actor, MeshGeometryEX, AnimationSetEX)
+   RealityMesh.Create makes the same model as the constructor. Entities are found by name; the extension data (MeshFrameEX with its actor, MeshGeometryEX, AnimationSetEX)
    is kept per name. A scene node made from a mesh has one transformation per frame (found by name and by
-   index) and one animation controller. The mesh editors' tests rely on this model. */
+   index), one animation controller and the box around its geometry. The mesh editors' tests rely on this model. */
 static void *mesh_named(const char *type, const char *name) { void *o = rt_new(tid(type)); rt_sstr(o, "name", name); return o; }
 static void *mesh_str(const char *s) { Obj *o = mk(T("StringEX")); o->s = sdup(s); return o; }
 static void *mesh_frame(void *parent, const char *name, const char *geoname) {
@@ -38,6 +38,7 @@ void *hw_new_RealityMesh_hh(void *scene, void *file) {
            "", mesh_str("Default"), -1, 0, 0, 0);
   return rm;
 }
+void *hw_RealityMesh_Create_hh(void *scene, void *file) { return hw_new_RealityMesh_hh(scene, file); }
 void *hw_Mesh_GetEntity_hh(void *m, void *name) { return rt_byname(m, S(name)); }
 double hw_Mesh_HasEntity_hh(void *m, void *name) { return rt_byname(m, S(name)) != 0; }
 double hw_DeviceMesh_GetSubsetCount_h(void *dm) { return 1; }
@@ -82,6 +83,18 @@ void *hw_new_SGMeshNode_hi(void *rm, long long options) {
   rt_sptr(c, "animationset", set); rt_sptr(n, "animationcontroller", c);
   return n;
 }
+static void mesh_box(void *f, const float *pm, void *box) { /* the boxes of the frames' geometry from f on, moved by their frames */
+  for (; f; f = rt_sib(f, "next", 1)) {
+    void *t = rt_ptr(f, "transform"), *m = mat(t ? F(t) : 0);
+    mul4(F(m), pm, F(m));
+    for (int i = 0; i < rt_count(f, "geometry"); i++) {
+      void *b = rt_clone(rt_ptr(rt_gobj(rt_at(f, "geometry", i, 0), "geometry", T("DeviceMesh"), 0), "box"));
+      hw_AABB_Transform_hh(b, m); hw_AABB_Unify_hh(box, b);
+    }
+    mesh_box(rt_at(f, "child", 0, 0), F(m), box);
+  }
+}
+void *hw_SGMeshNode_CalcBoundingBox_h(void *n) { void *box = hw_AABB_UNINITIALIZED_(); mesh_box(rt_ptr(rt_ptr(rt_ptr(n, "mesh"), "mesh"), "frameroot"), F(mat(0)), box); return box; }
 double hw_SGMeshNode_GetAnimationCount_h(void *n) { return rt_ptr(n, "animationcontroller") != 0; }
 void *hw_SGMeshNode_GetAnimationController_hi(void *n, long long i) { return i == 0 ? rt_ptr(n, "animationcontroller") : 0; }
 void *hw_SGMeshNode_GetFrameByName_hh(void *n, void *name) { return rt_byname(n, S(name)); }

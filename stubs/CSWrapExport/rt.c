@@ -146,10 +146,10 @@ void *rt_gobj(void *self, const char *k, int t, int owned) {
   if (!owned) { rt_sptr(self, k, o); o = vfind(s, k)->p; if (!o->plist) o->parent = s; return o; } /* the kept one, owned by self: clones copy it */
   return o;
 }
-/* constructor and factory arguments are stored under their parameter names */
+/* constructor and factory arguments are stored under their parameter names; a size travels on only from a value (a mode) */
 void rt_carg(void *self, const char *k, void *p) {
   rt_sptr(self, k, p);
-  if (p) { Obj *a = O(p), *o = O(self); for (Val *v = a->vals; v; v = v->next)
+  if (isval(p)) { Obj *a = O(p), *o = O(self); for (Val *v = a->vals; v; v = v->next)
     if (v->kind == 0 && (!strcmp(v->key, "width") || !strcmp(v->key, "height")) && !vfind(o, v->key)) rt_snum(o, v->key, v->d); }
 }
 void *rt_new(int t) { return mk(t); }
