@@ -37,6 +37,9 @@ namespace Tests
                 Assert.Equal("meshes\\cargobox.xr", F<string>(f, "mFilename"));
                 Assert.Equal("Root", F<TreeView>(f, "tvHierarchy").Nodes[0].Text);
                 Assert.NotNull(f.Scene.Mesh);
+                Assert.Equal("[-2 -0.5 -0.5;\n2 1.5 0.5]", F<System.Windows.Forms.Label>(f, "lbBound").Text);
+                Assert.True(f.Scene.GetActiveCam().GetCamera().GetNearPlane() > 0);
+                Assert.Equal(2000 * f.Scene.GetActiveCam().GetCamera().GetNearPlane(), f.Scene.GetActiveCam().GetCamera().GetFarPlane());
             });
         }
 

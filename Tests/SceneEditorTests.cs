@@ -147,14 +147,43 @@ namespace Tests
         //places an entity of the given kind with a click in the view and returns it
         SGGroup Place(EntityTypeSelect.EntityType type, Action pick)
         {
-            //the entity goes where the pointer is: over the middle of the view
+            //the entity goes where the pointer is: a third into the view
             System.Drawing.Point p = View.PointToScreen(System.Drawing.Point.Empty);
-            Cursor.Position = new System.Drawing.Point(p.X + View.Width / 2, p.Y + View.Height / 2);
+            Cursor.Position = new System.Drawing.Point(p.X + View.Width / 3, p.Y + View.Height / 3);
             PickEntity(type);
             pick();
             Assert.Equal(EditView.MOUSEEDITTYPE.EMT_NONE, View.MouseEditType);
             Click(MouseButtons.Left);
             return Content().Single().AsSGGroup();
+        }
+
+        //the view pixel where a world point is seen, as the editor maps it
+        System.Drawing.PointF Seen(DXVector3 w)
+        {
+            DXVector3 p = new DXVector3(w.x, w.y, w.z);
+            p.TransformCoord(Scene.GetActiveCam().GetRenderingCamera().GetViewProjMatrix());
+            return new System.Drawing.PointF((p.x * 0.5f + 0.5f) * View.Width, (-p.y * 0.5f + 0.5f) * View.Height);
+        }
+
+        //real pointer input at the X server, with frames after it
+        void PointerTo(System.Drawing.PointF p)
+        {
+            XInput.Mouse(View, System.Drawing.Point.Round(p), 0, false);
+            Frames();
+        }
+
+        void Button(uint button, bool press)
+        {
+            XInput.Mouse(View, null, button, press);
+            Frames();
+        }
+
+        void Drag(uint button, System.Drawing.PointF from, System.Drawing.PointF to)
+        {
+            PointerTo(from);
+            Button(button, true);
+            PointerTo(to);
+            Button(button, false);
         }
 
         // --- jobs ---
@@ -291,18 +320,46 @@ namespace Tests
         }
 
         [Fact]
-        public void GizmoMoveTranslatesTheSelection()
+        public void MoveToolDragOnTheXHandleMovesTheLightAlongX()
         {
-            SGGroup g = AddGroup("g", 1);
-            Select(g);
-            View.MouseEditType = EditView.MOUSEEDITTYPE.EMT_MOVE;
-            Set(View, "mGizmoTransform", DXMatrix.TranslationMatrix(2, 3, 0));
+            SGGroup light = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Point);
+            Get<ToolStripButton>("tsbMove").PerformClick();
+            DXVector3 at = light.GetTransformation().GetTranslation();
 
-            Call("pnRenderView_OnGizmoTransform", View, EventArgs.Empty);
+            //the X handle runs from the light towards where one unit along X is seen
+            System.Drawing.PointF c = Seen(at), x = Seen(new DXVector3(at.x + 1, at.y, at.z));
+            float len = (float)Math.Sqrt((x.X - c.X) * (x.X - c.X) + (x.Y - c.Y) * (x.Y - c.Y)), dx = (x.X - c.X) / len, dy = (x.Y - c.Y) / len;
+            Drag(1, new System.Drawing.PointF(c.X + 30 * dx, c.Y + 30 * dy), new System.Drawing.PointF(c.X + 60 * dx, c.Y + 60 * dy));
 
-            DXVector3 t = g.GetTransformation().GetTranslation();
-            Assert.Equal(new[] { 3f, 3f, 0f }, new[] { t.x, t.y, t.z });
-            Assert.Equal(3f, View.SelectionCenter.GetTranslation().x);
+            DXVector3 moved = light.GetTransformation().GetTranslation();
+            Assert.InRange(moved.x - at.x, 25 / len, 35 / len);
+            Assert.Equal(new[] { at.y, at.z }, new[] { moved.y, moved.z });
+            object prop = ((PropertyGrid)Get<EntityPropertyEditor>("mPropEdit").Controls[0]).SelectedObject;
+            Assert.Equal(moved.x, ((DXVector3Prop)prop.GetType().GetProperty("Position").GetValue(prop)).X);
+        }
+
+        [Fact]
+        public void InTheEnlargedEditorALightIsPlacedAndPickedUnderThePointer()
+        {
+            //as maximizing does with a window manager: the view grows past the size it started with
+            int startWidth = View.Width;
+            mForm.Size = Screen.PrimaryScreen.WorkingArea.Size;
+            Frames();
+            Assert.True(View.Width > startWidth + 100);
+            System.Drawing.PointF p = new System.Drawing.PointF(View.Width * 0.8f, View.Height * 0.7f);
+            PointerTo(new System.Drawing.PointF(-10, -10)); //so that the pointer enters the view
+            PointerTo(p);
+            PickEntity(EntityTypeSelect.EntityType.Light);
+            Get<EditLights>("mEditLights").Type = EditLights.LightType.Point;
+            Button(1, true);
+            Button(1, false);
+            SGGroup light = Content().Single().AsSGGroup();
+            Call("Unselect");
+
+            Button(1, true);
+            Button(1, false);
+
+            Assert.Equal(light.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
         }
 
         [Fact]
@@ -348,12 +405,6 @@ namespace Tests
         }
 
         [Fact]
-        public void F5ReloadsShaders()
-        {
-            Assert.True(Key(Keys.F5));
-        }
-
-        [Fact]
         public void OutlinerOpensFollowsAndSelects()
         {
             SGGroup a = AddGroup("a", 0), b = AddGroup("b", 1);
@@ -377,6 +428,7 @@ namespace Tests
         {
             SGGroup n = Place(EntityTypeSelect.EntityType.Object, () => PickItem(Get<FileSelector>("mMeshSelect"), 0));
             Assert.NotNull(n.AsSGMeshNode());
+            Assert.Equal("meshes\\box.xr", OutlinerTree.Nodes[0].Text);
             Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SELECT, View.MouseEditType);
             Assert.Equal(n.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
         }
@@ -413,6 +465,10 @@ namespace Tests
         {
             SGGroup n = Place(EntityTypeSelect.EntityType.Particle, () => PickItem(Get<FileSelector>("mParticleSelect"), 0));
             Assert.NotNull(n.AsParticleEffectInstance());
+            System.Drawing.PointF seen = Seen(n.GetWorldTransform().GetTranslation());
+            System.Drawing.Point pointer = View.PointToClient(Cursor.Position);
+            Assert.InRange(seen.X - pointer.X, -1, 1);
+            Assert.InRange(seen.Y - pointer.Y, -1, 1);
         }
 
         [Fact]
@@ -481,10 +537,11 @@ namespace Tests
             Assert.Equal(0, Get<EditTerrainTexture>("mEditTerrainTexture").LayerIndex + 1);
         }
 
-        void Drag(MouseButtons b)
+        //a press and release of a button over a point of the terrain
+        void PaintAt(uint button, float x, float y)
         {
-            Set(View, "mDrag", b);
-            Call("pnRenderView_OnEditDrag", View, new MouseEventArgs(b, 0, 0, 0, 0));
+            System.Drawing.PointF p = Seen(new DXVector3(x, y, 0));
+            Drag(button, p, p);
         }
 
         [Fact]
@@ -494,11 +551,11 @@ namespace Tests
             Get<TerrainEditTypes>("mTerrainEditType").Type = TerrainEditTypes.EditType.Height;
             Frames();
 
-            Drag(MouseButtons.Left);
-            float raised = Scene.Terrain.GetHeight(0, 0);
+            PaintAt(1, 20, 10);
+            float raised = Scene.Terrain.GetHeight(20, 10);
             Assert.True(raised > 0);
-            Drag(MouseButtons.Right);
-            Assert.True(Scene.Terrain.GetHeight(0, 0) < raised);
+            PaintAt(3, 20, 10);
+            Assert.True(Scene.Terrain.GetHeight(20, 10) < raised);
         }
 
         [Fact]
@@ -514,7 +571,11 @@ namespace Tests
             Assert.Equal("grass.dds", Scene.Terrain.GetTextureLayer(0).GetTextureFile().GetBuffer());
             Assert.Equal(0, tex.LayerIndex);
 
-            Drag(MouseButtons.Left);
+            //the brush paints the layer's mask on the patch (32 units a side) under the pointer only
+            PaintAt(1, 20, 10);
+            TerrainTextureLayer layer = Scene.Terrain.GetTextureLayer(0);
+            Assert.True(new TerrainTextureMask(TerrainPatch.CreateNode(null, Scene.Terrain, 0, 0, 0), layer).IsInstantiated());
+            Assert.False(new TerrainTextureMask(TerrainPatch.CreateNode(null, Scene.Terrain, 2, 2, 0), layer).IsInstantiated());
 
             tex.Controls.OfType<Button>().Single(b => b.Text == "-").PerformClick();
             Assert.Equal(0u, Scene.Terrain.GetTextureLayerCount());

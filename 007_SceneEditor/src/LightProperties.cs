@@ -50,6 +50,10 @@ namespace SceneEditor
                 set { mLight.SetName(new CSWrap.StringEX(value)); }
             }
 
+            // position, as for the other nodes
+            [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
+            public EditControls.DXVector3Prop Position { get { return new SGTrafoProp(mLight).Position; } }
+
             // enabled
             public bool Enabled
             {

@@ -62,12 +62,12 @@ void hw_D3DApp_Init3D_hihi(void *app, long long wnd, void *mode, long long mt) {
   rt_carg(app, "mode", mode);
   rt_sptr(app, "device", rt_new(T("DeviceStateManager")));
 }
-/* the input device: mouse buttons come from the button messages that EditApp forwards to DXApp.WndProc;
+/* the input device: mouse buttons come from the button messages (a double click's second press too) that EditApp forwards to DXApp.WndProc;
    Update turns them into this frame's flags (1 held, 2 pressed, 4 released) */
 static int mouse_down[3], mouse_ev[3];
 EXPORT int CSharp_DXApp_WndProcSwigExplicitDXApp(void *app, void *hwnd, unsigned msg, unsigned w, int l) {
   static const unsigned dn[3] = {0x201, 0x204, 0x207}, up[3] = {0x202, 0x205, 0x208};
-  for (int b = 0; b < 3; b++) { if (msg == dn[b]) { mouse_down[b] = 1; mouse_ev[b] |= 2; } if (msg == up[b]) { mouse_down[b] = 0; mouse_ev[b] |= 4; } }
+  for (int b = 0; b < 3; b++) { if (msg == dn[b] || msg == dn[b] + 2) { mouse_down[b] = 1; mouse_ev[b] |= 2; } if (msg == up[b]) { mouse_down[b] = 0; mouse_ev[b] |= 4; } }
   return 0;
 }
 static const char *mbkey[3] = {"_mb0", "_mb1", "_mb2"};

@@ -30,6 +30,8 @@ static void proj(void *c, float *m) {
   float r[16] = { xs, 0, 0, 0, 0, ys, 0, 0, 0, 0, q, 1, 0, 0, -q * n, 0 };
   memcpy(m, r, sizeof r);
 }
+double hw_Camera_GetNearPlane_h(void *c) { return rt_gnum(c, "znear"); }
+double hw_Camera_GetFarPlane_h(void *c) { return rt_gnum(c, "zfar"); }
 static void viewproj(void *c, float *m) { float p[16]; view(c, m); proj(c, p); mul4(m, p, m); }
 EXPORT void *CSharp_Camera_GetViewProjMatrix(void *a0) { void *r = mat(0); viewproj(a0, F(r)); return r; }
 static void pickray(void *c, float w, float h, float x, float y, float *o, float *d) { /* the ray through pixel x, y of a w*h view */
