@@ -71,5 +71,7 @@ EXPORT int CSharp_DXApp_WndProcSwigExplicitDXApp(void *app, void *hwnd, unsigned
   return 0;
 }
 static const char *mbkey[3] = {"_mb0", "_mb1", "_mb2"};
-void hw_GUIElement_Update_h(void *in) { for (int b = 0; b < 3; b++) { rt_snum(in, mbkey[b], mouse_down[b] | mouse_ev[b]); mouse_ev[b] = 0; } }
+void hw_GUIElement_Update_h(void *in) { /* a release in the frame of its press shows in the next frame, so a quick click is held for one */
+  for (int b = 0; b < 3; b++) { int late = (mouse_ev[b] & 6) == 6 ? 4 : 0; rt_snum(in, mbkey[b], (mouse_down[b] || late) | (mouse_ev[b] & ~late)); mouse_ev[b] = late; }
+}
 double hw_GUIElement_GetMouseButton_hi(void *in, int b) { return b >= 0 && b < 3 ? rt_gnum(in, mbkey[b]) : 0; }
