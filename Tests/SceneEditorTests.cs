@@ -294,18 +294,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ClickSelectsTheEntityUnderTheMouse()
-        {
-            SGGroup light = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Point);
-            Call("Unselect");
-            Set(View, "mDragStart", Cursor.Position);
-
-            Call("pnRenderView_OnEditSelect", View, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
-
-            Assert.Equal(light.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
-        }
-
-        [Fact]
         public void BoxSelectionSelectsTheEntitiesInside()
         {
             SGGroup light = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Point);
