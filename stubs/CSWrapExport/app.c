@@ -1,7 +1,8 @@
 /* Stand-in for the engine's SWIG exception hook, clock (CClock, Core.Clock) and applications
-   (D3DApp, DXApp): a frame sizes the swap chain's target to its window, ticks the clocks, then runs UpdateScene and RenderScene through the
-   director callbacks, so the C# overrides run each frame; and the input device, whose mouse buttons
-   come from the window messages the view forwards to DXApp.WndProc. hw_<entry>_<signature> as in maths.c. */
+   (D3DApp, DXApp): a frame sizes the swap chain's target to its window, ticks the clocks, then runs
+   UpdateScene and RenderScene through the director callbacks, so the C# overrides run each frame;
+   and the input device, whose mouse buttons come from the window messages the view forwards to
+   DXApp.WndProc. hw_<entry>_<signature> as in maths.c. */
 #include <dlfcn.h>
 static void *pending_exception_cb; /* SWIG's callback that raises a C# exception; this stand-in never raises */
 EXPORT void SWIG_CSharpSetPendingExceptionCallback(void *cb) { pending_exception_cb = cb; }
