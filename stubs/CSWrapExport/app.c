@@ -1,9 +1,10 @@
 /* Stand-in for the engine's SWIG exception hook, clock (CClock, Core.Clock) and applications
-   (D3DApp, DXApp): a frame ticks the clocks, then runs UpdateScene and RenderScene through the
-   director callbacks, so the C# overrides run each frame; the input device (Input), whose mouse buttons
-   come from the window messages the view forwards to DXApp.WndProc; and the old editor's DirectInput
-   device (CDIFunctions), which reads the pointer and keyboard of the X display (libX11, opened at run
-   time) at each Update. hw_<entry>_<signature> as in maths.c. */
+   (D3DApp, DXApp): a frame sizes the swap chain's target to its window, ticks the clocks, then runs
+   UpdateScene and RenderScene through the director callbacks, so the C# overrides run each frame;
+   the input device (Input), whose mouse buttons come from the window messages the view forwards to
+   DXApp.WndProc; and the old editor's DirectInput device (CDIFunctions), which reads the pointer and
+   keyboard of the X display (libX11, opened at run time) at each Update. hw_<entry>_<signature> as in maths.c. */
+#include <dlfcn.h>
 static void *pending_exception_cb; /* SWIG's callback that raises a C# exception; this stand-in never raises */
 EXPORT void SWIG_CSharpSetPendingExceptionCallback(void *cb) { pending_exception_cb = cb; }
 
@@ -31,8 +32,24 @@ double hw_CClock_AvgFPSAllFrames_h(void *c) { double t = rt_gnum(c, "_last") - r
 double hw_CClock_FrameCounter_h(void *c) { return rt_gnum(c, "_n"); }
 double hw_CClock_RunTime_h(void *c) { return rt_gnum(c, "_ok") ? (now() - rt_gnum(c, "_t0")) * 1000 : 0; }
 
+/* a swap chain's target takes the size of the window it renders to at each frame, as the X server (where the programs
+   run) tells it; Mono's forms forward no size messages to the view */
+static void follow_window(void *app) {
+  static void *xcb, *c; static unsigned (*geo)(void *, unsigned); static unsigned short *(*reply)(void *, unsigned, void **);
+  void *sc = rt_ptr(app, "swapchain"), *e = 0;
+  unsigned w = (unsigned)(uintptr_t)(sc ? rt_ptr(sc, "hwnd") : 0);
+  if (!w || (!xcb && !(xcb = dlopen("libxcb.so.1", RTLD_LAZY)))) return;
+  if (!c) { void *(*conn)(const char *, int *) = dlsym(xcb, "xcb_connect"); c = conn(0, 0); geo = dlsym(xcb, "xcb_get_geometry"); reply = dlsym(xcb, "xcb_get_geometry_reply"); }
+  unsigned short *r = reply(c, geo(c, w), &e); /* width and height are the 9th and 10th 16-bit words */
+  if (r && r[8] && r[9]) {
+    void *t = rt_gobj(sc, "target", T("ViewPortTarget"), 0);
+    rt_snum(sc, "width", r[8]); rt_snum(sc, "height", r[9]); rt_snum(t, "width", r[8]); rt_snum(t, "height", r[9]);
+  }
+  free(r); free(e);
+}
 /* one frame of an application: the engine's clock (Core.Clock) and the app's own, then update and render */
 static void frame(void *app) {
+  follow_window(app);
   hw_CClock_Tick_h(rt_gobj(&rt_G, "core.clock", T("CClock"), 0));
   hw_CClock_Tick_h(rt_gobj(app, "clock", T("CClock"), 0));
   void (*f)(void);
@@ -47,21 +64,22 @@ void hw_D3DApp_Init3D_hihi(void *app, long long wnd, void *mode, long long mt) {
   rt_carg(app, "mode", mode);
   rt_sptr(app, "device", rt_new(T("DeviceStateManager")));
 }
-/* the input device: mouse buttons come from the button messages that EditApp forwards to DXApp.WndProc;
+/* the input device: mouse buttons come from the button messages (a double click's second press too) that EditApp forwards to DXApp.WndProc;
    Update turns them into this frame's flags (1 held, 2 pressed, 4 released) */
 static int mouse_down[3], mouse_ev[3];
 EXPORT int CSharp_DXApp_WndProcSwigExplicitDXApp(void *app, void *hwnd, unsigned msg, unsigned w, int l) {
   static const unsigned dn[3] = {0x201, 0x204, 0x207}, up[3] = {0x202, 0x205, 0x208};
-  for (int b = 0; b < 3; b++) { if (msg == dn[b]) { mouse_down[b] = 1; mouse_ev[b] |= 2; } if (msg == up[b]) { mouse_down[b] = 0; mouse_ev[b] |= 4; } }
+  for (int b = 0; b < 3; b++) { if (msg == dn[b] || msg == dn[b] + 2) { mouse_down[b] = 1; mouse_ev[b] |= 2; } if (msg == up[b]) { mouse_down[b] = 0; mouse_ev[b] |= 4; } }
   return 0;
 }
 static const char *mbkey[3] = {"_mb0", "_mb1", "_mb2"};
-void hw_GUIElement_Update_h(void *in) { for (int b = 0; b < 3; b++) { rt_snum(in, mbkey[b], mouse_down[b] | mouse_ev[b]); mouse_ev[b] = 0; } }
+void hw_GUIElement_Update_h(void *in) { /* a release in the frame of its press shows in the next frame, so a quick click is held for one */
+  for (int b = 0; b < 3; b++) { int late = (mouse_ev[b] & 6) == 6 ? 4 : 0; rt_snum(in, mbkey[b], (mouse_down[b] || late) | (mouse_ev[b] & ~late)); mouse_ev[b] = late; }
+}
 double hw_GUIElement_GetMouseButton_hi(void *in, int b) { return b >= 0 && b < 3 ? rt_gnum(in, mbkey[b]) : 0; }
 /* CDIFunctions: Update polls the X display; buttons and keys get the flags 1 held, 2 pressed and 4 released
    since the last Update, the mouse its motion since then; keys are DirectInput scan codes (the X keycode
    less 8 up to F12, a table for the extended keys), and GetVK maps them to Windows virtual keys */
-#include <dlfcn.h>
 static unsigned char di_btn[3], di_key[256];
 static int di_x, di_y, di_dx, di_dy, di_seen;
 static const unsigned char vk_low[0x59] = { 0, 0x1B, '1', '2', '3', '4', '5', '6', '7', '8', '9', '0', 0xBD, 0xBB, 8, 9,
