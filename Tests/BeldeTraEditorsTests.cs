@@ -233,9 +233,15 @@ namespace Tests
             {
                 Assert.NotNull(view.Mesh);
                 Assert.NotNull(view.MeshInstance);
-                BeldeTraRun.Call(form, "mView_MouseDown", view, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
-                BeldeTraRun.Call(form, "mView_MouseMove", view, new MouseEventArgs(MouseButtons.Left, 0, 30, 10, 0));
-                view.Render();
+                Camera cam = view.Cam;
+                DXVector3 pos = cam.GetPosition();
+                XInput.Mouse(view, new System.Drawing.Point(10, 10), 0, false);
+                XInput.Mouse(view, null, 1, true);
+                XInput.Mouse(view, new System.Drawing.Point(10, 40), 0, false);
+                XInput.Mouse(view, null, 1, false);
+                DXVector3 turned = cam.GetPosition();
+                Assert.NotEqual(pos.z, turned.z, 2);
+                Assert.Equal(pos.Length(), turned.Length(), 2);
                 BeldeTraRun.Call(form, "mView_MouseWheel", view, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
                 Assert.Equal(1f / 1.1f, view.ViewScale, 5);
                 BeldeTraRun.Call(form, "mView_MouseWheel", view, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));

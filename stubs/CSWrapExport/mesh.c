@@ -6,7 +6,7 @@
    RealityMesh.Create makes the same model as the constructor. Entities are found by name; the extension
    data (MeshFrameEX with its actor, MeshGeometryEX, AnimationSetEX) is kept per name. A scene node made from a mesh has one transformation per frame (found by name and by
    index), one animation controller and the box around its geometry. The mesh editors' tests rely on this model.
-   BeldeTra's TerraMesh, once opened, holds two materials, a collision shape of one box and one sphere, and
+   BeldeTra's TerraMesh, once opened, has a bounding sphere of radius 1 and holds two materials, a collision shape of one box and one sphere, and
    one refraction probe; a material keeps one map per map kind, which CreateMap replaces by a map of the
    chosen type (a texture map looks up texture coordinates, the dynamic maps normals or screen coordinates). */
 static void *mesh_named(const char *type, const char *name) { void *o = rt_new(tid(type)); rt_sstr(o, "name", name); return o; }
@@ -120,6 +120,8 @@ double hw_TerraMesh_Open_h(void *tm) {
   rt_snum(box, "type", 1); rt_snum(box, "mass", 1); rt_sptr(box, "dimensions", vec3(1, 1, 1));
   rt_snum(sphere, "type", 2); rt_snum(sphere, "mass", 1); rt_snum(sphere, "radius", 1);
   rt_add(shapes, "", box, T("ListElementShapeDesc"), 0, 0, 0); rt_add(shapes, "", sphere, T("ListElementShapeDesc"), 0, 0, 0);
+  void *sphere_bound = rt_new(T("Sphere"));
+  rt_snum(sphere_bound, "radius", 1); rt_sptr(rt_gobj(tm, "mesh", T("XMesh"), 0), "boundingsphere", sphere_bound);
   void *probe = rt_newadd(tm, "probe", T("RefractionMapProbe"));
   rt_sptr(probe, "mesh", tm); rt_snum(probe, "type", 3); /* MPT_REFRACTION */
   return 1;
