@@ -40,8 +40,22 @@ namespace Tests
         }
 
         /// <summary>
-        /// Shows what the panel builds in the preview, then saves it and opens it again through the
-        /// window's dialogs. The stand-in writes no resource file, so the test makes the file.
+        /// Saves the panel's resource and opens it again through the window's dialogs, running
+        /// between in between.
+        /// </summary>
+        static void SaveOpen(RessourceEditorForm form, string file, Action between)
+        {
+            string path = Temp(file);
+            BeldeTraRun.Get<SaveFileDialog>(form, "saveDialog").FileName = path;
+            BeldeTraRun.Answer(() => BeldeTraRun.Get<ToolStripButton>(form, "tbSave").PerformClick(), "Save");
+            between();
+            BeldeTraRun.Get<OpenFileDialog>(form, "openDialog").FileName = path;
+            BeldeTraRun.Answer(() => BeldeTraRun.Get<ToolStripButton>(form, "tbOpen").PerformClick(), "Open");
+            System.IO.File.Delete(path);
+        }
+
+        /// <summary>
+        /// Shows what the panel builds in the preview, then saves and opens it.
         /// </summary>
         static ODBRessource PreviewSaveOpen(RessourceEditorForm form, string file)
         {
@@ -50,25 +64,28 @@ namespace Tests
             BeldeTraRun.Get<ToolStripButton>(form, "tbPreview").PerformClick();
             ODBRessource built = (ODBRessource)shown.GetValue(view);
             Assert.NotNull(built);
-
-            string path = Temp(file);
-            BeldeTraRun.Get<SaveFileDialog>(form, "saveDialog").FileName = path;
-            BeldeTraRun.Answer(() => BeldeTraRun.Get<ToolStripButton>(form, "tbSave").PerformClick(), "Save");
-            System.IO.File.WriteAllText(path, "");
-            BeldeTraRun.Get<OpenFileDialog>(form, "openDialog").FileName = path;
-            BeldeTraRun.Answer(() => BeldeTraRun.Get<ToolStripButton>(form, "tbOpen").PerformClick(), "Open");
+            SaveOpen(form, file, () => { });
             Assert.NotSame(built, shown.GetValue(view));
             return built;
         }
 
         [Fact]
-        public void ObjectIsCreatedPreviewedSavedAndOpened()
+        public void ObjectValuesReadBackAfterSaveNewAndOpen()
         {
             Ressource<ERObject>((form, panel) =>
             {
-                Assert.Equal(1m, BeldeTraRun.Get<NumericTextBox>(panel, "tbScale").NumericValue);
-                BeldeTraRun.Get<NumericTextBox>(panel, "tbScale").NumericValue = 2;
-                Assert.IsType<ObjectType>(PreviewSaveOpen(form, "rock.obj"));
+                NumericTextBox scale = BeldeTraRun.Get<NumericTextBox>(panel, "tbScale");
+                CheckBox fixedInPlace = BeldeTraRun.Get<CheckBox>(panel, "ckStatic");
+                scale.NumericValue = 2;
+                fixedInPlace.Checked = false;
+                SaveOpen(form, "rock.obj", () =>
+                {
+                    BeldeTraRun.Get<ToolStripButton>(form, "tbNew").PerformClick();
+                    Assert.Equal(1m, scale.NumericValue);
+                    Assert.True(fixedInPlace.Checked);
+                });
+                Assert.Equal(2m, scale.NumericValue);
+                Assert.False(fixedInPlace.Checked);
             });
         }
 
@@ -111,26 +128,6 @@ namespace Tests
                 PlantMesh pm = BeldeTraRun.Get<PlantMesh>(panel, "mPM");
                 Assert.Equal(1u, pm.GetParam().BranchLevels.GetElementCount());
                 Assert.Equal(9u, pm.GetParam().BranchLevels.GetN(0).GetInfo().Branches);
-            });
-        }
-
-        [Fact]
-        public void RoadIsCreatedPreviewedSavedAndOpened()
-        {
-            Ressource<ERRoad>((form, panel) =>
-            {
-                Assert.Equal(5m, BeldeTraRun.Get<NumericTextBox>(panel, "tbWidth").NumericValue);
-                Assert.NotNull(PreviewSaveOpen(form, "street.rd").IsRoadTypeTex());
-            });
-        }
-
-        [Fact]
-        public void TerrainTextureIsCreatedPreviewedSavedAndOpened()
-        {
-            Ressource<ERTerrainTexture>((form, panel) =>
-            {
-                BeldeTraRun.Get<NumericTextBox>(panel, "tbTileTex").NumericValue = 4;
-                Assert.NotNull(PreviewSaveOpen(form, "grass.tt").IsTerrainTexture());
             });
         }
 

@@ -177,17 +177,41 @@ namespace Tests
         }
 
         [Fact]
-        public void FileSaveWritesTheWorldFile()
+        public void FileSaveNewOpenReadsTheEditedWorldBack()
         {
             Run((main, app) =>
             {
                 string path = TempWorld();
                 NewWorld(main, path);
-                File.Delete(path);
+                EditToolbox box = BeldeTraRun.Get<EditToolbox>(main, "mEditToolbox");
+                box.EditType = EditToolbox.EDITTYPE.ENVIRONMENT;
+                NumericUpDown ocean = BeldeTraRun.Get<NumericUpDown>(BeldeTraRun.Get<EditEnvironmentOcean>(box.EditEnvironment, "mOcean"), "nsOceanLevel");
+                NumericUpDown sky = BeldeTraRun.Get<NumericUpDown>(BeldeTraRun.Get<EditEnvironmentSky>(box.EditEnvironment, "mSky"), "nsTurbidity");
+                ocean.Value = 12;
+                sky.Value = 5;
+                box.EditType = EditToolbox.EDITTYPE.ENTITIES;
+                EditEntities entities = BeldeTraRun.Get<EditEntities>(box, "mEditEntities");
+                BeldeTraRun.Get<EditEntityTypes>(entities, "mTypes").EditType = EditEntityTypes.OBJECTEDITTYPE.AI;
+                EditEntityAI ai = BeldeTraRun.Get<EditEntityAI>(entities, "mAI");
+                BeldeTraRun.Get<Button>(ai, "btnAddPath").PerformClick();
+                box.EditType = EditToolbox.EDITTYPE.GAME;
+                EditGameCinematics cine = BeldeTraRun.Get<EditGameCinematics>(BeldeTraRun.Get<EditGame>(box, "mEditGame"), "mCinematics");
+                ListBox sequences = BeldeTraRun.Get<ListBox>(cine, "lbSequences");
+                BeldeTraRun.Get<Button>(cine, "btnAdd").PerformClick();
+                sequences.SelectedIndex = 0;
+                BeldeTraRun.Call(cine, "lbSequences_DoubleClick", sequences, EventArgs.Empty);
+                BeldeTraRun.Get<TextBox>(BeldeTraRun.Get<EditGameCineTimeline>(cine, "mTimeline"), "tbName").Text = "Intro";
 
                 Menu(main, "File", "Save").PerformClick();
+                NewWorld(main, TempWorld());
+                Assert.Empty(sequences.Items);
+                Field<OpenFileDialog>(main, "mOpenDlg").FileName = path;
+                Answer(() => Menu(main, "File", "Open").PerformClick(), "Open");
 
-                Assert.True(File.Exists(path));
+                Assert.Equal(12m, ocean.Value);
+                Assert.Equal(5m, sky.Value);
+                Assert.Single(BeldeTraRun.Get<ListBox>(ai, "lbPaths").Items);
+                Assert.Equal("Intro", sequences.Items[0].ToString());
                 File.Delete(path);
             });
         }

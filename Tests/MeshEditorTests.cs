@@ -59,15 +59,28 @@ namespace Tests
         }
 
         [Fact]
-        public void FileSaveWritesTheLoadedMesh()
+        public void FileSaveKeepsAnEditedMaterialForTheNextOpen()
         {
-            string xr = Path.Combine(Path.GetTempPath(), "saved.xr");
-            File.WriteAllText(xr, "");
+            string x = Path.Combine(Path.GetTempPath(), "saved-" + Guid.NewGuid().ToString("N") + ".x");
+            File.WriteAllText(x, "");
             Run(f =>
             {
-                Call(f, "LoadMesh", xr);
+                Call(f, "LoadMesh", x + "r");
+                MaterialsTab tab = F<MaterialsTab>(f, "materialsTab");
+                F<ListBox>(tab, "lbMaterials").SelectedIndex = 0;
+                object prop = F<PropertyGrid>(tab, "propgrid").SelectedObject;
+                TypeDescriptor.GetProperties(prop)["Opacity"].SetValue(prop, 0.25f);
                 Call(f, "saveToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.Equal("mesh\n", File.ReadAllText(xr));
+
+                OpenFileDialog open = F<OpenFileDialog>(f, "open");
+                open.FileName = x;
+                OnDialog(d => typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(open, new object[] { null, EventArgs.Empty }));
+                Call(f, "openToolStripMenuItem_Click", null, EventArgs.Empty);
+                F<ListBox>(tab, "lbMaterials").SelectedIndex = -1;
+                F<ListBox>(tab, "lbMaterials").SelectedIndex = 0;
+                prop = F<PropertyGrid>(tab, "propgrid").SelectedObject;
+                Assert.Equal(0.25f, TypeDescriptor.GetProperties(prop)["Opacity"].GetValue(prop));
             });
         }
 
@@ -92,8 +105,8 @@ namespace Tests
             Environment.CurrentDirectory = root;
             try { Run(f => Call(f, "resaveAllToolStripMenuItem_Click", null, EventArgs.Empty)); }
             finally { Environment.CurrentDirectory = cwd; }
-            Assert.Equal("mesh\n", File.ReadAllText(Path.Combine(root, "meshes", "a.xr")));
-            Assert.Equal("mesh\n", File.ReadAllText(Path.Combine(root, "meshes", "sub", "b.xr")));
+            Assert.NotEmpty(File.ReadAllText(Path.Combine(root, "meshes", "a.xr")));
+            Assert.NotEmpty(File.ReadAllText(Path.Combine(root, "meshes", "sub", "b.xr")));
         }
 
         [Fact]

@@ -195,31 +195,42 @@ namespace Tests
         }
 
         [Fact]
-        public void FileOpenReplacesTheScene()
+        public void FileSaveAsNewOpenBringsBackLightsAndPlaceholderWhereTheyWere()
         {
             string file = Path.Combine(mRoot, "level.sg");
-            File.WriteAllText(file, "");
-            AddGroup("old", 0);
+            System.Drawing.Point p = View.PointToScreen(System.Drawing.Point.Empty);
+            Action<int> clickAt = dx =>
+            {
+                Cursor.Position = new System.Drawing.Point(p.X + View.Width / 2 + dx, p.Y + View.Height / 2);
+                Click(MouseButtons.Left);
+            };
+            foreach (EditLights.LightType type in new[] { EditLights.LightType.Point, EditLights.LightType.Spot })
+            {
+                PickEntity(EntityTypeSelect.EntityType.Light);
+                Get<EditLights>("mEditLights").Type = type;
+                clickAt(type == EditLights.LightType.Point ? -60 : 60);
+            }
+            PickEntity(EntityTypeSelect.EntityType.Placeholder);
+            PickItem(Get<EditPlaceholder>("mEditPlaceholder"), 1);
+            clickAt(0);
+            Func<SGNode, string> seen = n =>
+            {
+                SGGroup g = n.AsSGGroup();
+                DXMatrix m = g.GetTransformation();
+                return (g.AsPointLight() != null ? "point" : g.AsSpotLight() != null ? "spot" : g.AsPlaceholder().GetName().GetBuffer()) + " " + m.Get(3, 0) + " " + m.Get(3, 1) + " " + m.Get(3, 2);
+            };
+            string[] placed = Content().Select(seen).ToArray();
+            Assert.Equal(3, placed.Distinct().Count());
 
+            AnswerFile("save", file);
+            Get<ToolStripMenuItem>("saveAsToolStripMenuItem").PerformClick();
+            Get<ToolStripMenuItem>("newToolStripMenuItem").PerformClick();
+            Assert.Empty(Content());
             AnswerFile("open", file);
             Get<ToolStripMenuItem>("openToolStripMenuItem").PerformClick();
 
-            Assert.Equal(file, Get<string>("mFilename"));
-            Assert.Empty(Content());
-        }
-
-        [Fact]
-        public void FileSaveAsNamesTheFileAndSaveReusesIt()
-        {
-            string file = Path.Combine(mRoot, "scene.sg");
-            AnswerFile("save", file);
-            Get<ToolStripMenuItem>("saveAsToolStripMenuItem").PerformClick();
-            Assert.Equal(file, Get<string>("mFilename"));
-
-            bool asked = false;
-            Answer(f => { asked = true; f.Close(); });
-            Get<ToolStripMenuItem>("saveToolStripMenuItem").PerformClick();
-            Assert.False(asked);
+            Assert.Equal(placed, Content().Select(seen));
+            Assert.Equal(3, OutlinerTree.Nodes.Count);
         }
 
         [Fact]

@@ -246,11 +246,19 @@ def main(pinvoke, out, folder=None):
             b = '%s(%s, "%s", %s);' % (setfn(ks[-1]), self, key(norm(mem[:-4])), a[-1])
         elif mem in ('Lock', 'LockVB', 'LockIB', 'GetLockedData') and inst:
             b = R('rt_lockrect(a0, %d)' % T, 'p') if T >= 0 else R('rt_lockbuf(a0, %s)' % (a[nums[0]] if nums else '0'), 'p')
+        elif re.match(r'(Save|Open|Load)(As|File|SG|Binary)?$', mem) and rk in 'vn' and (inst or len(objs) > 1):  # a file of the stored state
+            fa = [i for i in range(first, len(params)) if ks[i] in 'hs' and norm(names[i] or '') in ('filename', 'fn', 'file', 'path')]
+            path = ('S(%s)' if ks[fa[0]] == 'h' else '%s') % a[fa[0]] if fa else 'rt_file(a0)'
+            b = R('rt_%s(%s, %s)' % ('save' if mem.startswith('Save') else 'open', 'a0' if inst else a[[i for i in objs if i not in fa][0]], path), 'n')
         elif inst and (m := re.match(r'(?:Add|Push|Append)([A-Z]\w*)?$', mem)) and not mem.startswith('AddTo') and (objs or rk == 'p'):
             th = m.group(1) or ''
             ln, mode = (listname(th), 0) if th not in POSITIONS else ('', POSITIONS[th])
             last = '(%s)' % ' ?: '.join(a[i] for i in reversed(objs))  # the last object argument that is not null
-            if rk == 'p' and not (objs and cargs[objs[-1]:objs[-1] + 1] and cargs[objs[-1]][0] == rcls):
+            kept = calls.get('%s_Get%ss' % (cls, th), (0, None))[1]  # Get<Thing>s: the kept list that AddThing adds to
+            if rk == 'p' and kept in tidx and (kept, '') in elem:
+                b = 'void *o = rt_new(%d); %srt_add(rt_gobj(a0, "%s", %d, 0), "", o, %d, 0, 0, 0); return o;' % (
+                    T, ''.join(byname()), norm(th + 's'), tidx[kept], elem[kept, ''])
+            elif rk == 'p' and not (objs and cargs[objs[-1]:objs[-1] + 1] and cargs[objs[-1]][0] == rcls):
                 b = 'void *o = rt_newadd(a0, "%s", %d); %sreturn o;' % (ln, T, ''.join(byname()))
             else:
                 ref = a[objs[0]] if mode in (2, 3) and len(objs) > 1 else '0'

@@ -1,5 +1,5 @@
-/* Stand-in for the engine's mesh files (RealityMesh, .x + .xr): whatever the path, a mesh holds one small
-   model, so that the mesh editor has frames, geometry, subsets, materials, actors, joints and an animation:
+/* Stand-in for the engine's mesh files (RealityMesh, .x + .xr): a mesh file that the stand-in saved (rt_save)
+   reads back; any other path gives one small model, so that the mesh editor has frames, geometry, subsets, materials, actors, joints and an animation:
      frame "Root" with geometry "RootMesh", and its child frame "Lid" (moved by (0,1,0)) with geometry "LidMesh";
      each geometry one subset of 12 triangles over the box (-2,-0.5,-0.5)-(2,0.5,0.5) with material "Default";
      one XMeshEffect "Default"; one animation set "Open" of 2 seconds.
@@ -27,7 +27,7 @@ static void *mesh_ex(void *rm, const char *list, const char *type, void *name) {
 }
 void *hw_new_RealityMesh_hh(void *scene, void *file) {
   void *rm = rt_new(T("RealityMesh")), *m = rt_gobj(rm, "mesh", T("Mesh"), 0);
-  rt_carg(rm, "scene", scene); rt_sstr(rm, "name", S(file));
+  rt_carg(rm, "scene", scene); rt_sstr(rm, "name", S(file)); rt_carg(rm, "file", file);
   void *root = mesh_frame(0, "Root", "RootMesh"), *lid = mesh_frame(root, "Lid", "LidMesh");
   O(rt_gobj(lid, "transform", T("DXMatrix"), 0))->f[13] = 1;
   rt_add(m, "frames", root, -1, 0, 0, 0);
@@ -36,6 +36,7 @@ void *hw_new_RealityMesh_hh(void *scene, void *file) {
   for (int i = 0; i < 2; i++)
     rt_add(rt_gobj(mesh_ex(rm, "geometryex", "MeshGeometryEX", mesh_str(i ? "LidMesh" : "RootMesh")), "materiallist", T("VectorStringEX"), 0),
            "", mesh_str("Default"), -1, 0, 0, 0);
+  rt_open(rm, S(file));
   return rm;
 }
 void *hw_Mesh_GetEntity_hh(void *m, void *name) { return rt_byname(m, S(name)); }
@@ -89,9 +90,3 @@ void *hw_SGMeshNode_GetFrameByIndex_hi(void *n, long long i) { return rt_at(n, "
 /* a material's blend and test switches read back what their setters stored */
 double hw_XMeshEffect_UseAlphaBlending_h(void *e) { return rt_gnum(e, "alphablend"); }
 double hw_XMeshEffect_DoAlphaTest_h(void *e) { return rt_gnum(e, "alphatest"); }
-/* saving writes the mesh file at its path */
-void hw_RealityMesh_Save_h(void *rm) {
-  char *fn = rt_gstr(rm, "name"); FILE *f = *fn ? fopen(fn, "w") : 0;
-  if (f) { fputs("mesh\n", f); fclose(f); }
-  free(fn);
-}

@@ -1,7 +1,7 @@
 /* Stand-in for the native engine CSWrapExport (Direct3D, PhysX, FMOD): the object model.
    Every native object the C# wrappers hold is an Obj: a type tag, named values (what setters
    store and getters return), named child lists, a float payload for vectors/colours/matrices
-   and a string payload for StringEX/XString. Objects are never freed. */
+   and a string payload for StringEX/XString; and Save/Open of that state (at the end). Objects are never freed. */
 #include <ctype.h>
 #include <math.h>
 #include <stdint.h>
@@ -14,7 +14,7 @@
 
 #define EXPORT __attribute__((visibility("default")))
 
-typedef struct Val { struct Val *next; char *key; int kind; double d; void *p; } Val; /* kind: 0 number, 1 object, 2 string */
+typedef struct Val { struct Val *next; char *key; int kind, arg; double d; void *p; } Val; /* kind: 0 number, 1 object, 2 string; arg: a constructor's */
 typedef struct List { struct List *next; char *name; struct Obj **v; int n, cap; } List;
 typedef struct Obj {
   int type;
@@ -22,6 +22,7 @@ typedef struct Obj {
   Val *vals; List *lists;
   float f[16]; char *s;
   void *buf; size_t bufsz;
+  int sid; /* 1 + its number while it is being saved */
 } Obj;
 
 /* type table, written by gen.py: name, base type (-1 none), value type (copied when stored) */
@@ -116,7 +117,7 @@ void rt_snum(void *self, const char *k, double d) {
   Val *v = vput(o, k); v->kind = 0; v->d = d;
 }
 void rt_sptr(void *self, const char *k, void *p) {
-  Val *v = vput(O(self), k); v->kind = 1;
+  Val *v = vput(O(self), k); v->kind = 1; v->arg = 0;
   v->p = isval(p) ? rt_clone(p) : p;
 }
 void rt_sstr(void *self, const char *k, const char *s) { Val *v = vput(O(self), k); v->kind = 2; v->p = sdup(s); }
@@ -148,7 +149,7 @@ void *rt_gobj(void *self, const char *k, int t, int owned) {
 }
 /* constructor and factory arguments are stored under their parameter names */
 void rt_carg(void *self, const char *k, void *p) {
-  rt_sptr(self, k, p);
+  rt_sptr(self, k, p); vfind(O(self), k)->arg = 1;
   if (p) { Obj *a = O(p), *o = O(self); for (Val *v = a->vals; v; v = v->next)
     if (v->kind == 0 && (!strcmp(v->key, "width") || !strcmp(v->key, "height")) && !vfind(o, v->key)) rt_snum(o, v->key, v->d); }
 }
@@ -191,9 +192,11 @@ void *rt_add(void *self, const char *list, void *x, int e, double id, int mode, 
 }
 void *rt_newadd(void *self, const char *list, int t) { Obj *o = mkfrom(t, O(self)); lins(O(self), lget(O(self), list, 1), -1, o); return o; }
 static int info_is(Obj *k, void *x) { Val *v = vfind(k, "info"); return k == x || (v && v->kind == 1 && v->p == x); }
-void rt_remove(void *self, void *x) {
+int rt_remove(void *self, void *x) { /* from self's lists, else from those of the objects it keeps */
   for (List *l = O(self)->lists; l; l = l->next)
-    for (int i = 0; i < l->n; i++) if (info_is(l->v[i], x)) { ldel(l, i); return; }
+    for (int i = 0; i < l->n; i++) if (info_is(l->v[i], x)) { ldel(l, i); return 1; }
+  for (Val *v = O(self)->vals; v; v = v->next) if (v->kind == 1 && v->p && O(v->p)->parent == O(self) && rt_remove(v->p, x)) return 1;
+  return 0;
 }
 void rt_removeid(void *self, double id) {
   for (List *l = O(self)->lists; l; l = l->next)
@@ -278,4 +281,108 @@ void *rt_lockrect(void *self, int t) { /* a LOCKED_RECT over a texture of xl*yl 
   Obj *r = (Obj *)rt_gobj(o, "lockedrect", t, 0);
   rt_snum(r, "pitch", w * 4); rt_sptr(r, "bits", b); rt_sptr(r, "pointer", b);
   return r;
+}
+
+/* Save and Open: a file holds an object's stored state (its values, lists and the objects below it: value
+   objects and those it holds as their parent; references among these, none to others, nor the stand-in's
+   own "_" and "@" entries), and Open reads it back into an object. A path takes `\` as a separator, as on
+   the engine's own platform; an object's own file is its filename, fn, file or path. */
+static const char rt_magic[] = "CSWrapExport stand-in state\n", *rt_fkeys[] = { "filename", "fn", "file", "path" };
+static FILE *rt_fopen(const char *path, const char *mode) {
+  char *p = sdup(path);
+  for (char *c = p; *c; c++) if (*c == '\\') *c = '/';
+  FILE *f = *p ? fopen(p, mode) : 0;
+  free(p);
+  return f;
+}
+static const char *rt_file(void *self) {
+  for (int i = 0; i < 4; i++) {
+    Val *v = vfind(O(self), rt_fkeys[i]);
+    const char *s = !v ? "" : v->kind == 2 ? v->p : v->kind == 1 ? S(v->p) : "";
+    if (*s) return s;
+  }
+  return 0;
+}
+static int saved(Val *v) { return v->key[0] != '_' && v->key[0] != '@'; }
+static int below(Obj *o, void *x, int arg) { /* a value object, one o holds as its parent, or one no other holds (not an argument o was made with) */
+  Obj *a = O(x); /* not a shadow of a foreign pointer */
+  return x == a && x != &rt_G && ((a->type >= 0 && rt_tval[a->type]) || a->parent == o || (!a->parent && !a->plist && !arg));
+}
+static void sv_add(Obj ***q, int *n, Obj *x) {
+  if (x->sid) return;
+  if (!(*n & (*n - 1)) || !*n) *q = realloc(*q, (*n ? *n * 2 : 1) * sizeof **q);
+  (*q)[(*n)++] = x; x->sid = *n;
+}
+static void sv_ref(FILE *f, Obj *x) { fprintf(f, " %d %s", x->sid - 1, x->type >= 0 ? rt_tname[x->type] : "?"); }
+static void sv_str(FILE *f, const char *s) { fprintf(f, " %zu ", strlen(s)); fputs(s, f); }
+int rt_save(void *self, const char *path) { /* 1 when written */
+  FILE *f = path ? rt_fopen(path, "wb") : 0;
+  if (!f) return 0;
+  Obj **q = 0; int n = 0;
+  sv_add(&q, &n, O(self));
+  for (int i = 0; i < n; i++) { /* every object below */
+    for (Val *v = q[i]->vals; v; v = v->next) if (saved(v) && v->kind == 1 && below(q[i], v->p, v->arg)) sv_add(&q, &n, O(v->p));
+    for (List *l = q[i]->lists; l; l = l->next) for (int j = 0; j < l->n; j++) if (below(q[i], l->v[j], 0)) sv_add(&q, &n, l->v[j]);
+  }
+  fputs(rt_magic, f);
+  for (int i = 0; i < n; i++) {
+    Obj *o = q[i];
+    fprintf(f, "o"); sv_ref(f, o); fputc('\n', f);
+    for (int k = 0; k < 16; k++) if (o->f[k]) { fputc('f', f); for (k = 0; k < 16; k++) fprintf(f, " %.9g", o->f[k]); fputc('\n', f); }
+    if (o->s) { fputc('t', f); sv_str(f, o->s); fputc('\n', f); }
+    for (Val *v = o->vals; v; v = v->next) {
+      if (!saved(v) || (v->kind == 1 && (!v->p || !O(v->p)->sid))) continue;
+      fprintf(f, "%c :%s", "nrs"[v->kind], v->key);
+      if (v->kind == 0) fprintf(f, " %.17g", v->d);
+      else if (v->kind == 2) sv_str(f, v->p);
+      else { sv_ref(f, v->p); fprintf(f, " %d", O(v->p)->parent == o); }
+      fputc('\n', f);
+    }
+    for (List *l = o->lists; l; l = l->next) {
+      fprintf(f, "l :%s", l->name);
+      for (int j = 0; j < l->n; j++) if (l->v[j]->sid) sv_ref(f, l->v[j]);
+      fprintf(f, " -1\n");
+    }
+  }
+  fclose(f);
+  for (int i = 0; i < n; i++) q[i]->sid = 0;
+  free(q);
+  return 1;
+}
+static Obj *ld_obj(FILE *f, Obj ***v, int *n) { /* the object of a saved id and type, made on first sight */
+  int id; char t[256];
+  if (fscanf(f, " %d", &id) != 1 || id < 0 || id > 1 << 26 || fscanf(f, " %255s", t) != 1) return 0;
+  if (id >= *n) { *v = realloc(*v, (id + 1) * sizeof **v); memset(*v + *n, 0, (id + 1 - *n) * sizeof **v); *n = id + 1; }
+  return (*v)[id] ? (*v)[id] : ((*v)[id] = mk(tid(t)));
+}
+static char *ld_str(FILE *f) { size_t len; if (fscanf(f, " %zu", &len) != 1) return 0; fgetc(f); char *s = calloc(1, len + 1); if (fread(s, 1, len, f)) {} return s; }
+int rt_open(void *self, const char *path) { /* 1 when the file was one written by rt_save and is read */
+  char m[sizeof rt_magic] = "", key[256], tag;
+  FILE *f = path ? rt_fopen(path, "rb") : 0;
+  if (!f) return 0;
+  if (!fgets(m, sizeof m, f) || strcmp(m, rt_magic)) { fclose(f); return 0; }
+  Obj **v = calloc(1, sizeof *v), *o = 0; int n = 1;
+  v[0] = O(self);
+  while (fscanf(f, " %c", &tag) == 1) {
+    if (tag == 'o') { if (!(o = ld_obj(f, &v, &n))) break; continue; }
+    if (!o) break;
+    if (tag == 'f') { for (int k = 0; k < 16; k++) if (fscanf(f, " %f", &o->f[k]) != 1) break; continue; }
+    if (tag == 't') { free(o->s); o->s = ld_str(f); continue; }
+    if (fscanf(f, " :%255[^ \n]", key) != 1) key[0] = 0;
+    int own = 0;
+    for (int i = 0; i < 4; i++) own |= o == v[0] && !strcmp(key, rt_fkeys[i]);
+    if (tag == 'n') { double d; if (fscanf(f, " %lf", &d) == 1 && !own) rt_snum(o, key, d); }
+    else if (tag == 's') { char *s = ld_str(f); if (s && !own) rt_sstr(o, key, s); free(s); }
+    else if (tag == 'r') {
+      Obj *x = ld_obj(f, &v, &n); int held = 0;
+      if (fscanf(f, " %d", &held) == 1 && x && !own) { Val *w = vput(o, key); w->kind = 1; w->arg = 0; w->p = x; if (held && !x->plist) x->parent = o; }
+    }
+    else if (tag == 'l') {
+      List *l = lget(o, key, 1); Obj *x;
+      while (l->n) ldel(l, l->n - 1);
+      while ((x = ld_obj(f, &v, &n))) lins(o, l, -1, x);
+    }
+  }
+  fclose(f); free(v);
+  return 1;
 }

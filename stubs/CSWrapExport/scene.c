@@ -1,9 +1,9 @@
 /* Stand-in for the engine's scene editing that SceneEditor's jobs rest on: node ids, world transforms, a look-at camera with picking, gathering
    the graph, edit helpers, terrain layers and heights, and opening particle effects. */
-EXPORT unsigned CSharp_SGNode_GetRuntimeID(void *a0) { /* one id per object */
+EXPORT unsigned CSharp_SGNode_GetRuntimeID(void *a0) { /* one id per object (not saved: a "_" value) */
   static unsigned next;
-  if (!rt_gnum(a0, "runtimeid")) rt_snum(a0, "runtimeid", ++next);
-  return (unsigned)rt_gnum(a0, "runtimeid");
+  if (!rt_gnum(a0, "_runtimeid")) rt_snum(a0, "_runtimeid", ++next);
+  return (unsigned)rt_gnum(a0, "_runtimeid");
 }
 static void world(void *n, float *m) { /* local transformations multiplied up to the root */
   Obj *o = O(n); Val *v = vfind(o, "transformation");
