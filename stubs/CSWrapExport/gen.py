@@ -231,7 +231,7 @@ def main(pinvoke, out, folder=None):
             else:
                 b = 'void *o = rt_new(%d); %sreturn o;' % (tidx[base[4:]], ''.join(byname()))
         elif base.startswith('delete_'):
-            b = ''
+            b = 'rt_free(a0);'
         elif base.endswith('Upcast') and base[:-6] in classes:
             b = 'return a0;'
         elif mem == 'director_connect':

@@ -1,7 +1,9 @@
 /* Stand-in for the native engine CSWrapExport (Direct3D, PhysX, FMOD): the object model.
    Every native object the C# wrappers hold is an Obj: a type tag, named values (what setters
    store and getters return), named child lists, a float payload for vectors/colours/matrices
-   and a string payload for StringEX/XString; and Save/Open of that state (at the end). Objects are never freed. */
+   and a string payload for StringEX/XString; and Save/Open of that state (at the end). An object is freed
+   when the C# side deletes it (delete_X of an object its wrapper owns), unless it was ever stored in a
+   value or a list. */
 #include <ctype.h>
 #include <math.h>
 #include <stdint.h>
@@ -23,6 +25,7 @@ typedef struct Obj {
   float f[16]; char *s;
   void *buf; size_t bufsz;
   int sid; /* 1 + its number while it is being saved */
+  int kept; /* stored in a value or a list: never freed */
 } Obj;
 
 /* type table, written by gen.py: name, base type (-1 none), value type (copied when stored) */
@@ -67,6 +70,13 @@ static void hput(void *k, Obj *v) {
   if (!hk[i]) { hk[i] = k; hn++; }
   hv[i] = v;
 }
+static void hdel(void *k) { /* takes k out of the map, moving up the entries after it */
+  size_t i = hslot(k);
+  if (!hk[i]) return;
+  hk[i] = 0; hv[i] = 0; hn--;
+  for (size_t j = (i + 1) & (hcap - 1); hk[j]; j = (j + 1) & (hcap - 1)) { void *a = hk[j]; Obj *v = hv[j]; hk[j] = 0; hv[j] = 0; hn--; hput(a, v); }
+}
+static Obj *known(void *p) { return p && hcap ? hv[hslot(p)] : 0; } /* the object of p, without making a shadow */
 Obj *mk(int t) {
   Obj *o = calloc(1, sizeof *o);
   o->type = t;
@@ -92,7 +102,7 @@ Obj *rt_clone(void *p) { /* a copy: values, stored value objects copied too, lis
   for (Val *v = a->vals; v; v = v->next) {
     Val *w = malloc(sizeof *w); *w = *v; w->key = sdup(v->key);
     if (v->kind == 2) w->p = sdup(v->p);
-    if (v->kind == 1 && (isval(v->p) || (v->p && O(v->p)->parent == a && !O(v->p)->plist))) { w->p = rt_clone(v->p); if (!isval(v->p)) ((Obj *)w->p)->parent = o; }
+    if (v->kind == 1 && (isval(v->p) || (v->p && O(v->p)->parent == a && !O(v->p)->plist))) { w->p = rt_clone(v->p); ((Obj *)w->p)->kept = 1; if (!isval(v->p)) ((Obj *)w->p)->parent = o; }
     w->next = o->vals; o->vals = w;
   }
   for (List *l = a->lists; l; l = l->next) {
@@ -119,6 +129,7 @@ void rt_snum(void *self, const char *k, double d) {
 void rt_sptr(void *self, const char *k, void *p) {
   Val *v = vput(O(self), k); v->kind = 1; v->arg = 0;
   v->p = isval(p) ? rt_clone(p) : p;
+  if (p) O(v->p)->kept = 1;
 }
 void rt_sstr(void *self, const char *k, const char *s) { Val *v = vput(O(self), k); v->kind = 2; v->p = sdup(s); }
 double rt_gnum(void *self, const char *k) {
@@ -154,6 +165,23 @@ void rt_carg(void *self, const char *k, void *p) {
     if (v->kind == 0 && (!strcmp(v->key, "width") || !strcmp(v->key, "height")) && !vfind(o, v->key)) rt_snum(o, v->key, v->d); }
 }
 void *rt_new(int t) { return mk(t); }
+void rt_free(void *p) { /* delete_X: frees an object made for the C# side that the stand-in keeps nowhere */
+  Obj *o = known(p), *x;
+  if (o != p || o->kept) return;
+  for (Val *v = o->vals, *n; v; v = n) {
+    n = v->next;
+    if (v->kind == 2) free(v->p);
+    if (v->kind == 1 && (x = known(v->p)) && x->parent == o && !x->plist) x->parent = 0;
+    free(v->key); free(v);
+  }
+  for (List *l = o->lists, *n; l; l = n) {
+    n = l->next;
+    for (int i = 0; i < l->n; i++) if (l->v[i]->plist == l) { l->v[i]->parent = 0; l->v[i]->plist = 0; }
+    free(l->v); free(l->name); free(l);
+  }
+  if (o->buf) munmap(o->buf, o->bufsz);
+  free(o->s); hdel(o); free(o);
+}
 void *rt_as(void *self, int t) { return self && rt_isa(O(self)->type, t) ? self : 0; }
 
 /* directors: the C# overrides registered by X_director_connect, stored under "@" and the method name */
@@ -172,7 +200,7 @@ static void lins(Obj *o, List *l, int i, Obj *x) {
   if (l->n == l->cap) { l->cap = l->cap ? l->cap * 2 : 8; l->v = realloc(l->v, l->cap * sizeof *l->v); }
   if (i < 0 || i > l->n) i = l->n;
   memmove(l->v + i + 1, l->v + i, (l->n - i) * sizeof *l->v);
-  l->v[i] = x; l->n++; x->parent = o; x->plist = l;
+  l->v[i] = x; l->n++; x->parent = o; x->plist = l; x->kept = 1;
 }
 static void ldel(List *l, int i) {
   if (i < 0 || i >= l->n) return;
@@ -213,7 +241,7 @@ void *rt_at(void *self, const char *list, int i, int owned) {
 }
 void rt_setat(void *self, const char *list, int i, void *x) {
   List *l = lget(O(self), list, 0);
-  if (l && i >= 0 && i < l->n && x) { Obj *a = O(x); rt_unlink(a); l->v[i] = a; a->parent = O(self); a->plist = l; }
+  if (l && i >= 0 && i < l->n && x) { Obj *a = O(x); rt_unlink(a); l->v[i] = a; a->parent = O(self); a->plist = l; a->kept = 1; }
 }
 void rt_insert(void *self, const char *list, int i, void *x) { if (x) { rt_unlink(x); lins(O(self), lget(O(self), list, 1), i, O(x)); } }
 void *rt_pop(void *self, const char *list) { Obj *x = rt_at(self, list, -1, 0); if (x) rt_unlink(x); return x; }
@@ -375,7 +403,7 @@ int rt_open(void *self, const char *path) { /* 1 when the file was one written b
     else if (tag == 's') { char *s = ld_str(f); if (s && !own) rt_sstr(o, key, s); free(s); }
     else if (tag == 'r') {
       Obj *x = ld_obj(f, &v, &n); int held = 0;
-      if (fscanf(f, " %d", &held) == 1 && x && !own) { Val *w = vput(o, key); w->kind = 1; w->arg = 0; w->p = x; if (held && !x->plist) x->parent = o; }
+      if (fscanf(f, " %d", &held) == 1 && x && !own) { Val *w = vput(o, key); w->kind = 1; w->arg = 0; w->p = x; x->kept = 1; if (held && !x->plist) x->parent = o; }
     }
     else if (tag == 'l') {
       List *l = lget(o, key, 1); Obj *x;
