@@ -77,7 +77,10 @@ static void hdel(void *k) { /* takes k out of the map, moving up the entries aft
   for (size_t j = (i + 1) & (hcap - 1); hk[j]; j = (j + 1) & (hcap - 1)) { void *a = hk[j]; Obj *v = hv[j]; hk[j] = 0; hv[j] = 0; hn--; hput(a, v); }
 }
 static Obj *known(void *p) { return p && hcap ? hv[hslot(p)] : 0; } /* the object of p, without making a shadow */
+static void **dead; static size_t ndead, capdead; static char deadlock; /* objects deleted, to free (rt_free) */
+static void collect(void);
 Obj *mk(int t) {
+  if (ndead) collect();
   Obj *o = calloc(1, sizeof *o);
   o->type = t;
   if (t >= 0 && isa_name(t, "DXMatrix")) o->f[0] = o->f[5] = o->f[10] = o->f[15] = 1;
@@ -165,7 +168,7 @@ void rt_carg(void *self, const char *k, void *p) {
     if (v->kind == 0 && (!strcmp(v->key, "width") || !strcmp(v->key, "height")) && !vfind(o, v->key)) rt_snum(o, v->key, v->d); }
 }
 void *rt_new(int t) { return mk(t); }
-void rt_free(void *p) { /* delete_X: frees an object made for the C# side that the stand-in keeps nowhere */
+static void release(void *p) { /* frees an object made for the C# side that the stand-in keeps nowhere */
   Obj *o = known(p), *x;
   if (o != p || o->kept) return;
   for (Val *v = o->vals, *n; v; v = n) {
@@ -181,6 +184,21 @@ void rt_free(void *p) { /* delete_X: frees an object made for the C# side that t
   }
   if (o->buf) munmap(o->buf, o->bufsz);
   free(o->s); hdel(o); free(o);
+}
+/* delete_X may come from the C# finalizer thread: it only queues the object, which the next mk frees */
+void rt_free(void *p) {
+  while (__atomic_test_and_set(&deadlock, __ATOMIC_ACQUIRE)) {}
+  if (ndead == capdead) { capdead = capdead ? capdead * 2 : 256; dead = realloc(dead, capdead * sizeof *dead); }
+  dead[ndead++] = p;
+  __atomic_clear(&deadlock, __ATOMIC_RELEASE);
+}
+static void collect(void) {
+  while (__atomic_test_and_set(&deadlock, __ATOMIC_ACQUIRE)) {}
+  void **d = dead; size_t n = ndead;
+  dead = 0; ndead = capdead = 0;
+  __atomic_clear(&deadlock, __ATOMIC_RELEASE);
+  for (size_t i = 0; i < n; i++) release(d[i]);
+  free(d);
 }
 void *rt_as(void *self, int t) { return self && rt_isa(O(self)->type, t) ? self : 0; }
 
