@@ -13,12 +13,13 @@ namespace ParticleEditor
         {
             Application.EnableVisualStyles();
             ParticleEditorForm form = new ParticleEditorForm();
-            form.Show();
-            while (form.Created)
-            {
-                form.App.Render();
-                Application.DoEvents();
-            }
+            // Application.Run's loop pre-processes keys (ProcessCmdKey, dialog keys), which DoEvents does
+            // not; a timer in that loop renders the frames.
+            Timer frame = new Timer();
+            frame.Interval = 10;
+            frame.Tick += delegate { form.App.Render(); };
+            frame.Start();
+            Application.Run(form);
             form.Cleanup();
         }
     }
