@@ -3,7 +3,7 @@ namespace CSWrap {
 using System;
 using System.Runtime.InteropServices;
 
-public class Terrain : SGNode {
+public class Terrain : SGGroup {
   private HandleRef swigCPtr;
 
   internal Terrain(IntPtr cPtr, bool cMemoryOwn) : base(CSWrapExportPINVOKE.TerrainUpcast(cPtr), cMemoryOwn) {

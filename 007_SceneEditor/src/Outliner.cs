@@ -6,12 +6,12 @@ namespace SceneEditor
 {
 	/// <summary>
 	/// Tool window with a tree of the scene content. The form reports every node it adds or
-	/// removes; a node picked in the tree is reported through OnSelect.
+	/// removes; a node the user picks in the tree (by mouse or keys) is reported through OnSelect.
 	/// </summary>
 	public class Outliner : Form
 	{
 		private TreeView tvNodes;
-		private bool mSetting = false;
+		private bool mPicked = false;
 
 		public event EventHandler OnSelect;
 		public event KeyEventHandler OnKey;
@@ -21,6 +21,10 @@ namespace SceneEditor
 			tvNodes = new TreeView();
 			tvNodes.Dock = DockStyle.Fill;
 			tvNodes.HideSelection = false;
+			// A pick by mouse or keys comes with its action, which Mono hands to BeforeSelect only;
+			// selections made by code (the form following its selection, a removed row, the tree
+			// selecting its first row on focus) come with none.
+			tvNodes.BeforeSelect += delegate(object s, TreeViewCancelEventArgs e) { mPicked = (e.Action != TreeViewAction.Unknown); };
 			tvNodes.AfterSelect += new TreeViewEventHandler(tvNodes_AfterSelect);
 			tvNodes.KeyDown += new KeyEventHandler(tvNodes_KeyDown);
 			Controls.Add(tvNodes);
@@ -36,10 +40,7 @@ namespace SceneEditor
 			get { return tvNodes.SelectedNode == null ? null : (SGNode)tvNodes.SelectedNode.Tag; }
 			set
 			{
-				// Set by the form to follow its selection, so no OnSelect is raised.
-				mSetting = true;
 				tvNodes.SelectedNode = (value == null) ? null : Find(tvNodes.Nodes, value);
-				mSetting = false;
 			}
 		}
 
@@ -56,12 +57,15 @@ namespace SceneEditor
 		{
 			TreeNode tn = Find(tvNodes.Nodes, node);
 			if(tn != null)
-			{
-				// Removing the selected item may select another one; that is no pick of the user.
-				mSetting = true;
 				tn.Remove();
-				mSetting = false;
-			}
+		}
+
+		//shows the node's current name in its row
+		public void UpdateName(SGNode node)
+		{
+			TreeNode tn = Find(tvNodes.Nodes, node);
+			if(tn != null)
+				tn.Text = node.GetName().GetBuffer();
 		}
 
 		public void RemoveAll()
@@ -84,7 +88,7 @@ namespace SceneEditor
 
 		private void tvNodes_AfterSelect(object sender, TreeViewEventArgs e)
 		{
-			if(!mSetting && OnSelect != null)
+			if(mPicked && OnSelect != null)
 				OnSelect(this, EventArgs.Empty);
 		}
 
