@@ -643,7 +643,7 @@ namespace MeshEditor
                 ActorDesc actorDesc = n.Tag as ActorDesc;
                 if (actorDesc != null)
                 {
-                    o = new PhysicsDescProperties.ActorDescProp(actorDesc);
+                    o = new PhysicsDescProperties.ActorDescProp(actorDesc, mMesh, n.Name);
                 }
                 else
                 {

@@ -109,10 +109,14 @@ namespace MeshEditor
         public class ActorDescProp
         {
             private ActorDesc mActor;
+            private RealityMesh mMesh;
+            private string mFrame;
 
-            public ActorDescProp(ActorDesc actor)
+            public ActorDescProp(ActorDesc actor, RealityMesh mesh, string frame)
             {
                 mActor = actor;
+                mMesh = mesh;
+                mFrame = frame;
             }
 
             public int ShapeCount
@@ -120,12 +124,15 @@ namespace MeshEditor
                 get { return mActor.Shapes.Count; }
             }
 
-            /// <summary>
-            /// Always reports zero regardless of the actor.
-            /// </summary>
             public int ConnectedToJoints
             {
-                get { return 0; }
+                get
+                {
+                    int count = 0;
+                    foreach (JointDesc j in mMesh.GetJoints())
+                        if (j.Actor1.GetBuffer() == mFrame || j.Actor2.GetBuffer() == mFrame) count++;
+                    return count;
+                }
             }
 
             public bool IsDynamic
