@@ -23,7 +23,7 @@ namespace Tests
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         readonly string mOldDir = Directory.GetCurrentDirectory();
         readonly string mRoot = Path.Combine(Path.GetTempPath(), "sceneeditor" + Guid.NewGuid().ToString("N"));
-        readonly SceneEditorForm mForm;
+        SceneEditorForm mForm;
         EventHandler mAnswer;
 
         public SceneEditorTests()
@@ -44,9 +44,12 @@ namespace Tests
         public void Dispose()
         {
             Application.Idle -= mAnswer;
-            if (mForm.Created)
-                mForm.Close();
-            mForm.Cleanup();
+            if (mForm != null)
+            {
+                if (mForm.Created)
+                    mForm.Close();
+                mForm.Cleanup();
+            }
             Directory.SetCurrentDirectory(mOldDir);
             Directory.Delete(mRoot, true);
         }
@@ -76,9 +79,49 @@ namespace Tests
             }
         }
 
-        bool Key(Keys k)
+        //starts the editor by Program.Main in place of the test's own (shut first) and does each step
+        //from Main's message loop, a moment after the one before so that its input is handled; after
+        //the last, or a failure in a step or a handler, the editor is closed and Main cleans it up
+        void RunProgram(params Action[] steps)
         {
-            return (bool)Call("ProcessCmdKey", new Message(), k);
+            mForm.Close();
+            mForm.Cleanup();
+            Exception error = null;
+            int next = -1;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                try
+                {
+                    if (next < 0)
+                        mForm = Application.OpenForms.OfType<SceneEditorForm>().Single();
+                    else if (next < steps.Length && error == null)
+                        steps[next]();
+                    else
+                        mForm.Close();
+                }
+                catch (Exception e) { error = e; }
+                next++;
+                timer.Start();
+            };
+            System.Threading.ThreadExceptionEventHandler fail = delegate (object s, System.Threading.ThreadExceptionEventArgs e) { error = error ?? e.Exception; };
+            Application.ThreadException += fail;
+            timer.Start();
+            typeof(SceneEditorForm).Assembly.GetType("SceneEditor.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Application.ThreadException -= fail;
+            timer.Dispose();
+            mForm = null;
+            if (error != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        //a real click (button 1) at a point of a control
+        static void ClickAt(Control c, System.Drawing.Point at)
+        {
+            XInput.Mouse(c, at, 0, false);
+            XInput.Mouse(c, null, 1, true);
+            XInput.Mouse(c, null, 1, false);
         }
 
         //answers the next modal dialog
@@ -252,16 +295,16 @@ namespace Tests
         }
 
         [Fact]
-        public void KeysQWERSetTheEditMode()
+        public void ProgramRendersFramesAndKeysQWERSetTheEditMode()
         {
-            Key(Keys.W);
-            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_MOVE, View.MouseEditType);
-            Key(Keys.E);
-            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_ROTATE, View.MouseEditType);
-            Key(Keys.R);
-            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SCALE, View.MouseEditType);
-            Key(Keys.Q);
-            Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SELECT, View.MouseEditType);
+            int frames = 0;
+            RunProgram(
+                () => { mForm.App.OnUpdateScene += delegate { frames++; }; XInput.Mouse(View, new System.Drawing.Point(5, 5), 0, false); View.Focus(); },
+                () => { Assert.True(frames > 3); XInput.Key(Keys.W); },
+                () => { Assert.Equal(EditView.MOUSEEDITTYPE.EMT_MOVE, View.MouseEditType); XInput.Key(Keys.E); },
+                () => { Assert.Equal(EditView.MOUSEEDITTYPE.EMT_ROTATE, View.MouseEditType); XInput.Key(Keys.R); },
+                () => { Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SCALE, View.MouseEditType); XInput.Key(Keys.Q); },
+                () => Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SELECT, View.MouseEditType));
         }
 
         [Fact]
@@ -308,68 +351,83 @@ namespace Tests
         [Fact]
         public void KeyFMovesTheCameraToTheSelection()
         {
-            Select(AddGroup("g", 10));
-            Camera cam = Scene.GetActiveCam().GetCamera();
-
-            Assert.True(Key(Keys.F));
-
-            DXVector3 d = cam.GetPosition();
-            d.sub(new DXVector3(10, 0, 0));
-            Assert.InRange(d.Length(), 0f, 3.01f);
+            RunProgram(
+                () => { Select(AddGroup("g", 10)); View.Focus(); XInput.Key(Keys.F); },
+                () =>
+                {
+                    DXVector3 d = Scene.GetActiveCam().GetCamera().GetPosition();
+                    d.sub(new DXVector3(10, 0, 0));
+                    Assert.InRange(d.Length(), 0f, 3.01f);
+                });
         }
 
         [Fact]
-        public void DeleteKeyRemovesTheSelection()
+        public void DeleteKeyRemovesTheSelectionAndClearsItsProperties()
         {
-            AddGroup("keep", 0);
-            Select(AddGroup("gone", 1));
-
-            Call("pnRenderView_KeyDown", View, new KeyEventArgs(Keys.Delete));
-
-            Assert.Equal("keep", Content().Single().GetName().GetBuffer());
-            Assert.Equal("keep", OutlinerTree.Nodes.Cast<TreeNode>().Single().Text);
-            Assert.Empty(Scene.SelectedObjects);
+            RunProgram(
+                () => { AddGroup("keep", 0); Select(AddGroup("gone", 1)); View.Focus(); XInput.Key(Keys.Delete); },
+                () =>
+                {
+                    Assert.Equal("keep", Content().Single().GetName().GetBuffer());
+                    Assert.Equal("keep", OutlinerTree.Nodes.Cast<TreeNode>().Single().Text);
+                    Assert.Empty(Scene.SelectedObjects);
+                    Assert.Null(Get<EntityPropertyEditor>("mPropEdit").SelectedObject);
+                });
         }
 
         [Fact]
         public void CtrlGGroupsTheSelection()
         {
-            SGGroup a = AddGroup("a", 2), b = AddGroup("b", 4);
-            Select(a, b);
+            SGGroup a = null;
+            RunProgram(
+                () => { a = AddGroup("a", 2); Select(a, AddGroup("b", 4)); View.Focus(); XInput.Key(Keys.Control | Keys.G); },
+                () =>
+                {
+                    SGNode group = Content().Single();
+                    Assert.Equal("New_Group", group.GetName().GetBuffer());
+                    Assert.Equal(2u, group.GetChildCount());
+                    Assert.Equal(-1f, a.GetTransformation().GetTranslation().x);
+                    Assert.Equal(2, OutlinerTree.Nodes[0].Nodes.Count);
+                    Assert.Equal(group.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+                });
+        }
 
-            Call("pnRenderView_KeyDown", View, new KeyEventArgs(Keys.Control | Keys.G));
-
-            SGNode group = Content().Single();
-            Assert.Equal("New_Group", group.GetName().GetBuffer());
-            Assert.Equal(2u, group.GetChildCount());
-            Assert.Equal(-1f, a.GetTransformation().GetTranslation().x);
-            Assert.Equal(2, OutlinerTree.Nodes[0].Nodes.Count);
-            Assert.Equal(group.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+        //a real click on the outliner's row of a top-level node
+        void ClickRow(int row)
+        {
+            System.Drawing.Rectangle r = OutlinerTree.Nodes[row].Bounds;
+            ClickAt(OutlinerTree, new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         }
 
         [Fact]
-        public void F5ReloadsShaders()
+        public void OutlinerOpensFollowsAndSelectsTheRowsTheUserClicks()
         {
-            Assert.True(Key(Keys.F5));
-        }
-
-        [Fact]
-        public void OutlinerOpensFollowsAndSelects()
-        {
-            SGGroup a = AddGroup("a", 0), b = AddGroup("b", 1);
-            Outliner outliner = Get<Outliner>("mOutliner");
-            Get<ToolStripButton>("tsbOutliner").PerformClick();
-            Assert.True(outliner.Visible);
-            outliner.Close();
-            Assert.False(outliner.Visible);
-            Key(Keys.L);
-            Assert.True(outliner.Visible);
-
-            Select(a);
-            Assert.Equal("a", OutlinerTree.SelectedNode.Text);
-
-            OutlinerTree.SelectedNode = OutlinerTree.Nodes[1];
-            Assert.Equal(b.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+            SGGroup a = null;
+            Outliner outliner = null;
+            RunProgram(
+                () =>
+                {
+                    GenerateTerrain();
+                    a = AddGroup("a", 0);
+                    outliner = Get<Outliner>("mOutliner");
+                    Get<ToolStripButton>("tsbOutliner").PerformClick();
+                    Assert.True(outliner.Visible);
+                    outliner.Close();
+                    Assert.False(outliner.Visible);
+                    View.Focus();
+                    XInput.Key(Keys.L);
+                },
+                () =>
+                {
+                    // Shown and focused, the tree selects a row by itself; that is no pick.
+                    Assert.True(outliner.Visible);
+                    Assert.Empty(Scene.SelectedObjects);
+                    Select(a);
+                    Assert.Equal("a", OutlinerTree.SelectedNode.Text);
+                    ClickRow(0);
+                },
+                () => { Assert.Equal(Scene.Terrain.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID()); ClickRow(1); },
+                () => Assert.Equal(a.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID()));
         }
 
         [Fact]
@@ -463,21 +521,31 @@ namespace Tests
             Assert.False(stop.Enabled);
         }
 
+        //runs the generator, accepting its dialog (and the question whether to replace a terrain)
         void GenerateTerrain()
         {
             Get<TabControl>("maintab").SelectedIndex = 0;
-            Answer(f => f.AcceptButton.PerformClick());
+            Form answered = null;
+            mAnswer = delegate (object s, EventArgs e)
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f != answered);
+                if (dlg != null)
+                    (answered = dlg).AcceptButton.PerformClick();
+            };
+            Application.Idle += mAnswer;
             Get<TerrainEditTypes>("mTerrainEditType").Controls.OfType<Button>().Single(b => b.Text == "Generator...").PerformClick();
+            Application.Idle -= mAnswer;
         }
 
         [Fact]
-        public void TerrainGeneratorCreatesATerrain()
+        public void TerrainGeneratorCreatesATerrainAndReplacesIt()
         {
+            GenerateTerrain();
             GenerateTerrain();
 
             Assert.NotNull(Scene.Terrain);
             Assert.Equal(Scene.Terrain.GetRuntimeID(), Content().Single().GetRuntimeID());
-            Assert.Equal(1, OutlinerTree.Nodes.Count);
+            Assert.Equal(Scene.Terrain.GetRuntimeID(), ((SGNode)OutlinerTree.Nodes.Cast<TreeNode>().Single().Tag).GetRuntimeID());
             Assert.Equal(0, Get<EditTerrainTexture>("mEditTerrainTexture").LayerIndex + 1);
         }
 

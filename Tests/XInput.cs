@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Tests
 {
     /// <summary>
-    /// Mouse input made at the X server (XTest), so it reaches a view as a user's would.
+    /// Mouse and key input made at the X server (XTest), so it reaches a view as a user's would.
     /// </summary>
     static class XInput
     {
@@ -16,6 +16,8 @@ namespace Tests
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr dpy);
         [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr dpy, int screen, int x, int y, ulong delay);
         [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr dpy, uint button, bool press, ulong delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr dpy, uint keycode, bool press, ulong delay);
+        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr dpy, UIntPtr keysym);
 
         /// <summary>
         /// Moves the pointer to a point of the view, or (at null) presses or releases a button.
@@ -33,6 +35,26 @@ namespace Tests
             XSync(dpy, false);
             XCloseDisplay(dpy);
             for (int i = 0; i < 10; i++) { Thread.Sleep(20); Application.DoEvents(); }
+        }
+
+        /// <summary>
+        /// Presses and releases a key (letters, digits, F1-F12, Delete, Enter; Control held with it if
+        /// given) at the focused window. It handles no messages itself, so the key goes through the
+        /// message loop that runs the form (Application.Run), with that loop's key pre-processing.
+        /// </summary>
+        public static void Key(Keys key)
+        {
+            Keys k = key & Keys.KeyCode;
+            uint sym = k >= Keys.F1 && k <= Keys.F12 ? 0xFFBE + (uint)(k - Keys.F1)
+                : k == Keys.Delete ? 0xFFFFu : k == Keys.Enter ? 0xFF0Du : (uint)k;
+            IntPtr dpy = XOpenDisplay(IntPtr.Zero);
+            uint ctrl = XKeysymToKeycode(dpy, (UIntPtr)0xFFE3u), code = XKeysymToKeycode(dpy, (UIntPtr)sym);
+            if ((key & Keys.Control) != 0) XTestFakeKeyEvent(dpy, ctrl, true, 0);
+            XTestFakeKeyEvent(dpy, code, true, 0);
+            XTestFakeKeyEvent(dpy, code, false, 0);
+            if ((key & Keys.Control) != 0) XTestFakeKeyEvent(dpy, ctrl, false, 0);
+            XSync(dpy, false);
+            XCloseDisplay(dpy);
         }
     }
 }

@@ -14,6 +14,7 @@ namespace SceneEditor
 		private object mSelected;
 
 		public event EventHandler OnTransformationChanged;
+		public event EventHandler OnNameChanged;
 
 		public EntityPropertyEditor()
 		{
@@ -70,6 +71,8 @@ namespace SceneEditor
 			bool trafo = item.Label == "Position" || (item.Parent != null && item.Parent.Label == "Position");
 			if(trafo && OnTransformationChanged != null)
 				OnTransformationChanged(this, EventArgs.Empty);
+			if(item.Label == "Name" && OnNameChanged != null)
+				OnNameChanged(this, EventArgs.Empty);
 		}
 	}
 }

@@ -169,6 +169,7 @@ namespace SceneEditor
 			mEditTerrainTexture.SceneRef = mScene;
 
 			mPropEdit.OnTransformationChanged += new EventHandler(mPropEdit_OnTransformationChanged);
+			mPropEdit.OnNameChanged += delegate(object s, EventArgs e) { mOutliner.UpdateName((SGNode)mPropEdit.SelectedObject); };
 
 			toolbar.ImageList = ilTimeButtons;
 			tsbRunPause.ImageIndex = 1; //pause image
@@ -922,6 +923,9 @@ namespace SceneEditor
 				Terrain obj_as_terrain = obj.AsTerrain();
 				if(obj_as_terrain != null)
 				{
+					// The replaced terrain, deleted by the setter, leaves the outliner too.
+					if(mScene.Terrain != null)
+						mOutliner.DeleteNode(mScene.Terrain);
 					mScene.Terrain = obj_as_terrain;
 				}
 				else
@@ -971,6 +975,7 @@ namespace SceneEditor
 			}
 			pnRenderView.SelectionCenter = null;
 			mScene.SelectedObjects.Clear();
+			mPropEdit.SelectedObject = null;
 		}
 
 		//updates transformation widget
