@@ -281,6 +281,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ActorCountsTheJointsOfItsFrame()
+        {
+            Run(f =>
+            {
+                ShowPhysics(f);
+                CreateJoint(f);
+                Select(F<TreeView>(f, "tvShapes"), "Root");
+                object prop = F<PropertyGrid>(f, "physprop").SelectedObject;
+                Assert.Equal(1, TypeDescriptor.GetProperties(prop)["ConnectedToJoints"].GetValue(prop));
+            });
+        }
+
+        [Fact]
         public void DeleteKeyRemovesTheSelectedJoint()
         {
             Run(f =>

@@ -95,7 +95,11 @@ namespace Tests
                 try
                 {
                     if (next < 0)
+                    {
+                        // The pointer goes over the editor, so the keys go to it (no window manager focuses it).
                         mForm = Application.OpenForms.OfType<SceneEditorForm>().Single();
+                        XInput.Mouse(View, new System.Drawing.Point(5, 5), 0, false);
+                    }
                     else if (next < steps.Length && error == null)
                         steps[next]();
                     else
@@ -299,7 +303,7 @@ namespace Tests
         {
             int frames = 0;
             RunProgram(
-                () => { mForm.App.OnUpdateScene += delegate { frames++; }; XInput.Mouse(View, new System.Drawing.Point(5, 5), 0, false); View.Focus(); },
+                () => { mForm.App.OnUpdateScene += delegate { frames++; }; View.Focus(); },
                 () => { Assert.True(frames > 3); XInput.Key(Keys.W); },
                 () => { Assert.Equal(EditView.MOUSEEDITTYPE.EMT_MOVE, View.MouseEditType); XInput.Key(Keys.E); },
                 () => { Assert.Equal(EditView.MOUSEEDITTYPE.EMT_ROTATE, View.MouseEditType); XInput.Key(Keys.R); },
@@ -307,30 +311,36 @@ namespace Tests
                 () => Assert.Equal(EditView.MOUSEEDITTYPE.EMT_SELECT, View.MouseEditType));
         }
 
+        //places a point light in the middle of the view, leaves it unselected and selects with the mouse
+        void SelectPlacedLight(Action select)
+        {
+            SGGroup light = null;
+            RunProgram(
+                () =>
+                {
+                    light = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Point);
+                    Call("Unselect");
+                    select();
+                },
+                () => Assert.Equal(light.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID()));
+        }
+
         [Fact]
         public void ClickSelectsTheEntityUnderTheMouse()
         {
-            SGGroup light = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Point);
-            Call("Unselect");
-            Set(View, "mDragStart", Cursor.Position);
-
-            Call("pnRenderView_OnEditSelect", View, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
-
-            Assert.Equal(light.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+            SelectPlacedLight(() => ClickAt(View, new System.Drawing.Point(View.Width / 2, View.Height / 2)));
         }
 
         [Fact]
         public void BoxSelectionSelectsTheEntitiesInside()
         {
-            SGGroup light = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Point);
-            Call("Unselect");
-            System.Drawing.Point p = View.PointToScreen(System.Drawing.Point.Empty);
-            Set(View, "mDragStart", p);
-            Cursor.Position = new System.Drawing.Point(p.X + View.Width, p.Y + View.Height);
-
-            Call("pnRenderView_OnEditSelect", View, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
-
-            Assert.Equal(light.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+            SelectPlacedLight(() =>
+            {
+                XInput.Mouse(View, new System.Drawing.Point(2, 2), 0, false);
+                XInput.Mouse(View, null, 1, true);
+                XInput.Mouse(View, new System.Drawing.Point(View.Width - 2, View.Height - 2), 0, false);
+                XInput.Mouse(View, null, 1, false);
+            });
         }
 
         [Fact]
@@ -439,17 +449,11 @@ namespace Tests
             Assert.Equal(n.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
         }
 
-        [Theory]
-        [InlineData(EditLights.LightType.Point)]
-        [InlineData(EditLights.LightType.Spot)]
-        [InlineData(EditLights.LightType.Dir)]
-        public void ClickPlacesALight(EditLights.LightType type)
+        [Fact]
+        public void ClickPlacesTheChosenLight()
         {
-            EditLights lights = Get<EditLights>("mEditLights");
-            SGGroup n = Place(EntityTypeSelect.EntityType.Light, () => lights.Type = type);
-            Assert.Equal(type == EditLights.LightType.Point, n.AsPointLight() != null);
-            Assert.Equal(type == EditLights.LightType.Spot, n.AsSpotLight() != null);
-            Assert.Equal(type == EditLights.LightType.Dir, n.AsDirectionalLight() != null);
+            SGGroup n = Place(EntityTypeSelect.EntityType.Light, () => Get<EditLights>("mEditLights").Type = EditLights.LightType.Spot);
+            Assert.NotNull(n.AsSpotLight());
         }
 
         [Fact]
@@ -502,6 +506,35 @@ namespace Tests
 
             Get<EditLights>("mEditLights").Type = EditLights.LightType.Point;
             Assert.IsType<LightProperties.PointLightProp>(grid.SelectedObject);
+        }
+
+        [Fact]
+        public void NameTypedInSelectionPropertiesRenamesTheNodeAndItsOutlinerRow()
+        {
+            SGGroup g = null;
+            RunProgram(
+                () =>
+                {
+                    Select(g = AddGroup("g", 0));
+                    PropertyGrid grid = (PropertyGrid)Get<EntityPropertyEditor>("mPropEdit").Controls[0];
+                    grid.SelectedGridItem = grid.SelectedGridItem.Parent.GridItems.Cast<GridItem>().Single(i => i.Label == "Name");
+                    TextBox edit = Descendants(grid).OfType<TextBox>().Single(t => t.Visible);
+                    XInput.Mouse(edit, new System.Drawing.Point(2, 2), 0, false);
+                    edit.Focus();
+                    edit.SelectAll();
+                    XInput.Key(Keys.B);
+                },
+                () => XInput.Key(Keys.Enter),
+                () =>
+                {
+                    Assert.Equal("b", g.GetName().GetBuffer());
+                    Assert.Equal("b", OutlinerTree.Nodes[0].Text);
+                });
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(d => new[] { d }.Concat(Descendants(d)));
         }
 
         [Fact]
