@@ -262,9 +262,9 @@ namespace Tests
                 main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT;
                 BeldeTraRun.Drag(app, new System.Drawing.Point(40, 40), new System.Drawing.Point(80, 80));
                 Assert.Single(BeldeTraRun.Get<LinkedList<WorldObject>>(objects, "mSelected"));
-                XInput.Key(0xFFFF, true);
+                XInput.Key(Keys.Delete, true);
                 app.Render();
-                XInput.Key(0xFFFF, false);
+                XInput.Key(Keys.Delete, false);
                 Assert.Equal(0u, placed.GetElementCount());
             });
         }
