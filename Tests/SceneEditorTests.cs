@@ -103,7 +103,8 @@ namespace Tests
                     else if (next < steps.Length && error == null)
                         steps[next]();
                     else
-                        mForm.Close();
+                        foreach (Form f in Application.OpenForms.OfType<SceneEditorForm>().ToArray())
+                            f.Close();
                 }
                 catch (Exception e) { error = e; }
                 next++;
@@ -554,20 +555,23 @@ namespace Tests
             Assert.False(stop.Enabled);
         }
 
-        //runs the generator, accepting its dialog (and the question whether to replace a terrain)
+        //runs the generator, accepting its dialog (and the question whether to replace a terrain) from
+        //a timer, which ticks in any message loop
         void GenerateTerrain()
         {
             Get<TabControl>("maintab").SelectedIndex = 0;
             Form answered = null;
-            mAnswer = delegate (object s, EventArgs e)
+            using (Timer timer = new Timer { Interval = 50 })
             {
-                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f != answered);
-                if (dlg != null)
-                    (answered = dlg).AcceptButton.PerformClick();
-            };
-            Application.Idle += mAnswer;
-            Get<TerrainEditTypes>("mTerrainEditType").Controls.OfType<Button>().Single(b => b.Text == "Generator...").PerformClick();
-            Application.Idle -= mAnswer;
+                timer.Tick += delegate
+                {
+                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f != answered);
+                    if (dlg != null)
+                        (answered = dlg).AcceptButton.PerformClick();
+                };
+                timer.Start();
+                Get<TerrainEditTypes>("mTerrainEditType").Controls.OfType<Button>().Single(b => b.Text == "Generator...").PerformClick();
+            }
         }
 
         [Fact]
