@@ -35,9 +35,8 @@ void *hw_ODBRessource_GetSubFolder_h(void *r) { /* the group: the file name up t
 static FILE *odb_file(void *odb, const char *mode) {
   char *root = rt_gstr(odb, "root"), path[4096];
   snprintf(path, sizeof path, "%s/objects.odb", root);
-  for (char *c = path; *c; c++) if (*c == '\\') *c = '/';
   free(root);
-  return fopen(path, mode);
+  return rt_fopen(path, mode);
 }
 void hw_ObjectDatabase_Save_h(void *odb) {
   FILE *f = odb_file(odb, "w"); List *l = lget(O(odb), "ressource", 0);
