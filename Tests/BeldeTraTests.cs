@@ -195,6 +195,8 @@ namespace Tests
                 BeldeTraRun.Get<EditEntityTypes>(entities, "mTypes").EditType = EditEntityTypes.OBJECTEDITTYPE.AI;
                 EditEntityAI ai = BeldeTraRun.Get<EditEntityAI>(entities, "mAI");
                 BeldeTraRun.Get<Button>(ai, "btnAddPath").PerformClick();
+                BeldeTraRun.Click(app, new Point(30, 30));
+                BeldeTraRun.Click(app, new Point(90, 40));
                 box.EditType = EditToolbox.EDITTYPE.GAME;
                 EditGameCinematics cine = BeldeTraRun.Get<EditGameCinematics>(BeldeTraRun.Get<EditGame>(box, "mEditGame"), "mCinematics");
                 ListBox sequences = BeldeTraRun.Get<ListBox>(cine, "lbSequences");
@@ -212,6 +214,9 @@ namespace Tests
                 Assert.Equal(12m, ocean.Value);
                 Assert.Equal(5m, sky.Value);
                 Assert.Single(BeldeTraRun.Get<ListBox>(ai, "lbPaths").Items);
+                CSWrap.Path aiPath = BeldeTraRun.Get<CSWrap.Path>(BeldeTraRun.Get<ListBox>(ai, "lbPaths").Items[0], "path");
+                Assert.Equal(2u, aiPath.GetWayPoints().GetElementCount());
+                Assert.Equal("WayPoint 2", aiPath.GetWayPoints().GetTail().GetInfo().GetName().getbuffer());
                 Assert.Equal("Intro", sequences.Items[0].ToString());
                 File.Delete(path);
             });

@@ -274,9 +274,10 @@ def main(pinvoke, out, folder=None):
             ln, mode = (listname(th), 0) if th not in POSITIONS else ('', POSITIONS[th])
             last = '(%s)' % ' ?: '.join(a[i] for i in reversed(objs))  # the last object argument that is not null
             kept = calls.get('%s_Get%ss' % (cls, th), (0, None))[1]  # Get<Thing>s: the kept list that AddThing adds to
-            if rk == 'p' and kept in tidx and (kept, '') in elem:
-                b = 'void *o = rt_new(%d); %srt_add(rt_gobj(a0, "%s", %d, 0), "", o, %d, 0, 0, 0); return o;' % (
-                    T, ''.join(byname(rcls)), norm(th + 's'), tidx[kept], elem[kept, ''])
+            if (rk == 'p' or (rk == 'v' and objs)) and kept in tidx and (kept, '') in elem:  # the new object, or the one given
+                made = 'rt_new(%d); %s' % (T, ''.join(byname(rcls))) if rk == 'p' else last + '; '
+                b = 'void *o = %srt_add(rt_gobj(a0, "%s", %d, 0), "", o, %d, 0, 0, 0);%s' % (
+                    made, norm(th + 's'), tidx[kept], elem[kept, ''], ' return o;' if rk == 'p' else '')
             elif rk == 'p' and not (objs and cargs[objs[-1]:objs[-1] + 1] and cargs[objs[-1]][0] == rcls):
                 b = 'void *o = rt_newadd(a0, "%s", %d); %sreturn o;' % (ln, T, ''.join(byname(rcls)))
             else:
