@@ -230,6 +230,14 @@ namespace Tests
                 ListBox textures = BeldeTraRun.Get<ListBox>(painter, "lbTextures");
                 Assert.Equal(1, textures.Items.Count);
                 Assert.Equal(0, textures.SelectedIndex);
+
+                BeldeTraRun.Drag(app, new System.Drawing.Point(100, 100), new System.Drawing.Point(110, 100));
+                EditTerrainLayers layers = Terrain(main, EditTerrainTypes.TERRAINEDITTYPE.LAYERS).EditTerrainLayers;
+                layers.PickBlock = true;
+                BeldeTraRun.Click(app, new System.Drawing.Point(110, 100));
+                ListBox listed = BeldeTraRun.Get<ListBox>(layers, "lbLayers");
+                Assert.Equal(2, listed.Items.Count);
+                Assert.Equal("[Tex] grass.ttx", listed.Items[1].ToString());
             });
         }
 

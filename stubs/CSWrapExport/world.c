@@ -2,9 +2,9 @@
    (a new sky has a clear-day turbidity, which EditEnvironmentSky's spinner needs in its range; a world
    date has a real calendar, which EditGameInfo divides by; a world container runs at normal speed in
    edit mode), for opening a world container from its file (rt_open), the size and blocks of a new world,
-   the objects placed in its blocks and a map view that looks straight down from its camera's position at
-   one world unit per pixel, for its height brush, for the object database's lists of resources by type,
-   and for what an object type or terrain texture is created with. hw_<entry>_<signature> as in maths.c. */
+   the objects placed in its blocks and the textures painted on them (one layer each), a map view that looks
+   straight down from its camera's position at one world unit per pixel, for its height brush, for the object
+   database's lists of resources by type, and for what an object type or terrain texture is created with. hw_<entry>_<signature> as in maths.c. */
 double hw_SkyParameters_Turbidity_get_h(void *s) { double v = rt_gnum(s, "turbidity"); return v ? v : 2; }
 double hw_WorldContainer_GetSpeedMul_h(void *w) { double v = rt_gnum(w, "speedmul"); return v ? v : 1; }
 double hw_WorldContainer_InEditMode_h(void *w) { return vfind(O(w), "editmode") ? rt_gnum(w, "editmode") : 1; }
@@ -41,6 +41,14 @@ void *hw_ObjectDatabase_BuildRessourceList_hi(void *odb, long long type) {
       Obj *e = mk(T("ListElementODBRessource")); rt_sptr(e, "info", r->v[i]); lins(l, lget(l, "", 1), -1, e);
     }
   return l;
+}
+/* a painter's stroke keeps its texture as a layer of the block under the brush, one layer per texture */
+void hw_WorldContainer_DrawTex_hhfffiii(void *w, void *pos, float size, float falloff, float strength, long long f, long long tex, long long layer) {
+  void *res = hw_ObjectDatabase_GetRessource_hi(rt_gobj(w, "odb", T("ObjectDatabase"), 0), tex), *tl;
+  void *l = rt_gobj(rt_gobj(hw_WorldContainer_GetBlock_hii(w, rt_gnum(pos, "bx"), rt_gnum(pos, "by")), "loadedinfo", T("WorldBlockLoadedInfo"), 0),
+                    "texturelayers", T("LListTextureLayer"), 0);
+  for (int i = 0; i < rt_count(l, ""); i++) if (rt_ptr(rt_ptr(rt_at(l, "", i, 0), "info"), "ressource") == res) return;
+  rt_sptr(tl = mk(T("TextureLayer")), "ressource", res); rt_add(l, "", tl, T("ListElementTextureLayer"), 0, 0, 0);
 }
 /* the map view: pixel x, y shows the world point (x, y) plus the camera's position; a world point lies in
    block (point / block length) at (point - block start); every block is visible */
