@@ -90,6 +90,37 @@ namespace Tests
         }
 
         [Fact]
+        public void RoadAndTerrainTextureValuesReadBackAfterSaveNewAndOpen()
+        {
+            Action<RessourceEditorForm> renew = form => BeldeTraRun.Get<ToolStripButton>(form, "tbNew").PerformClick();
+            Ressource<ERRoad>((form, panel) =>
+            {
+                BeldeTraControls.FileBrowseCtrl tex = BeldeTraRun.Get<BeldeTraControls.FileBrowseCtrl>(panel, "fbTex");
+                NumericTextBox width = BeldeTraRun.Get<NumericTextBox>(panel, "tbWidth");
+                tex.FileName = "asphalt.png";
+                width.NumericValue = 12;
+                SaveOpen(form, "street.road", () => renew(form));
+                Assert.EndsWith("\\asphalt.png", tex.FileName);
+                Assert.Equal(12m, width.NumericValue);
+            });
+            string[] files = { "fbTex", "fbBump", "fbDetail" }, tiles = { "tbTileTex", "tbTileBump", "tbTileDetail" };
+            Ressource<ERTerrainTexture>((form, panel) =>
+            {
+                for (int i = 0; i < 3; i++)
+                {
+                    BeldeTraRun.Get<BeldeTraControls.FileBrowseCtrl>(panel, files[i]).FileName = files[i] + ".png";
+                    BeldeTraRun.Get<NumericTextBox>(panel, tiles[i]).NumericValue = new[] { 4, 2, 8 }[i];
+                }
+                SaveOpen(form, "ground.ttx", () => renew(form));
+                for (int i = 0; i < 3; i++)
+                {
+                    Assert.EndsWith("\\" + files[i] + ".png", BeldeTraRun.Get<BeldeTraControls.FileBrowseCtrl>(panel, files[i]).FileName);
+                    Assert.Equal(new[] { 4m, 2m, 8m }[i], BeldeTraRun.Get<NumericTextBox>(panel, tiles[i]).NumericValue);
+                }
+            });
+        }
+
+        [Fact]
         public void PlantBranchLevelsFrondsAndLeavesAreEditedPreviewedSavedAndOpened()
         {
             Ressource<ERPlant>((form, panel) =>

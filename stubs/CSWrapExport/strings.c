@@ -78,7 +78,9 @@ void *hw_BuildRelativePath_hh(void *to, void *from) { return relpath("StringEX",
 static void *root(const char *type) { char b[4096]; return newstr(type, sdup(getcwd(b, sizeof b) ? b : ".")); }
 void *hw_Core_GetRoot_(void) { return root("StringEX"); }
 void *hw_ObjectDatabase_GetRoot_h(void *odb) { return root("XString"); }
-void *hw_ObjectDatabase_TruncFilePath_hhi(void *odb, void *fn, long long type) { return newstr("XString", sdup(S(fn))); } /* a resource's file as given */
+/* a resource's file, checked and cut, is the file as given */
+void *hw_ObjectDatabase_TruncFilePath_hhi(void *odb, void *fn, long long type) { return newstr("XString", sdup(S(fn))); }
+void *hw_ObjectDatabase_CheckFilePath_hhi(void *odb, void *fn, long long type) { return newstr("XString", sdup(S(fn))); }
 
 /* XString */
 void *hw_new_XString_(void) { return newstr("XString", sdup("")); }
