@@ -62,7 +62,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FileSaveKeepsAnEditedMaterialForTheNextOpen()
+        public void FileSaveKeepsAnEditedMaterialAndAnOpenedCopyTakesItsOwnName()
         {
             string x = Path.Combine(Path.GetTempPath(), "saved-" + Guid.NewGuid().ToString("N") + ".x");
             File.WriteAllText(x, "");
@@ -74,9 +74,12 @@ namespace Tests
                 object prop = F<PropertyGrid>(tab, "propgrid").SelectedObject;
                 TypeDescriptor.GetProperties(prop)["Opacity"].SetValue(prop, 0.25f);
                 Call(f, "saveToolStripMenuItem_Click", null, EventArgs.Empty);
+                string copy = x.Replace("saved-", "copy-");
+                File.Copy(x + "r", copy + "r");
+                File.WriteAllText(copy, "");
 
                 OpenFileDialog open = F<OpenFileDialog>(f, "open");
-                open.FileName = x;
+                open.FileName = copy;
                 OnDialog(d => typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(open, new object[] { null, EventArgs.Empty }));
                 Call(f, "openToolStripMenuItem_Click", null, EventArgs.Empty);
@@ -84,6 +87,7 @@ namespace Tests
                 F<ListBox>(tab, "lbMaterials").SelectedIndex = 0;
                 prop = F<PropertyGrid>(tab, "propgrid").SelectedObject;
                 Assert.Equal(0.25f, TypeDescriptor.GetProperties(prop)["Opacity"].GetValue(prop));
+                Assert.Equal(copy + "r", F<System.Windows.Forms.Label>(f, "lbFilename").Text);
             });
         }
 

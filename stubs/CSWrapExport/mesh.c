@@ -30,7 +30,7 @@ static void *mesh_ex(void *rm, const char *list, const char *type, void *name) {
 }
 void *hw_new_RealityMesh_hh(void *scene, void *file) {
   void *rm = rt_new(T("RealityMesh")), *m = rt_gobj(rm, "mesh", T("Mesh"), 0);
-  rt_carg(rm, "scene", scene); rt_sstr(rm, "name", S(file)); rt_carg(rm, "file", file);
+  rt_carg(rm, "scene", scene); rt_carg(rm, "name", file); rt_carg(rm, "file", file);
   void *root = mesh_frame(0, "Root", "RootMesh"), *lid = mesh_frame(root, "Lid", "LidMesh");
   O(rt_gobj(lid, "transform", T("DXMatrix"), 0))->f[13] = 1;
   rt_add(m, "frames", root, -1, 0, 0, 0);

@@ -335,8 +335,9 @@ void *rt_lockrect(void *self, int t) { /* a LOCKED_RECT over a texture of xl*yl 
 
 /* Save and Open: a file holds an object's stored state (its values, lists and the objects below it: value
    objects and those it holds as their parent; references among these, none to others, nor the stand-in's
-   own "_" and "@" entries), and Open reads it back into an object. A path takes `\` as a separator, as on
-   the engine's own platform; an object's own file is its filename, fn, file or path. */
+   own "_" and "@" entries), and Open reads it back into an object, which keeps its own file and what it was
+   made with (its constructor's arguments). A path takes `\` as a separator, as on the engine's own
+   platform; an object's own file is its filename, fn, file or path. */
 static const char rt_magic[] = "CSWrapExport stand-in state\n", *rt_fkeys[] = { "filename", "fn", "file", "path" };
 static FILE *rt_fopen(const char *path, const char *mode) {
   char *p = sdup(path);
@@ -419,7 +420,7 @@ int rt_open(void *self, const char *path) { /* 1 when the file was one written b
     if (tag == 'f') { for (int k = 0; k < 16; k++) if (fscanf(f, " %f", &o->f[k]) != 1) break; continue; }
     if (tag == 't') { free(o->s); o->s = ld_str(f); continue; }
     if (fscanf(f, " :%255[^ \n]", key) != 1) key[0] = 0;
-    int own = 0;
+    Val *made = o == v[0] ? vfind(o, key) : 0; int own = made && made->arg;
     for (int i = 0; i < 4; i++) own |= o == v[0] && !strcmp(key, rt_fkeys[i]);
     if (tag == 'n') { double d; if (fscanf(f, " %lf", &d) == 1 && !own) rt_snum(o, key, d); }
     else if (tag == 's') { char *s = ld_str(f); if (s && !own) rt_sstr(o, key, s); free(s); }
