@@ -4,7 +4,8 @@
    edit mode), for opening a world container from its file (rt_open), the size and blocks of a new world,
    the objects placed in its blocks and the textures painted on them (one layer each), a map view that looks
    straight down from its camera's position at one world unit per pixel, for its height brush, for the object
-   database's lists of resources by type, and for what an object type, terrain texture or road is created with. hw_<entry>_<signature> as in maths.c. */
+   database's lists of resources by type, and for what an object type, terrain texture or road is created
+   with. hw_<entry>_<signature> as in maths.c. */
 double hw_SkyParameters_Turbidity_get_h(void *s) { double v = rt_gnum(s, "turbidity"); return v ? v : 2; }
 double hw_WorldContainer_GetSpeedMul_h(void *w) { double v = rt_gnum(w, "speedmul"); return v ? v : 1; }
 double hw_WorldContainer_InEditMode_h(void *w) { return vfind(O(w), "editmode") ? rt_gnum(w, "editmode") : 1; }
