@@ -249,23 +249,92 @@ namespace Tests
         }
 
         [Fact]
-        public void ObjectsArePlacedBoxSelectedAndDeletedByMouseAndKey()
+        public void RoadsPanelJoinsTheChainToANodeAndDeletesBoxSelectedNodes()
+        {
+            BeldeTraRun.World((main, app) =>
+            {
+                Terrain(main, EditTerrainTypes.TERRAINEDITTYPE.ROADS);
+                Func<int> nodes = () =>
+                {
+                    int n = 0;
+                    for (RoadNode node = app.GetWCT().GetRoadSystem().GetNodes(5); node != null; node = node.GetNext()) n++;
+                    return n;
+                };
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.NONE; // in block 1, 1 (64 units a side, 4 a row)
+                BeldeTraRun.Click(app, new System.Drawing.Point(80, 80));
+                BeldeTraRun.Click(app, new System.Drawing.Point(110, 80));
+                BeldeTraRun.Click(app, new System.Drawing.Point(80, 80));
+                Assert.Equal(2, nodes());
+                BeldeTraRun.Click(app, new System.Drawing.Point(110, 110));
+                Assert.Equal(3, nodes());
+
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT;
+                BeldeTraRun.Drag(app, new System.Drawing.Point(70, 70), new System.Drawing.Point(120, 90));
+                XInput.Key(Keys.Delete, true);
+                app.Render();
+                XInput.Key(Keys.Delete, false);
+                Assert.Equal(1, nodes());
+                Assert.Equal(46f, app.GetWCT().GetRoadSystem().GetNodes(5).GetPosition().y);
+            });
+        }
+
+        [Fact]
+        public void ObjectsArePlacedBoxSelectedMovedAndDeletedByMouseAndKey()
         {
             BeldeTraRun.World((main, app) =>
             {
                 EditEntityObjects objects = BeldeTraRun.Get<EditEntityObjects>(Entities(main, EditEntityTypes.OBJECTEDITTYPE.OBJECTS), "mObjects");
                 LListWorldObject placed = app.GetWCT().GetBlock(0, 0).GetLoadedInfo().Objects;
                 main.MouseEditType = MainWindow.MOUSEEDITTYPE.NONE;
-                BeldeTraRun.Click(app, new System.Drawing.Point(60, 60));
-                Assert.Equal(1u, placed.GetElementCount());
+                BeldeTraRun.Click(app, new System.Drawing.Point(20, 20));
+                BeldeTraRun.Click(app, new System.Drawing.Point(40, 30));
+                Assert.Equal(2u, placed.GetElementCount());
 
                 main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT;
-                BeldeTraRun.Drag(app, new System.Drawing.Point(40, 40), new System.Drawing.Point(80, 80));
-                Assert.Single(BeldeTraRun.Get<LinkedList<WorldObject>>(objects, "mSelected"));
+                BeldeTraRun.Drag(app, new System.Drawing.Point(10, 10), new System.Drawing.Point(50, 40));
+                Assert.Equal(2, BeldeTraRun.Get<LinkedList<WorldObject>>(objects, "mSelected").Count);
+
+                // the X handle runs 100 pixels to the right of the selection's centre (30, 25)
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.MOVE;
+                BeldeTraRun.Drag(app, new System.Drawing.Point(80, 25), new System.Drawing.Point(100, 28));
+                Assert.Equal(40, placed.GetHead().GetInfo().GetPosition().x, 2);
+                Assert.Equal(60, placed.GetHead().GetNext().GetInfo().GetPosition().x, 2);
+                Assert.Equal(30, placed.GetHead().GetNext().GetInfo().GetPosition().y, 2);
                 XInput.Key(Keys.Delete, true);
                 app.Render();
                 XInput.Key(Keys.Delete, false);
                 Assert.Equal(0u, placed.GetElementCount());
+            });
+        }
+
+        [Fact]
+        public void ObjectPlacedOnRaisedTerrainKeepsItsHeightAndResourceAndTurns()
+        {
+            BeldeTraRun.World((main, app) =>
+            {
+                uint crate = app.GetODB().AddRessource(ODBRESSOURCETYPE.OBJECT, 1, new XString("crate.obj")).GetFullID();
+                BeldeTraRun.RessourcesLoaded(app);
+                Terrain(main, EditTerrainTypes.TERRAINEDITTYPE.HEIGHT).EditTerrainHeight.EditStrength = 30;
+                XInput.Mouse(app.EditView, new System.Drawing.Point(60, 60), 0, false);
+                XInput.Mouse(app.EditView, null, 1, true);
+                while (app.GetWCT().GetZ(app.MouseWorldPos) < 12) { System.Threading.Thread.Sleep(10); app.Render(); }
+                XInput.Mouse(app.EditView, null, 1, false);
+                app.Render();
+                float z = app.GetWCT().GetZ(app.MouseWorldPos);
+
+                TreeView tree = BeldeTraRun.Get<TreeView>(BeldeTraRun.Get<EditEntityObjects>(Entities(main, EditEntityTypes.OBJECTEDITTYPE.OBJECTS), "mObjects"), "tvBrowser");
+                tree.SelectedNode = tree.Nodes[1].Nodes[0];
+                BeldeTraRun.Click(app, new System.Drawing.Point(60, 60));
+                WOInfo info = app.GetWCT().GetBlock(0, 0).GetLoadedInfo().Objects.GetHead().GetInfo().GetInfo();
+                Assert.Equal(crate, info.ResID);
+                Assert.Equal(z, info.Orientation.Get(3, 2));
+
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT;
+                BeldeTraRun.Drag(app, new System.Drawing.Point(50, 50), new System.Drawing.Point(70, 70));
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.ROTATE; // from 45 to 90 degrees on the Z ring, 100 pixels about the crate
+                BeldeTraRun.Drag(app, new System.Drawing.Point(131, 131), new System.Drawing.Point(60, 160));
+                Assert.Equal(Math.Sin(Math.PI / 4), Math.Abs(info.Orientation.Get(0, 1)), 3);
+                Assert.Equal(z, info.Orientation.Get(3, 2));
             });
         }
 

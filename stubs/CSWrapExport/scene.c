@@ -14,7 +14,7 @@ static void world(void *n, float *m) { /* local transformations multiplied up to
 EXPORT void *CSharp_SGTransformation_GetWorldTransform(void *a0) { void *r = mat(0); world(a0, F(r)); return r; }
 EXPORT void *CSharp_SGMeshContainer_GetWorldTransform(void *a0) { void *r = mat(0); world(a0, F(r)); return r; }
 /* camera: position, look-at point and up; 45 degree perspective over the view size, which a camera node's camera
-   takes from the node's target */
+   takes from the node's target, or (SetOrthoProj) an orthographic projection over its width and height */
 EXPORT void CSharp_Camera_SetLookAt(void *a0, void *a1, void *a2) { rt_sptr(a0, "lookat", a1); rt_sptr(a0, "up", a2); }
 static const float *cam_f(void *c, const char *k, const float *d) { Val *v = vfind(O(c), k); return v && v->kind == 1 ? F(v->p) : d; }
 static const float cam_o[3], cam_z[3] = { 0, 0, 1 };
@@ -28,7 +28,8 @@ static void proj(void *c, float *m) {
   float w = rt_gnum(c, "viewwidth"), h = rt_gnum(c, "viewheight"), n = rt_gnum(c, "znear"), f = rt_gnum(c, "zfar");
   float ys = 1 / tanf(0.3927f), xs = ys * (h > 0 ? h / w : 1), q = f > n ? f / (f - n) : 1;
   float r[16] = { xs, 0, 0, 0, 0, ys, 0, 0, 0, 0, q, 1, 0, 0, -q * n, 0 };
-  memcpy(m, r, sizeof r);
+  float o[16] = { 2 / rt_gnum(c, "width"), 0, 0, 0, 0, 2 / rt_gnum(c, "height"), 0, 0, 0, 0, 1 / (f - n), 0, 0, 0, n / (n - f), 1 };
+  memcpy(m, vfind(O(c), "orthoproj") ? o : r, sizeof r);
 }
 double hw_Camera_GetNearPlane_h(void *c) { return rt_gnum(c, "znear"); }
 double hw_Camera_GetFarPlane_h(void *c) { return rt_gnum(c, "zfar"); }
