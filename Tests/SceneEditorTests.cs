@@ -420,6 +420,26 @@ namespace Tests
         }
 
         [Fact]
+        public void APlacedMeshUnselectedByARightClickIsSelectedByALeftClickOnIt()
+        {
+            PointerTo(new System.Drawing.PointF(-10, -10)); //so that the pointer enters the view
+            PointerTo(new System.Drawing.PointF(View.Width / 2, View.Height / 2));
+            PickEntity(EntityTypeSelect.EntityType.Object);
+            PickItem(Get<FileSelector>("mMeshSelect"), 0);
+            Button(1, true);
+            Button(1, false);
+            SGGroup mesh = Content().Single().AsSGGroup();
+            Button(3, true);
+            Button(3, false);
+            Assert.Empty(Scene.SelectedObjects);
+
+            Button(1, true);
+            Button(1, false);
+
+            Assert.Equal(mesh.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+        }
+
+        [Fact]
         public void KeyFMovesTheCameraToTheSelection()
         {
             RunProgram(

@@ -5,7 +5,7 @@
      one XMeshEffect "Default"; one animation set "Open" of 2 seconds.
    RealityMesh.Create makes the same model as the constructor. Entities are found by name; the extension
    data (MeshFrameEX with its actor, MeshGeometryEX, AnimationSetEX) is kept per name. A scene node made from a mesh has one transformation per frame (found by name and by
-   index), one animation controller and the box around its geometry. The mesh editors' tests rely on this model.
+   index), one animation controller, one mesh container and the box around its geometry. The mesh editors' tests rely on this model.
    BeldeTra's TerraMesh, once opened, has a bounding sphere of radius 1 and holds two materials, a collision shape of one box and one sphere, and
    one refraction probe; a material keeps one map per map kind, which CreateMap replaces by a map of the
    chosen type (a texture map looks up texture coordinates, the dynamic maps normals or screen coordinates). */
@@ -83,6 +83,7 @@ void *hw_new_SGMeshNode_hi(void *rm, long long options) {
   void *n = rt_new(T("SGMeshNode")), *c = rt_new(T("AnimationController")), *set = mesh_named("AnimationSet", "Open");
   rt_carg(n, "mesh", rm); rt_snum(n, "options", options);
   mesh_node_frames(n, rt_ptr(rt_ptr(rm, "mesh"), "frameroot"));
+  rt_newadd(n, "container", T("SGMeshContainer")); /* what a pick of the node meets (scene.c) */
   rt_snum(set, "maxtime", 2); rt_snum(c, "timescale", 1);
   rt_sptr(c, "animationset", set); rt_sptr(n, "animationcontroller", c);
   return n;

@@ -1,6 +1,6 @@
 /* Stand-in for the engine's scene editing that SceneEditor's jobs rest on: node ids, world transforms, a look-at camera with picking,
-   the gizmos' handles and drags, gathering the graph, edit helpers, particle effects and their instances, and the flat terrain: its
-   heights, its ray test and its texture layers with the masks their brush paints. */
+   the ray test of a mesh node's box, the gizmos' handles and drags, gathering the graph, edit helpers, particle effects and their
+   instances, and the flat terrain: its heights, its ray test and its texture layers with the masks their brush paints. */
 EXPORT unsigned CSharp_SGNode_GetRuntimeID(void *a0) { /* one id per object (not saved: a "_" value) */
   static unsigned next;
   if (!rt_gnum(a0, "_runtimeid")) rt_snum(a0, "_runtimeid", ++next);
@@ -13,6 +13,22 @@ static void world(void *n, float *m) { /* local transformations multiplied up to
 }
 EXPORT void *CSharp_SGTransformation_GetWorldTransform(void *a0) { void *r = mat(0); world(a0, F(r)); return r; }
 EXPORT void *CSharp_SGMeshContainer_GetWorldTransform(void *a0) { void *r = mat(0); world(a0, F(r)); return r; }
+/* a mesh node's container meets a ray that meets the node's box (CalcBoundingBox) where the node stands, at the point
+   where the ray enters the box */
+EXPORT int CSharp_SGMeshContainer_Intersect(void *c, void *r, void *hit, int *subset) {
+  float m[16], inv[16], o[3], d[3], p[3], *b = F(hw_SGMeshNode_CalcBoundingBox_h(rt_parent(c))), t0 = 0, t1 = FLT_MAX;
+  world(c, m); inv4(m, inv);
+  xform(inv, ray(r, "origin"), 1, o); xform(inv, ray(r, "direction"), 0, d);
+  for (int i = 0; i < 3; i++) { /* the ray's stretch between the box's two faces across axis i */
+    float a = (b[i] - o[i]) / d[i], e = (b[i + 3] - o[i]) / d[i];
+    t0 = fmaxf(t0, fminf(a, e)); t1 = fminf(t1, fmaxf(a, e));
+  }
+  if (b[0] > b[3] || t0 > t1) return 0;
+  for (int i = 0; i < 3; i++) p[i] = o[i] + t0 * d[i];
+  if (hit) xform(m, p, 1, F(hit));
+  if (subset) *subset = 0;
+  return 1;
+}
 /* camera: position, look-at point and up; 45 degree perspective over the view size, which a camera node's camera
    takes from the node's target */
 EXPORT void CSharp_Camera_SetLookAt(void *a0, void *a1, void *a2) { rt_sptr(a0, "lookat", a1); rt_sptr(a0, "up", a2); }
