@@ -518,7 +518,16 @@ namespace Tests
                     ClickRow(0);
                 },
                 () => { Assert.Equal(Scene.Terrain.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID()); ClickRow(1); },
-                () => Assert.Equal(a.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID()));
+                () =>
+                {
+                    Assert.Equal(a.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+                    // Unselected by a click on empty ground, the row stays highlighted and a click on it picks it again.
+                    XInput.Mouse(View, new System.Drawing.Point(View.Width - 20, View.Height - 20), 0, false);
+                    XInput.Mouse(View, null, 3, true);
+                    XInput.Mouse(View, null, 3, false);
+                },
+                () => { Assert.Null(Get<EntityPropertyEditor>("mPropEdit").SelectedObject); Assert.Equal("a", OutlinerTree.SelectedNode.Text); ClickRow(1); },
+                () => Assert.Equal(a.GetRuntimeID(), ((SGNode)Get<EntityPropertyEditor>("mPropEdit").SelectedObject).GetRuntimeID()));
         }
 
         [Fact]

@@ -26,6 +26,9 @@ namespace SceneEditor
 			// selecting its first row on focus) come with none.
 			tvNodes.BeforeSelect += delegate(object s, TreeViewCancelEventArgs e) { mPicked = (e.Action != TreeViewAction.Unknown); };
 			tvNodes.AfterSelect += new TreeViewEventHandler(tvNodes_AfterSelect);
+			// A click on the row already selected changes no selection (Mono reports the click before
+			// selecting), so that pick is reported from the click.
+			tvNodes.NodeMouseClick += delegate(object s, TreeNodeMouseClickEventArgs e) { if(e.Button == MouseButtons.Left && e.Node == tvNodes.SelectedNode && OnSelect != null) OnSelect(this, EventArgs.Empty); };
 			tvNodes.KeyDown += new KeyEventHandler(tvNodes_KeyDown);
 			Controls.Add(tvNodes);
 
