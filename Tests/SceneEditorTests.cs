@@ -680,6 +680,29 @@ namespace Tests
             Assert.Equal(0, Get<EditTerrainTexture>("mEditTerrainTexture").LayerIndex + 1);
         }
 
+        [Fact]
+        public void AReplacedOrDeletedTerrainLeavesTheSelectionAndTheScene()
+        {
+            RunProgram(
+                () =>
+                {
+                    GenerateTerrain();
+                    Select(Scene.Terrain);
+                    GenerateTerrain();
+                    Assert.Empty(Scene.SelectedObjects);
+                    Assert.Null(Get<EntityPropertyEditor>("mPropEdit").SelectedObject);
+                    Select(Scene.Terrain);
+                    XInput.Mouse(View, System.Drawing.Point.Round(Seen(new DXVector3(20, 10, 0))), 0, false);
+                    View.Focus();
+                    XInput.Key(Keys.Delete);
+                },
+                () =>
+                {
+                    Assert.Null(Scene.Terrain);
+                    Assert.Empty(Content());
+                });
+        }
+
         //a press and release of a button over a point of the terrain
         void PaintAt(uint button, float x, float y)
         {

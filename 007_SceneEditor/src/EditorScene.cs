@@ -54,15 +54,16 @@ namespace SceneEditor
 			get { return mTerrain; }
 			set
 			{
-				// The previous terrain is detached and deleted before the new one is attached, so
-				// content holds at most one terrain set through this property.
+				// The previous terrain is detached and deleted before the new one (if any) is attached,
+				// so content holds at most one terrain set through this property.
 				if (mTerrain != null)
 				{
 					mConent.RemoveChild(mTerrain);
 					SceneGraph.DeleteNode(mTerrain);
 				}
 				mTerrain = value;
-				mConent.AddChild(value);
+				if (value != null)
+					mConent.AddChild(value);
 			}
 		}
 

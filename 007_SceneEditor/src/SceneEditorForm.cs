@@ -249,6 +249,9 @@ namespace SceneEditor
 			DialogResult result = mTerrainGenerator.ShowDialog();
 			if(result == DialogResult.OK)
 			{			
+				// The old terrain, deleted when the new one replaces it, leaves the selection first.
+				Unselect();
+				mPropEdit.SelectedObject = null;
 				Terrain terrain = new Terrain(mScene, mTerrainGenerator.Log2Size, mTerrainGenerator.Log2PatchSize, mTerrainGenerator.UnitSize, mTerrainGenerator.Physics, new StringEX(mTerrainGenerator.DataFilename));
 				// With the finalizer suppressed, the terrain's lifetime is left to the scene it is
 				// handed to, not to the garbage collector.
@@ -905,7 +908,15 @@ namespace SceneEditor
 			if(node != null)
 			{
 				RemoveNodeFromScene(node);
-				SceneGraph.DeleteNode(node);
+				// The scene's terrain is deleted by its setter, so that the scene forgets it too, and
+				// its last brush position with it.
+				if(mScene.Terrain != null && mScene.Terrain.GetRuntimeID() == node.GetRuntimeID())
+				{
+					mScene.Terrain = null;
+					mTerrainIntersect = false;
+				}
+				else
+					SceneGraph.DeleteNode(node);
 			}
 		}
 
