@@ -420,6 +420,26 @@ namespace Tests
         }
 
         [Fact]
+        public void APlacedMeshUnselectedByARightClickIsSelectedByALeftClickOnIt()
+        {
+            PointerTo(new System.Drawing.PointF(-10, -10)); //so that the pointer enters the view
+            PointerTo(new System.Drawing.PointF(View.Width / 2, View.Height / 2));
+            PickEntity(EntityTypeSelect.EntityType.Object);
+            PickItem(Get<FileSelector>("mMeshSelect"), 0);
+            Button(1, true);
+            Button(1, false);
+            SGGroup mesh = Content().Single().AsSGGroup();
+            Button(3, true);
+            Button(3, false);
+            Assert.Empty(Scene.SelectedObjects);
+
+            Button(1, true);
+            Button(1, false);
+
+            Assert.Equal(mesh.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+        }
+
+        [Fact]
         public void KeyFMovesTheCameraToTheSelection()
         {
             RunProgram(
@@ -498,7 +518,16 @@ namespace Tests
                     ClickRow(0);
                 },
                 () => { Assert.Equal(Scene.Terrain.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID()); ClickRow(1); },
-                () => Assert.Equal(a.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID()));
+                () =>
+                {
+                    Assert.Equal(a.GetRuntimeID(), Scene.SelectedObjects.Single().GetRuntimeID());
+                    // Unselected by a click on empty ground, the row stays highlighted and a click on it picks it again.
+                    XInput.Mouse(View, new System.Drawing.Point(View.Width - 20, View.Height - 20), 0, false);
+                    XInput.Mouse(View, null, 3, true);
+                    XInput.Mouse(View, null, 3, false);
+                },
+                () => { Assert.Null(Get<EntityPropertyEditor>("mPropEdit").SelectedObject); Assert.Equal("a", OutlinerTree.SelectedNode.Text); ClickRow(1); },
+                () => Assert.Equal(a.GetRuntimeID(), ((SGNode)Get<EntityPropertyEditor>("mPropEdit").SelectedObject).GetRuntimeID()));
         }
 
         [Fact]
@@ -649,6 +678,29 @@ namespace Tests
             Assert.Equal(Scene.Terrain.GetRuntimeID(), Content().Single().GetRuntimeID());
             Assert.Equal(Scene.Terrain.GetRuntimeID(), ((SGNode)OutlinerTree.Nodes.Cast<TreeNode>().Single().Tag).GetRuntimeID());
             Assert.Equal(0, Get<EditTerrainTexture>("mEditTerrainTexture").LayerIndex + 1);
+        }
+
+        [Fact]
+        public void AReplacedOrDeletedTerrainLeavesTheSelectionAndTheScene()
+        {
+            RunProgram(
+                () =>
+                {
+                    GenerateTerrain();
+                    Select(Scene.Terrain);
+                    GenerateTerrain();
+                    Assert.Empty(Scene.SelectedObjects);
+                    Assert.Null(Get<EntityPropertyEditor>("mPropEdit").SelectedObject);
+                    Select(Scene.Terrain);
+                    XInput.Mouse(View, System.Drawing.Point.Round(Seen(new DXVector3(20, 10, 0))), 0, false);
+                    View.Focus();
+                    XInput.Key(Keys.Delete);
+                },
+                () =>
+                {
+                    Assert.Null(Scene.Terrain);
+                    Assert.Empty(Content());
+                });
         }
 
         //a press and release of a button over a point of the terrain
