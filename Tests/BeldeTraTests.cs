@@ -48,6 +48,46 @@ namespace Tests
         }
 
         /// <summary>
+        /// Starts BeldeTra by its Main and does each step from Main's message loop, a moment after the
+        /// one before so that its input is handled; after the last, or a failure, the window is cleaned up
+        /// and disposed, and Main returns.
+        /// </summary>
+        static void RunMain(params Action<MainWindow, EditApp>[] steps)
+        {
+            string cwd = Environment.CurrentDirectory;
+            Exception error = null;
+            int next = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                MainWindow main = null;
+                foreach (Form f in Application.OpenForms) main = f as MainWindow ?? main;
+                try { steps[next++](main, Field<EditApp>(main, "mEditApp")); }
+                catch (Exception e) { error = e; }
+                if (next < steps.Length && error == null)
+                    timer.Start();
+                else
+                {
+                    main.CleanUp();
+                    main.Dispose();
+                }
+            };
+            System.Threading.ThreadExceptionEventHandler fail = (s, e) => error = error ?? e.Exception;
+            Application.ThreadException += fail;
+            timer.Start();
+            try { typeof(MainWindow).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null); }
+            finally
+            {
+                Application.ThreadException -= fail;
+                timer.Dispose();
+                Environment.CurrentDirectory = cwd;
+            }
+            if (error != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>
         /// One pass of Main's loop.
         /// </summary>
         static void Frame(MainWindow main)
@@ -294,6 +334,46 @@ namespace Tests
                 NewWorld(main, TempWorld());
                 Assert.True(app.GetMapView().GetWireframe());
             });
+        }
+
+        [Fact]
+        public void MainRunsTheWindowSoCtrlKeysToggleTheMenusAndEnterEndsAnIDEdit()
+        {
+            // BeldeTra's root is the parent of its start folder; Scan Directory lists its Objects folder.
+            string objects = Path.GetFullPath(Path.Combine(Environment.CurrentDirectory, "..", "Objects"));
+            Directory.CreateDirectory(objects);
+            File.WriteAllText(Path.Combine(objects, "rock.obj"), "");
+            DataGridView grid = null;
+            try
+            {
+                RunMain(
+                    (main, app) =>
+                    {
+                        app.New(TempWorld(), 4);
+                        XInput.Mouse(main.RenderView, new Point(5, 5), 0, false); // keys go to the window under the pointer
+                        XInput.Key(Keys.Control | Keys.W);
+                    },
+                    (main, app) => { Assert.True(app.GetMapView().GetWireframe()); XInput.Key(Keys.Control | Keys.E); },
+                    (main, app) => { Assert.False(app.GetWCT().InEditMode()); XInput.Key(Keys.Control | Keys.F); },
+                    (main, app) => { Assert.True(Field<bool>(app, "mFly")); XInput.Key(Keys.Control | Keys.S); },
+                    (main, app) =>
+                    {
+                        Assert.False(Field<bool>(app, "mFly"));
+                        Tool(main, "rbODB").PerformClick();
+                        ODBEditor odb = Field<ODBEditor>(main, "mODBEditor");
+                        Field<TabControl>(odb, "tcTypes").SelectedTab = Field<TabPage>(odb, "tpObjects");
+                        Field<Button>(odb, "btnScan").PerformClick();
+                        grid = Field<DataGridView>(odb, "dgvODB");
+                        Rectangle id = grid.GetCellDisplayRectangle(0, 0, false);
+                        XInput.Mouse(grid, new Point(id.X + id.Width / 2, id.Y + id.Height / 2), 0, false);
+                        XInput.Mouse(grid, null, 1, true);
+                        XInput.Mouse(grid, null, 1, false);
+                        XInput.Key(Keys.D5);
+                    },
+                    (main, app) => XInput.Key(Keys.Enter),
+                    (main, app) => Assert.Equal(5u, ((ODBRessource)grid.Rows[0].Tag).GetID()));
+            }
+            finally { Directory.Delete(objects, true); }
         }
 
         [Fact]

@@ -323,12 +323,6 @@ namespace BeldeTra
 					mStatusFPS.Text = ((int)mEditApp.GetClock().AvgFPS()).ToString() + " FPS";
 					mEditApp.Render();
 				}
-				else
-				{
-					// While minimized, nothing is rendered and the loop sleeps 10 ms, so Main's
-					// DoEvents loop does not spin at full CPU.
-					System.Threading.Thread.Sleep(10);
-				}
 			}
 		}
 
@@ -375,14 +369,13 @@ namespace BeldeTra
 					MessageBox.Show("Could not initialize Direct3D.  This tutorial will exit.");
 					return;
 				}
-				form.Show();
-
-				// Create and run the render loop
-				while(form.Created)
-				{
-					form.Render();
-					Application.DoEvents();
-				}
+				// Application.Run's loop pre-processes keys (menu shortcuts, Enter in grids), which
+				// DoEvents does not; a timer in that loop renders the frames.
+				Timer frame = new Timer();
+				frame.Interval = 10;
+				frame.Tick += delegate { form.Render(); };
+				frame.Start();
+				Application.Run(form);
 
 			}
 		}
