@@ -320,6 +320,27 @@ namespace Tests
         }
 
         [Fact]
+        public void AIPanelWithAPathChosenAddsAWayPointAtEachHeldClick()
+        {
+            BeldeTraRun.World((main, app) =>
+            {
+                EditEntityAI ai = BeldeTraRun.Get<EditEntityAI>(Entities(main, EditEntityTypes.OBJECTEDITTYPE.AI), "mAI");
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT; // the Select tool, as BeldeTra starts
+                XInput.Click(BeldeTraRun.Get<Button>(ai, "btnAddPath"));
+                for (int i = 0; i < 5; i++)
+                {
+                    // held as a person clicks: a frame is rendered while the button is down
+                    XInput.Mouse(app.EditView, new System.Drawing.Point(30 + 20 * i, 40), 0, false);
+                    XInput.Mouse(app.EditView, null, 1, true);
+                    app.Render();
+                    XInput.Mouse(app.EditView, null, 1, false);
+                    app.Render();
+                }
+                Assert.Equal(5u, app.GetWCT().GetWayPointSystem().GetWayPoints().GetElementCount());
+            });
+        }
+
+        [Fact]
         public void OceanAndSkyPanelsWriteToTheWorld()
         {
             BeldeTraRun.World((main, app) =>

@@ -89,6 +89,14 @@ namespace BeldeTra
             }
         }
 
+        private void lbPaths_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A chosen path switches the view to placing, as the objects and roads panels do, so
+            // that a click adds a way point instead of starting a box selection.
+            if (lbPaths.SelectedItem != null)
+                mApp.Main.MouseEditType = MainWindow.MOUSEEDITTYPE.NONE;
+        }
+
         private void btnDeletePath_Click(object sender, EventArgs e)
         {
             if (mApp.GetWCT() != null && lbPaths.SelectedItem != null)
@@ -162,6 +170,7 @@ namespace BeldeTra
             this.lbPaths.Name = "lbPaths";
             this.lbPaths.Size = new System.Drawing.Size(216, 82);
             this.lbPaths.TabIndex = 0;
+            this.lbPaths.SelectedIndexChanged += new System.EventHandler(this.lbPaths_SelectedIndexChanged);
             // 
             // btnAddPath
             // 
