@@ -261,13 +261,20 @@ namespace Tests
                 MATERIALMAP_TYPE picked = MATERIALMAP_TYPE.MT_NONE;
                 MaterialMapLine shown = null;
                 editor.OnMapTypeChanged += (s, e) => picked = e.MapType;
+                // the colour line gets a texture map with a U tile of 2, then the specular line a
+                // normal lookup map, whose dialog shows no U tile of another map
+                NumericUpDown uTile = BeldeTraRun.Get<NumericUpDown>(editor, "nsUTile");
+                string specularUTile = null;
                 Timer t = new Timer();
                 t.Interval = 50;
                 t.Tick += (s, e) =>
                 {
                     t.Stop();
-                    shown = editor.MapLine;
-                    BeldeTraRun.Get<ComboBox>(editor, "cbType").SelectedIndex = (int)MATERIALMAP_TYPE.MT_TEXTURE;
+                    bool first = shown == null;
+                    shown = shown ?? editor.MapLine;
+                    BeldeTraRun.Get<ComboBox>(editor, "cbType").SelectedIndex = (int)(first ? MATERIALMAP_TYPE.MT_TEXTURE : MATERIALMAP_TYPE.MT_NORMALLOOKUPDYNMAP);
+                    if (first) uTile.Value = 2;
+                    else specularUTile = uTile.Text;
                     BeldeTraRun.Get<Button>(editor, "btnOK").PerformClick();
                 };
                 t.Start();
@@ -275,6 +282,10 @@ namespace Tests
 
                 Assert.Same(color, shown);
                 Assert.Equal(MATERIALMAP_TYPE.MT_TEXTURE, picked);
+                Assert.Equal(2f, color.Map.GetMapLookup().IsTexCoordLookup().UVTile.x);
+                t.Start();
+                BeldeTraRun.Get<Button>(BeldeTraRun.Get<MaterialMapLine>(maps, "mSpecular"), "btnSelect").PerformClick();
+                Assert.Equal("0.00", specularUTile);
                 Assert.Equal("MT_TEXTURE", BeldeTraRun.Get<Button>(color, "btnSelect").Text);
                 BeldeTraRun.Get<CheckBox>(color, "ckMap").Checked = true;
                 maps.Material = maps.Material;

@@ -74,15 +74,12 @@ namespace BeldeTra.MeshEditor
 
             MaterialMapTexCoordLookup lk = map == null ? null : map.GetMapLookup().IsTexCoordLookup();
             gbTransform.Enabled = lk != null;
-            if (lk != null)
-            {
-                nsCoordSet.Value = lk.CoordSet;
-                nsUTile.Value = (decimal)lk.UVTile.x;
-                nsVTile.Value = (decimal)lk.UVTile.y;
-                nsUOffset.Value = (decimal)lk.UVOffset.x;
-                nsVOffset.Value = (decimal)lk.UVOffset.y;
-                nsRotation.Value = (decimal)lk.fRotation;
-            }
+            nsCoordSet.Value = lk != null ? lk.CoordSet : 0;
+            nsUTile.Value = lk != null ? (decimal)lk.UVTile.x : 0;
+            nsVTile.Value = lk != null ? (decimal)lk.UVTile.y : 0;
+            nsUOffset.Value = lk != null ? (decimal)lk.UVOffset.x : 0;
+            nsVOffset.Value = lk != null ? (decimal)lk.UVOffset.y : 0;
+            nsRotation.Value = lk != null ? (decimal)lk.fRotation : 0;
             mLoading = false;
         }
 
