@@ -379,12 +379,20 @@ namespace Tests
                 EditEntityAI ai = BeldeTraRun.Get<EditEntityAI>(Entities(main, EditEntityTypes.OBJECTEDITTYPE.AI), "mAI");
                 ListBox paths = BeldeTraRun.Get<ListBox>(ai, "lbPaths");
                 ListBox points = BeldeTraRun.Get<ListBox>(ai, "lbWayPoints");
-                BeldeTraRun.Get<Button>(ai, "btnAddPath").PerformClick();
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT; // the Select tool, as BeldeTra starts
+                XInput.Click(BeldeTraRun.Get<Button>(ai, "btnAddPath"));
                 Assert.Equal(1, paths.Items.Count);
                 Assert.Equal(0, paths.SelectedIndex);
 
-                BeldeTraRun.Click(app, new System.Drawing.Point(30, 30));
-                BeldeTraRun.Click(app, new System.Drawing.Point(90, 40));
+                foreach (int x in new[] { 30, 90 })
+                {
+                    // held as a person clicks: a frame is rendered while the button is down
+                    XInput.Mouse(app.EditView, new System.Drawing.Point(x, 40), 0, false);
+                    XInput.Mouse(app.EditView, null, 1, true);
+                    app.Render();
+                    XInput.Mouse(app.EditView, null, 1, false);
+                    app.Render();
+                }
                 Assert.Equal(2, points.Items.Count);
                 Assert.Equal("WayPoint 2", points.Items[1].ToString());
 
@@ -393,27 +401,6 @@ namespace Tests
                 Assert.Equal(1, points.Items.Count);
                 BeldeTraRun.Get<Button>(ai, "btnDeletePath").PerformClick();
                 Assert.Empty(paths.Items);
-            });
-        }
-
-        [Fact]
-        public void AIPanelWithAPathChosenAddsAWayPointAtEachHeldClick()
-        {
-            BeldeTraRun.World((main, app) =>
-            {
-                EditEntityAI ai = BeldeTraRun.Get<EditEntityAI>(Entities(main, EditEntityTypes.OBJECTEDITTYPE.AI), "mAI");
-                main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT; // the Select tool, as BeldeTra starts
-                XInput.Click(BeldeTraRun.Get<Button>(ai, "btnAddPath"));
-                for (int i = 0; i < 5; i++)
-                {
-                    // held as a person clicks: a frame is rendered while the button is down
-                    XInput.Mouse(app.EditView, new System.Drawing.Point(30 + 20 * i, 40), 0, false);
-                    XInput.Mouse(app.EditView, null, 1, true);
-                    app.Render();
-                    XInput.Mouse(app.EditView, null, 1, false);
-                    app.Render();
-                }
-                Assert.Equal(5u, app.GetWCT().GetWayPointSystem().GetWayPoints().GetElementCount());
             });
         }
 

@@ -323,6 +323,11 @@ namespace BeldeTra
 					mStatusFPS.Text = ((int)mEditApp.GetClock().AvgFPS()).ToString() + " FPS";
 					mEditApp.Render();
 				}
+				else
+				{
+					// While minimized, nothing is rendered and the frame waits 10 ms instead.
+					System.Threading.Thread.Sleep(10);
+				}
 			}
 		}
 
