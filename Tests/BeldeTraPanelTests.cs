@@ -59,9 +59,6 @@ namespace Tests
         }
 
         /// <summary>
-        /// Raises an event of the edit view as its per-frame update does, with the mouse over it.
-        /// </summary>
-        /// <summary>
         /// Raises OnRessourcesLoaded again, as after the object database was loaded.
         /// </summary>
         public static void RessourcesLoaded(EditApp app)
@@ -69,6 +66,9 @@ namespace Tests
             ((Delegate)typeof(EditApp).GetField("OnRessourcesLoaded", Any).GetValue(app)).DynamicInvoke(app, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Raises an event of the edit view as its per-frame update does, with the mouse over it.
+        /// </summary>
         public static void Raise(EditView view, string evt, EventArgs e)
         {
             Set(view, "mMouseOver", true);

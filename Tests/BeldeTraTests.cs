@@ -88,7 +88,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// One pass of Main's loop.
+        /// One frame: the render that Main's timer does, then the messages.
         /// </summary>
         static void Frame(MainWindow main)
         {
