@@ -435,6 +435,7 @@ namespace Tests
                 Assert.NotEqual(100f, scrolled.x);
                 Assert.NotEqual(100f, scrolled.y);
                 Assert.Equal(50f, scrolled.z);
+                Assert.Equal(-1f, cam.GetViewDirVector().z, 3); // still straight down, as the map view picks
 
                 Menu(main, "Navigation", "Fly").PerformClick();
                 DXVector3 dir = cam.GetViewDirVector();

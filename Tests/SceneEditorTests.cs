@@ -449,6 +449,9 @@ namespace Tests
                     DXVector3 d = Scene.GetActiveCam().GetCamera().GetPosition();
                     d.sub(new DXVector3(10, 0, 0));
                     Assert.InRange(d.Length(), 0f, 3.01f);
+                    System.Drawing.PointF seen = Seen(new DXVector3(10, 0, 0)); // in the middle of the view
+                    Assert.Equal(View.Width / 2f, seen.X, 0);
+                    Assert.Equal(View.Height / 2f, seen.Y, 0);
                 });
         }
 

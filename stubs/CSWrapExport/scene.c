@@ -29,11 +29,15 @@ EXPORT int CSharp_SGMeshContainer_Intersect(void *c, void *r, void *hit, int *su
   if (subset) *subset = 0;
   return 1;
 }
-/* camera: position, look-at point and up; 45 degree perspective over the view size, which a camera node's camera
+/* camera: position, look-at point and up (SetPosition moves both); 45 degree perspective over the view size, which a camera node's camera
    takes from the node's target, or (SetOrthoProj) an orthographic projection over its width and height */
 EXPORT void CSharp_Camera_SetLookAt(void *a0, void *a1, void *a2) { rt_sptr(a0, "lookat", a1); rt_sptr(a0, "up", a2); }
 static const float *cam_f(void *c, const char *k, const float *d) { Val *v = vfind(O(c), k); return v && v->kind == 1 ? F(v->p) : d; }
 static const float cam_o[3], cam_z[3] = { 0, 0, 1 };
+EXPORT void CSharp_Camera_SetPosition(void *a0, void *a1) { /* the camera moves and keeps its view direction */
+  const float *p = cam_f(a0, "position", cam_o), *a = cam_f(a0, "lookat", cam_z), *n = F(a1);
+  rt_sptr(a0, "lookat", vec3(a[0] + n[0] - p[0], a[1] + n[1] - p[1], a[2] + n[2] - p[2])); rt_sptr(a0, "position", a1);
+}
 static void view(void *c, float *m) { lookat(cam_f(c, "position", cam_o), cam_f(c, "lookat", cam_z), cam_f(c, "up", cam_z), m); }
 EXPORT void *CSharp_Camera_GetViewDirVector(void *a0) {
   const float *p = cam_f(a0, "position", cam_o), *a = cam_f(a0, "lookat", cam_z);
