@@ -80,7 +80,7 @@ void *hw_Core_GetRoot_(void) { return root("StringEX"); }
 void *hw_ObjectDatabase_GetRoot_h(void *odb) { return root("XString"); }
 /* a resource's file, checked and cut, is the file as given */
 void *hw_ObjectDatabase_TruncFilePath_hhi(void *odb, void *fn, long long type) { return newstr("XString", sdup(S(fn))); }
-void *hw_ObjectDatabase_CheckFilePath_hhi(void *odb, void *fn, long long type) { return newstr("XString", sdup(S(fn))); }
+void *hw_ObjectDatabase_CheckFilePath_hhi(void *odb, void *fn, long long type) { return hw_ObjectDatabase_TruncFilePath_hhi(odb, fn, type); }
 
 /* XString */
 void *hw_new_XString_(void) { return newstr("XString", sdup("")); }
