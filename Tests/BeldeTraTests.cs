@@ -88,7 +88,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// One frame: the render that Main's timer does, then the messages.
+        /// One frame: the render that Main's loop does when idle, then the messages.
         /// </summary>
         static void Frame(MainWindow main)
         {
@@ -379,6 +379,40 @@ namespace Tests
                     (main, app) => Assert.Equal(5u, ((ODBRessource)grid.Rows[0].Tag).GetID()));
             }
             finally { Directory.Delete(objects, true); }
+        }
+
+        [Fact]
+        public void MainHandlesAClickBeforeTheFrameSoABoxSelectionKeepsTheObjects()
+        {
+            EditEntityObjects objects = null;
+            var steps = new List<Action<MainWindow, EditApp>>
+            {
+                (main, app) =>
+                {
+                    app.New(TempWorld(), 4);
+                    EditToolbox toolbox = Field<EditToolbox>(main, "mEditToolbox");
+                    toolbox.EditType = EditToolbox.EDITTYPE.ENTITIES;
+                    EditEntities entities = Field<EditEntities>(toolbox, "mEditEntities");
+                    Field<EditEntityTypes>(entities, "mTypes").EditType = EditEntityTypes.OBJECTEDITTYPE.OBJECTS;
+                    objects = Field<EditEntityObjects>(entities, "mObjects");
+                }
+            };
+            // two clicks place two objects, then a box is dragged over them with the Select tool; Main's
+            // loop handles each input and renders frames between them
+            Point[][] drags = { new[] { new Point(20, 20), new Point(20, 20) }, new[] { new Point(40, 30), new Point(40, 30) }, new[] { new Point(10, 10), new Point(50, 40) } };
+            foreach (Point[] drag in drags)
+            {
+                steps.Add((main, app) =>
+                {
+                    main.MouseEditType = drag == drags[2] ? MainWindow.MOUSEEDITTYPE.SELECT : MainWindow.MOUSEEDITTYPE.NONE;
+                    XInput.Mouse(app.EditView, drag[0], 0, false);
+                });
+                steps.Add((main, app) => XInput.Mouse(app.EditView, null, 1, true));
+                steps.Add((main, app) => XInput.Mouse(app.EditView, drag[1], 0, false));
+                steps.Add((main, app) => XInput.Mouse(app.EditView, null, 1, false));
+            }
+            steps.Add((main, app) => Assert.Equal(2, Field<LinkedList<WorldObject>>(objects, "mSelected").Count));
+            RunMain(steps.ToArray());
         }
 
         [Fact]

@@ -375,12 +375,16 @@ namespace BeldeTra
 					return;
 				}
 				// Application.Run's loop pre-processes keys (menu shortcuts, Enter in grids), which
-				// DoEvents does not; a timer in that loop renders the frames.
+				// DoEvents does not. A frame is rendered when that loop is idle, after the messages
+				// before it, so a click is handled before the frame that sees its release; the timer
+				// wakes the loop every 10 ms.
 				Timer frame = new Timer();
 				frame.Interval = 10;
-				frame.Tick += delegate { form.Render(); };
 				frame.Start();
-				Application.Run(form);
+				EventHandler render = delegate { form.Render(); };
+				Application.Idle += render;
+				try { Application.Run(form); }
+				finally { Application.Idle -= render; }
 
 			}
 		}
