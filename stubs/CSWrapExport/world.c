@@ -44,11 +44,14 @@ void *hw_ObjectDatabase_BuildRessourceList_hi(void *odb, long long type) {
     }
   return l;
 }
+/* a list of what the block at a world coordinate has loaded */
+static void *block_list(void *w, void *pos, const char *list, int type) {
+  return rt_gobj(rt_gobj(hw_WorldContainer_GetBlock_hii(w, rt_gnum(pos, "bx"), rt_gnum(pos, "by")), "loadedinfo", T("WorldBlockLoadedInfo"), 0), list, type, 0);
+}
 /* a painter's stroke keeps its texture as a layer of the block under the brush, one layer per texture */
 void hw_WorldContainer_DrawTex_hhfffiii(void *w, void *pos, float size, float falloff, float strength, long long f, long long tex, long long layer) {
   void *res = hw_ObjectDatabase_GetRessource_hi(rt_gobj(w, "odb", T("ObjectDatabase"), 0), tex), *tl;
-  void *l = rt_gobj(rt_gobj(hw_WorldContainer_GetBlock_hii(w, rt_gnum(pos, "bx"), rt_gnum(pos, "by")), "loadedinfo", T("WorldBlockLoadedInfo"), 0),
-                    "texturelayers", T("LListTextureLayer"), 0);
+  void *l = block_list(w, pos, "texturelayers", T("LListTextureLayer"));
   for (int i = 0; i < rt_count(l, ""); i++) if (rt_ptr(rt_ptr(rt_at(l, "", i, 0), "info"), "ressource") == res) return;
   rt_sptr(tl = mk(T("TextureLayer")), "ressource", res); rt_add(l, "", tl, T("ListElementTextureLayer"), 0, 0, 0);
 }
@@ -89,10 +92,7 @@ void *hw_MapView_GetMapBlock_hii(void *mv, long long x, long long y) {
   return mb;
 }
 /* an object is listed by the world and by the block it stands in */
-static void *obj_list(void *w, void *pos) {
-  return rt_gobj(rt_gobj(hw_WorldContainer_GetBlock_hii(w, rt_gnum(pos, "bx"), rt_gnum(pos, "by")), "loadedinfo", T("WorldBlockLoadedInfo"), 0),
-                 "objects", T("LListWorldObject"), 0);
-}
+static void *obj_list(void *w, void *pos) { return block_list(w, pos, "objects", T("LListWorldObject")); }
 void *hw_WorldContainer_AddObject_hhih(void *w, void *pos, long long type, void *orientation) {
   void *o = rt_newadd(w, "object", T("WorldObject"));
   rt_carg(o, "position", pos); rt_snum(o, "resid", type); rt_carg(o, "orientation", orientation);
