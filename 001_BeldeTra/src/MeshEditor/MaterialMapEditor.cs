@@ -74,12 +74,17 @@ namespace BeldeTra.MeshEditor
 
             MaterialMapTexCoordLookup lk = map == null ? null : map.GetMapLookup().IsTexCoordLookup();
             gbTransform.Enabled = lk != null;
-            nsCoordSet.Value = lk != null ? lk.CoordSet : 0;
-            nsUTile.Value = lk != null ? (decimal)lk.UVTile.x : 0;
-            nsVTile.Value = lk != null ? (decimal)lk.UVTile.y : 0;
-            nsUOffset.Value = lk != null ? (decimal)lk.UVOffset.x : 0;
-            nsVOffset.Value = lk != null ? (decimal)lk.UVOffset.y : 0;
-            nsRotation.Value = lk != null ? (decimal)lk.fRotation : 0;
+            if (lk != null)
+            {
+                nsCoordSet.Value = lk.CoordSet;
+                nsUTile.Value = (decimal)lk.UVTile.x;
+                nsVTile.Value = (decimal)lk.UVTile.y;
+                nsUOffset.Value = (decimal)lk.UVOffset.x;
+                nsVOffset.Value = (decimal)lk.UVOffset.y;
+                nsRotation.Value = (decimal)lk.fRotation;
+            }
+            else
+                nsCoordSet.Value = nsUTile.Value = nsVTile.Value = nsUOffset.Value = nsVOffset.Value = nsRotation.Value = 0;
             mLoading = false;
         }
 
