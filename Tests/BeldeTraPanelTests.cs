@@ -160,7 +160,7 @@ namespace Tests
             return Toolbox(main).EditTerrain;
         }
 
-        static EditEntities Entities(MainWindow main, EditEntityTypes.OBJECTEDITTYPE type)
+        internal static EditEntities Entities(MainWindow main, EditEntityTypes.OBJECTEDITTYPE type)
         {
             Toolbox(main).EditType = EditToolbox.EDITTYPE.ENTITIES;
             EditEntities ent = BeldeTraRun.Get<EditEntities>(Toolbox(main), "mEditEntities");

@@ -390,11 +390,7 @@ namespace Tests
                 (main, app) =>
                 {
                     app.New(TempWorld(), 4);
-                    EditToolbox toolbox = Field<EditToolbox>(main, "mEditToolbox");
-                    toolbox.EditType = EditToolbox.EDITTYPE.ENTITIES;
-                    EditEntities entities = Field<EditEntities>(toolbox, "mEditEntities");
-                    Field<EditEntityTypes>(entities, "mTypes").EditType = EditEntityTypes.OBJECTEDITTYPE.OBJECTS;
-                    objects = Field<EditEntityObjects>(entities, "mObjects");
+                    objects = Field<EditEntityObjects>(BeldeTraPanelTests.Entities(main, EditEntityTypes.OBJECTEDITTYPE.OBJECTS), "mObjects");
                 }
             };
             // two clicks place two objects, then a box is dragged over them with the Select tool; Main's
