@@ -481,6 +481,10 @@ namespace Tests
                 Assert.True(BeldeTraRun.Get<EditGameCineTimeline>(cine, "mTimeline").Visible);
                 BeldeTraRun.Get<Button>(cine, "btnDelete").PerformClick();
                 Assert.Empty(list.Items);
+                // the timeline stays open with no sequence while a box is dragged in the view
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT;
+                BeldeTraRun.Drag(app, new System.Drawing.Point(10, 10), new System.Drawing.Point(50, 40));
+                Assert.True(BeldeTraRun.Get<EditGameCineTimeline>(cine, "mTimeline").Visible);
             });
         }
 

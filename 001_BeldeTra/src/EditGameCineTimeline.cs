@@ -52,6 +52,7 @@ namespace BeldeTra
 		bool					mPlaying = false;
 		CinematicSequence		mSeq;
 		DynamicVB				mVB = null;
+		uint					mVBMaxPoints = 500;
 		ScriptEditor mScriptEditor = new ScriptEditor();
 
 		HScrollBar mTimeScroll = new HScrollBar();
@@ -643,6 +644,8 @@ namespace BeldeTra
 				int maxx = Math.Max(s.X, c.X);
 				int miny = Math.Min(s.Y, c.Y);
 				int maxy = Math.Max(s.Y, c.Y);
+				if(mSeq == null)
+					return;
 				for (uint i = 0; i < mSeq.GetCameraKeyframeCount(); ++i)
 				{
 					CameraKeyframe keyframe = mSeq.GetCameraKeyframe(i);
@@ -668,7 +671,7 @@ namespace BeldeTra
 
 		void OnRessourcesLoaded(object sender, EventArgs e)
 		{
-			uint maxpoints = 500;
+			uint maxpoints = mVBMaxPoints;
 			mVB = mApp.GetDevice().GetBufferManager().CreateDynamicVB(maxpoints);
 		}
 		unsafe void OnEditRender(object sender, EventArgs e)
@@ -690,6 +693,8 @@ namespace BeldeTra
 
 						// trans points + trans lines + helper points + helper lines
 						uint numLinePoints = mSeq.GetCameraKeyframeCount() * 2 + (mSeq.GetCameraKeyframeCount() - 1) * 3;
+						if(numWorldPoints + numLinePoints * 2 > mVBMaxPoints)
+							return;
 
 						// Each vertex is 16 bytes: float x, y, z plus a 32-bit ARGB color written
 						// through an int pointer. A line takes 2 vertices.
@@ -873,6 +878,12 @@ namespace BeldeTra
 			// init controls
 			mSelectedCameraKeyframeWorldPoints.Clear();
 			mSelCameraKeyframes.Clear();
+			mSelectedSample = -1;
+			mMouseOverSample = -1;
+			mMouseOverVolume = -1;
+			mMoveEdge = -1;
+			mMoveSample = -1;
+			mMoveVol = -1;
 			UpdateHeight();
 			UpdateTickShow();
 			if(mSeq != null)
@@ -964,10 +975,10 @@ namespace BeldeTra
 					e.Graphics.DrawLine(smalllinepen, new Point(xpos, 22),
 						new Point(xpos, 26));
 
-					// The label treats i*sh as seconds (h:m:s), while the cursor label treats the
-					// same value as ticks.
-					int seconds = i*sh;
-					string text = string.Format("{0:00}:{1:00}:{2:00}", seconds / 3600, (seconds / 60) % 60, seconds % 60);
+					// The label treats i*sh as ticks, shown as minutes:seconds:ticks like the
+					// cursor label.
+					int ticks = i*sh;
+					string text = string.Format("{0:00}:{1:00}:{2:00}", ticks / 60 / WorldDate.GetTicksPerSecond(), (ticks / WorldDate.GetTicksPerSecond()) % 60, ticks % WorldDate.GetTicksPerSecond());
 					e.Graphics.DrawString(text, font, btextclr, new Point(xpos+2, 4));
 				}
 				else
@@ -1324,8 +1335,8 @@ namespace BeldeTra
 
 							foreach(CameraKeyframe n in mSelCameraKeyframes)
 							{
-								// A drag before tick 0 wraps when cast to uint.
-								mSeq.SetCameraKeyframeTick(n, (uint)((long)mSeq.GetCameraKeyframeTick(n) + idelta));
+								// A drag before tick 0 is clamped to tick 0.
+								mSeq.SetCameraKeyframeTick(n, (uint)Math.Max(0L, (long)mSeq.GetCameraKeyframeTick(n) + idelta));
 							}
 						}
 						pnCameraTrack.Refresh();
