@@ -62,6 +62,8 @@ namespace BeldeTra
 				{
 					// Nodes are deleted through the road system and then dropped from the
 					// selection, so no deleted node stays referenced here.
+					mLastNode = null;
+					mMouseOverNode = null;
 					mApp.GetWCT().GetRoadSystem().DeleteNode(node);
 				}
 				mSelectedNodes.Clear();
