@@ -104,7 +104,7 @@ namespace BeldeTra
             {
                 mEditType = value;
                 // Comparing first skips selecting a tab that is already current.
-                if ((EDITTYPE)tcEditTools.SelectedTab.Tag != value)
+                if (value != EDITTYPE.NONE && (EDITTYPE)tcEditTools.SelectedTab.Tag != value)
                 {
                     // Tab index is the enum value minus 1, for example GAME (3) maps to tab 2.
                     tcEditTools.SelectedTab = tcEditTools.TabPages[((int)value) - 1];
