@@ -308,10 +308,16 @@ namespace Tests
                 Assert.Equal(40, placed.GetHead().GetInfo().GetPosition().x, 2);
                 Assert.Equal(60, placed.GetHead().GetNext().GetInfo().GetPosition().x, 2);
                 Assert.Equal(30, placed.GetHead().GetNext().GetInfo().GetPosition().y, 2);
+
+                // the X handle was under the pointer when Select is chosen again; a box over the
+                // first object selects it alone
+                main.MouseEditType = MainWindow.MOUSEEDITTYPE.SELECT;
+                BeldeTraRun.Drag(app, new System.Drawing.Point(30, 10), new System.Drawing.Point(50, 25));
+                Assert.Equal(1, BeldeTraRun.Get<LinkedList<WorldObject>>(objects, "mSelected").Count);
                 XInput.Key(Keys.Delete, true);
                 app.Render();
                 XInput.Key(Keys.Delete, false);
-                Assert.Equal(0u, placed.GetElementCount());
+                Assert.Equal(1u, placed.GetElementCount());
             });
         }
 

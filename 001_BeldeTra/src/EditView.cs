@@ -299,12 +299,20 @@ namespace BeldeTra
                                 mGizmoAxis = mGizmo.IntersectRotationGizmo(cam, vp, pt_mouse.X, pt_mouse.Y, 100f,
                                     mSelectionCenter, !mAllowRotateXY);
                             }
+                            else
+                            {
+                                mGizmoAxis = GIZMOAXIS.NONE;
+                            }
                         }
                     }
                     else
                     {
                         mGizmoAxis = GIZMOAXIS.NONE;
                     }
+                }
+                else
+                {
+                    mGizmoAxis = GIZMOAXIS.NONE;
                 }
 
                 if (mDrag != MouseButtons.None)//if we are dragging
