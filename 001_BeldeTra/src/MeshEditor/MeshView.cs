@@ -92,7 +92,22 @@ namespace BeldeTra.MeshEditor
         public CSWrap.TerraMesh DisplayMesh
         {
             get { return mMesh; }
-            set { mMesh = value; }
+            set
+            {
+                // Replace the mesh instance so it always matches the displayed mesh.
+                if(mMeshInstance != null)
+                {
+                    mMeshInstance.Dispose();
+                    mMeshInstance = null;
+                }
+
+                mMesh = value;
+                if(value != null)
+                {
+                    mMeshInstance = new CSWrap.TerraMeshInstance(mMesh, null, null, false);
+                    mMeshInstance.Update(mMatWorld, null);
+                }
+            }
         }
         #endregion
         #region Constructors
