@@ -19,7 +19,7 @@ namespace BeldeTra.RessourceEditor
 
         /// <summary>
         /// This panel reports the texture resource type, and Open and Save also use the texture
-        /// type, while Build resolves the texture file against the mesh type.
+        /// type, and Build resolves the texture file against the texture type too.
         /// </summary>
         public ERRoad(ObjectDatabase odb, DeviceStateManager dv)
             :base(odb, dv, ODBRESSOURCETYPE.ORT_TEXTURE)
@@ -33,8 +33,8 @@ namespace BeldeTra.RessourceEditor
         {
             // Width allows four decimal places and is cast to float for the road type.
             float width = (float)tbWidth.NumericValue;
-            XString texFile = mODB.CheckFilePath(new XString(fbTex.FileName), ODBRESSOURCETYPE.ORT_MESH);
-            texFile = mODB.TruncFilePath(texFile, ODBRESSOURCETYPE.ORT_MESH);
+            XString texFile = mODB.CheckFilePath(new XString(fbTex.FileName), ODBRESSOURCETYPE.ORT_TEXTURE);
+            texFile = mODB.TruncFilePath(texFile, ODBRESSOURCETYPE.ORT_TEXTURE);
 
 
             // The file name is empty here; Save sets it after building.
