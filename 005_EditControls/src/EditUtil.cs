@@ -7,9 +7,9 @@ namespace EditControls
     public class EditUtil
     {
         /// <summary>
-        /// Drive-rooted paths become relative to root. A file outside root is copied into root and
-        /// returned by bare name; a drive path with no backslash returns an empty string. Any other
-        /// path is returned unchanged.
+        /// Drive-rooted paths become relative to root. A file outside root is copied into root, unless
+        /// root already holds a file of that name, and returned by bare name; a drive path with no
+        /// backslash returns an empty string. Any other path is returned unchanged.
         /// </summary>
         public static string MakeResourcePath(string file, string root)
         {
@@ -27,7 +27,8 @@ namespace EditControls
                         if (file.StartsWith(root) == false)
                         {
                             //relative portions not in same dir, replicate resource to root
-                            File.Copy(file, root + "\\" + filename);
+                            if (!File.Exists(root + "\\" + filename))
+                                File.Copy(file, root + "\\" + filename);
 
                             //new file name
                             return filename;
