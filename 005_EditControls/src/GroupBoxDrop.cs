@@ -122,7 +122,7 @@ namespace EditControls
         {
             //Update panel size based on content
             int newHeight = Height;
-            if (mContent != null)
+            if (mContent != null && DropState)
                 newHeight = mContent.Height + 30;
             
             if(Height != newHeight)
