@@ -77,13 +77,13 @@ namespace EditControls
 
         public string Title
         {
-            get { return (string)OpenButton.Text; }
+            get { return OpenButton.Text; }
             set { OpenButton.Text = value; }
         }
 
         public bool DropState
         {
-            get { return (bool)OpenButton.Checked; }
+            get { return OpenButton.Checked; }
             // Setting Checked already raises DropStateChanged through OpenButton_CheckedChanged,
             // so a change made here fires the event twice.
             set
@@ -132,7 +132,7 @@ namespace EditControls
                 // Assumes the parent is a GroupBoxDropContainer; any other parent makes the cast
                 // throw.
                 if(Parent != null)
-                    ((EditControls.GroupBoxDropContainer)(object)Parent).UpdateLayout();
+                    ((EditControls.GroupBoxDropContainer)Parent).UpdateLayout();
             }
         }
 
