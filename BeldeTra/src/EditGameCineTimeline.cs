@@ -671,8 +671,7 @@ namespace BeldeTra
 
 		void OnRessourcesLoaded(object sender, EventArgs e)
 		{
-			uint maxpoints = mVBMaxPoints;
-			mVB = mApp.GetDevice().GetBufferManager().CreateDynamicVB(maxpoints);
+			mVB = mApp.GetDevice().GetBufferManager().CreateDynamicVB(mVBMaxPoints);
 		}
 		unsafe void OnEditRender(object sender, EventArgs e)
 		{
@@ -890,12 +889,11 @@ namespace BeldeTra
 			{
 				tbName.Text = mSeq.GetName().getlen() > 0 ? mSeq.GetName().getbuffer() : "";
 				spAudioTracks.Value = (decimal)mSeq.GetAudioTrackCount();
-				// Despite the names, sec holds minutes and min holds seconds. The display is
-				// minutes:seconds:ticks, the same as the cursor label.
-				long sec = (long)mSeq.GetLength() / WorldDate.GetTicksPerSecond() / 60;
-				long min = ((long)mSeq.GetLength() / WorldDate.GetTicksPerSecond()) % 60;
+				// The display is minutes:seconds:ticks, the same as the cursor label.
+				long min = (long)mSeq.GetLength() / WorldDate.GetTicksPerSecond() / 60;
+				long sec = ((long)mSeq.GetLength() / WorldDate.GetTicksPerSecond()) % 60;
 				long tic = (long)mSeq.GetLength() % WorldDate.GetTicksPerSecond();
-				tbLength.Text = string.Format("{0:00}:{1:00}:{2:00}", sec, min, tic);
+				tbLength.Text = string.Format("{0:00}:{1:00}:{2:00}", min, sec, tic);
 
 				UpdateScrollMax();
 			}
@@ -1021,34 +1019,34 @@ namespace BeldeTra
 		{
 			if(mSeq != null)
 			{
-				long sec, min, tic, number;
+				long min, sec, tic, number;
 				string[] parts = tbLength.Text.Split(':');
 				if(parts.Length > 0)
 				{
 					long.TryParse(parts[parts.Length-1], out tic);
 					if(parts.Length > 1)
 					{
-						long.TryParse(parts[parts.Length-2], out min);
+						long.TryParse(parts[parts.Length-2], out sec);
 						if(parts.Length > 2)
-							long.TryParse(parts[parts.Length-3], out sec);
+							long.TryParse(parts[parts.Length-3], out min);
 						else
-							sec = 0;
+							min = 0;
 					}
 					else
-						sec = min = 0;
+						min = sec = 0;
 				}
 				else
 				{
-					tic = min = sec = 0;
+					tic = sec = min = 0;
 				}
 				// Fields are read from the right, so "45" is 45 ticks and "2:00:10" is 2 min, 0 s,
 				// 10 ticks. Parts that do not parse count as 0. Writing the result back normalizes
 				// overflow: with 30 ticks/s, "0:90:0" becomes "01:30:00".
-				number = tic + min * WorldDate.GetTicksPerSecond() + sec * 60 * WorldDate.GetTicksPerSecond();
-				sec = number / WorldDate.GetTicksPerSecond() / 60;
-				min = (number / WorldDate.GetTicksPerSecond()) % 60;
+				number = tic + sec * WorldDate.GetTicksPerSecond() + min * 60 * WorldDate.GetTicksPerSecond();
+				min = number / WorldDate.GetTicksPerSecond() / 60;
+				sec = (number / WorldDate.GetTicksPerSecond()) % 60;
 				tic = number % WorldDate.GetTicksPerSecond();
-				tbLength.Text = string.Format("{0:00}:{1:00}:{2:00}", sec, min, tic);
+				tbLength.Text = string.Format("{0:00}:{1:00}:{2:00}", min, sec, tic);
 
 				mSeq.SetLength((uint)number);
 				// Keeps the view start inside the new length so the visible range is not left past
