@@ -335,12 +335,12 @@ namespace BeldeTra
                             }
                             else                        //we are moving
                             {
-                                Point pool = this.PointToClient(mGizmoMoveStart);
-                                Point poolend = this.PointToClient(Cursor.Position);
+                                Point ptStart = this.PointToClient(mGizmoMoveStart);
+                                Point ptEnd = this.PointToClient(Cursor.Position);
 
                                 if (mMouseEditType == MOUSEEDITTYPE.MOVE)
                                 {
-                                    mGizmoMoveTransform = mGizmo.CalcTranslationGizmoOffset(cam, vp, pool.X, pool.Y, poolend.X, poolend.Y,
+                                    mGizmoMoveTransform = mGizmo.CalcTranslationGizmoOffset(cam, vp, ptStart.X, ptStart.Y, ptEnd.X, ptEnd.Y,
                                         mSelectionCenter, mGizmoAxis);
 
                                     if (OnGizmoMove != null)
@@ -352,7 +352,7 @@ namespace BeldeTra
                                 }
                                 else if (mMouseEditType == MOUSEEDITTYPE.ROTATE)
                                 {
-                                    mGizmoMoveTransform = mGizmo.CalcRotationGizmoOffset(cam, vp, pool.X, pool.Y, poolend.X, poolend.Y,
+                                    mGizmoMoveTransform = mGizmo.CalcRotationGizmoOffset(cam, vp, ptStart.X, ptStart.Y, ptEnd.X, ptEnd.Y,
                                         mSelectionCenter,
                                         mGizmoAxis);
 
