@@ -66,6 +66,25 @@ namespace BeldeTra.MeshEditor
             get { return mMesh; }
             set 
             {
+                DisplayMesh = value;
+                if(value != null)
+                {
+                    // Find the radius of the mesh and adjust the camera accordingly.
+		            mBaseScale = mMesh.GetMesh().GetBoundingSphere().Radius * 2.0f;
+
+		            SetupCam();
+                }
+            }
+        }
+        /// <summary>
+        /// Shows a mesh without moving the camera: the mesh instance is replaced so it always
+        /// matches the displayed mesh.
+        /// </summary>
+        public CSWrap.TerraMesh DisplayMesh
+        {
+            get { return mMesh; }
+            set
+            {
                 // Dispose of the mesh instance.
                 if(mMeshInstance != null)
                 {
@@ -77,31 +96,6 @@ namespace BeldeTra.MeshEditor
 
                 mMesh = value;
                 // Make a mesh instance.
-                if(value != null)
-                {
-                    mMeshInstance = new CSWrap.TerraMeshInstance(mMesh, null, null, false);
-                    mMeshInstance.Update(mMatWorld, null);
-
-                    // Find the radius of the mesh and adjust the camera accordingly.
-		            mBaseScale = mMesh.GetMesh().GetBoundingSphere().Radius * 2.0f;
-
-		            SetupCam();
-                }
-            }
-        }
-        public CSWrap.TerraMesh DisplayMesh
-        {
-            get { return mMesh; }
-            set
-            {
-                // Replace the mesh instance so it always matches the displayed mesh.
-                if(mMeshInstance != null)
-                {
-                    mMeshInstance.Dispose();
-                    mMeshInstance = null;
-                }
-
-                mMesh = value;
                 if(value != null)
                 {
                     mMeshInstance = new CSWrap.TerraMeshInstance(mMesh, null, null, false);
