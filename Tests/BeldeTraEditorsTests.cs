@@ -132,11 +132,17 @@ namespace Tests
                 Assert.Equal(2, BeldeTraRun.Get<ComboBox>(panel, "cbBranchLevel").Items.Count);
                 BeldeTraRun.Get<CheckBox>(panel, "ckFrondsEnable").Checked = true;
                 BeldeTraRun.Get<CheckBox>(panel, "ckLeavesEnable").Checked = true;
-                Assert.IsType<PlantMesh>(PreviewSaveOpen(form, "tree.plt"));
                 PlantMesh pm = BeldeTraRun.Get<PlantMesh>(panel, "mPM");
+                // One texture for trunk, fronds and leaves, as a double click on each would set it.
+                pm.GetParam().Trunc.Texture = pm.GetParam().Fronds.Texture = pm.GetParam().Leaves.Texture = new XString("bark.png");
+                Assert.IsType<PlantMesh>(PreviewSaveOpen(form, "tree.plt"));
+                pm = BeldeTraRun.Get<PlantMesh>(panel, "mPM");
                 Assert.Equal(2u, pm.GetParam().BranchLevels.GetElementCount());
                 Assert.True(pm.GetParam().Fronds.Enable);
                 Assert.True(pm.GetParam().Leaves.Enable);
+                // Saving elsewhere rebases every texture path on the saved file alike.
+                Assert.Equal(pm.GetParam().Trunc.Texture.getbuffer(), pm.GetParam().Fronds.Texture.getbuffer());
+                Assert.Equal(pm.GetParam().Trunc.Texture.getbuffer(), pm.GetParam().Leaves.Texture.getbuffer());
             });
         }
 

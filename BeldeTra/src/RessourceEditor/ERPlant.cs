@@ -2230,8 +2230,7 @@ namespace BeldeTra.RessourceEditor
 			if(mPM != null)
 			{
 				ReadValues();
-				// Texture paths are rebased on the save target before saving. Only the trunk
-				// texture is rebased here; the frond and leaf texture paths are written unchanged.
+				// The trunk, frond and leaf texture paths are rebased on the save target before saving.
 				CorrectRelativePaths(fn);
 
 				// The filename is stored in the form TruncFilePath returns for this resource type,
@@ -2620,12 +2619,16 @@ namespace BeldeTra.RessourceEditor
 
 		private void CorrectRelativePaths(string absfn)
 		{
-			// The new absolute save path serves as the base, so the stored relative trunk texture
-			// path is converted to absolute and then made relative again to that base.
+			// The new absolute save path serves as the base, so each stored relative texture path
+			// (trunk, fronds, leaves) is converted to absolute and then made relative again to that base.
 			CSWrap.XString fn = new CSWrap.XString(absfn);
 
 			mPM.GetParam().Trunc.Texture = new CSWrap.XString(CSWrap.XString.BuildRelativePath(new CSWrap.XString
 				(BuildAbsPath(mPM.GetParam().Trunc.Texture.getbuffer())), fn));
+			mPM.GetParam().Fronds.Texture = new CSWrap.XString(CSWrap.XString.BuildRelativePath(new CSWrap.XString
+				(BuildAbsPath(mPM.GetParam().Fronds.Texture.getbuffer())), fn));
+			mPM.GetParam().Leaves.Texture = new CSWrap.XString(CSWrap.XString.BuildRelativePath(new CSWrap.XString
+				(BuildAbsPath(mPM.GetParam().Leaves.Texture.getbuffer())), fn));
 		}
 
 	}
