@@ -830,14 +830,16 @@ namespace MeshEditor
 
                     mMesh.AddJoint(joint);
                     AddJointView(joint);
+                }
 
-                    if (recursive)
+                // Each frame joins only its own next sibling, so the recursion visits each child once
+                // and follows no sibling: Both mode has visited the children above, and siblings are
+                // visited by their parent's loop or, at the top, by the Complete Hierarchy loop.
+                if (recursive && cbJointMode.SelectedIndex == 1)
+                {
+                    for (MeshFrame child = frame.GetFirstChild(); child != null; child = child.GetNextSibling())
                     {
-                        for (MeshFrame child = frame.GetFirstChild(); child != null; child = child.GetNextSibling())
-                        {
-                            AddFrameJoint(child, true);
-                        }
-                        AddFrameJoint(sibling, true);
+                        AddFrameJoint(child, true);
                     }
                 }
             }
